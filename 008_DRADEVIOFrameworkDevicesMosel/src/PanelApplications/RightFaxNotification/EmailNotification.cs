@@ -1,0 +1,54 @@
+using DRADEVIO.Framework.Devices.ApplicationData;
+using System;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotification
+{
+	public class EmailNotification : FileNotification
+	{
+		string addr = "";
+
+		public EmailNotification() : base()
+		{
+		}
+
+		protected override bool equalImple(FileNotification notify)
+		{
+			// The cast assumes both sides are EmailNotification.
+			EmailNotification comp = (EmailNotification)notify;
+			if (!comp.ToAddress.Equals(ToAddress))
+			{
+				return false;
+			}
+			return true;
+		}
+		
+		protected override FileNotification getCloneInstance()
+		{
+			return (FileNotification)MemberwiseClone();
+		}
+		
+		protected override void setDataStatusImple()
+		{
+			// The address must be 1 to 32 characters long. An empty address, for example, is
+			// marked OutOfRangeData.
+			if ((ToAddress.Length == 0) | (ToAddress.Length > 32))
+			{
+				DataStatus = DataStatusTypes.OutOfRangeData;
+			}
+		}
+		
+		public string ToAddress
+		{
+			get
+			{
+				return this.addr;
+			}
+			set
+			{
+				addr = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.ConnectApp {
+    /// <summary>
+    /// This copy is local to ConnectApp.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumResultInfo {
+        
+        Ack,
+        
+        Nack,
+    }
+}

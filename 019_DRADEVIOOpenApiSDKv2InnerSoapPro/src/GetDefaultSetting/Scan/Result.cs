@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDefaultSetting.Scan
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Status wrapper for the default-setting reply. ResultInfo has no Specified flag and is always
+    /// expected.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class Result {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumResultInfo ResultInfo;
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.AppleTalk
+{
+    /// <summary>
+    /// Outcome wrapper for the AppleTalk detail query.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class Result
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumResultInfo ResultInfo;
+    }
+}

@@ -1,0 +1,12 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetRelayBoxList {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumResultInfo {
+        Ack = 0,
+        Nack = 1,
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumType {
+        OffsetList = 0,
+        SpecifiedNo = 1,
+    }
+}

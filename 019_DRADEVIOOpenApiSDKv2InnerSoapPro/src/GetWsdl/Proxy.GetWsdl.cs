@@ -1,0 +1,11 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetWsdl {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumResultInfo {
+        Ack = 0,
+        Nack = 1,
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumType {
+        All = 0,
+    }
+}

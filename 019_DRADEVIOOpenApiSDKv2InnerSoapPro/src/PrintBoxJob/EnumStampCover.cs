@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.PrintBoxJob {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumStampCover {
+        
+        /// <remarks/>
+        On,
+        
+        /// <remarks/>
+        FrontOff,
+        
+        /// <remarks/>
+        None,
+    }
+}

@@ -1,0 +1,29 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.PrintInfoPage {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumSendMode {
+        
+        /// <remarks/>
+        Email,
+        
+        /// <remarks/>
+        Smb,
+        
+        /// <remarks/>
+        Box,
+        
+        /// <remarks/>
+        Fax,
+        
+        /// <remarks/>
+        Ftp,
+        
+        /// <remarks/>
+        Abbr,
+        
+        /// <remarks/>
+        GroupAbbr,
+    }
+}

@@ -1,0 +1,20 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.PrintSystemBoxJob {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumDateStampCharacterSize {
+        
+        /// <remarks/>
+        Point8,
+        
+        /// <remarks/>
+        Point10,
+        
+        /// <remarks/>
+        Point12,
+        
+        /// <remarks/>
+        Point14,
+    }
+}

@@ -1,0 +1,35 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.PrintSystemBoxJob {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumPosition {
+        
+        /// <remarks/>
+        LeftTop,
+        
+        /// <remarks/>
+        CenterTop,
+        
+        /// <remarks/>
+        RightTop,
+        
+        /// <remarks/>
+        LeftCenter,
+        
+        /// <remarks/>
+        CenterCenter,
+        
+        /// <remarks/>
+        RightCenter,
+        
+        /// <remarks/>
+        LeftBottom,
+        
+        /// <remarks/>
+        CenterBottom,
+        
+        /// <remarks/>
+        RightBottom,
+    }
+}

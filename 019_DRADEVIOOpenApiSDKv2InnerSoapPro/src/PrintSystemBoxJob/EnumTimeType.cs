@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.PrintSystemBoxJob {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumTimeType {
+        
+        /// <remarks/>
+        Off,
+        
+        /// <remarks/>
+        Time1,
+        
+        /// <remarks/>
+        Time2,
+    }
+}

@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.ReleaseHoldJob {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumAuthUserType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        User,
+        
+        /// <remarks/>
+        Admin,
+        
+        /// <remarks/>
+        Public,
+        
+        /// <remarks/>
+        BoxAdmin,
+        
+        /// <remarks/>
+        System,
+    }
+}

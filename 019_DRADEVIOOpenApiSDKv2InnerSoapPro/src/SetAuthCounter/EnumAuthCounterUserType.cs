@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetAuthCounter {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumAuthCounterUserType {
+        
+        /// <remarks/>
+        Public,
+        
+        /// <remarks/>
+        User,
+        
+        /// <remarks/>
+        BoxAdmin,
+    }
+}

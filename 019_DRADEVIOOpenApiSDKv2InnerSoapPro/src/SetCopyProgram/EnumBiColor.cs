@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetCopyProgram {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumBiColor {
+        
+        /// <remarks/>
+        Red,
+        
+        /// <remarks/>
+        Blue,
+        
+        /// <remarks/>
+        Green,
+        
+        /// <remarks/>
+        Yellow,
+        
+        /// <remarks/>
+        Cyan,
+        
+        /// <remarks/>
+        Magenta,
+    }
+}

@@ -1,0 +1,20 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetCopyProgram {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumBookCopyType {
+        
+        /// <remarks/>
+        Book,
+        
+        /// <remarks/>
+        Divide,
+        
+        /// <remarks/>
+        FrontCover,
+        
+        /// <remarks/>
+        FrontRearCover,
+    }
+}

@@ -1,0 +1,23 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetCopyProgram {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumDateType {
+        
+        /// <remarks/>
+        Date1,
+        
+        /// <remarks/>
+        Date2,
+        
+        /// <remarks/>
+        Date3,
+        
+        /// <remarks/>
+        Date4,
+        
+        /// <remarks/>
+        Date5,
+    }
+}

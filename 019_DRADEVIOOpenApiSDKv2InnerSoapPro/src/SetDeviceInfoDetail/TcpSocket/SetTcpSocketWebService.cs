@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetDeviceInfoDetail.TcpSocket {
+    /// <summary>
+    /// The request item for TCP socket settings. This is the only allowed value.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumRequestItem {
+        TcpSocket,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumResultInfo {
+        Ack,
+        Nack,
+    }
+}

@@ -1,0 +1,12 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetDevicePermanentSetting.DateTime
+{
+    /// <summary>
+    /// East and West are sent as text, so renaming either changes the stored setting.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumGmtDirection
+    {
+        East,
+        West,
+    }
+}

@@ -1,0 +1,28 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserBoxOwner {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo {
+        
+        Ack,
+        
+        Nack,
+        
+        Unidentified,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumUserType {
+        
+        Public,
+        
+        User,
+        
+        BoxAdmin,
+        
+        Track,
+        
+        Unidentified,
+    }
+}

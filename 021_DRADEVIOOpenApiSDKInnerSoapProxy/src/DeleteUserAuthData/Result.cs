@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Web.Services.Description;
+using System.Xml.Schema;
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteUserAuthData {
+	/// <summary>
+	/// ResultInfo is valid only when ResultInfoSpecified is true.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+	public class Result {
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public EnumResultInfo ResultInfo;
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool ResultInfoSpecified;
+    }
+}

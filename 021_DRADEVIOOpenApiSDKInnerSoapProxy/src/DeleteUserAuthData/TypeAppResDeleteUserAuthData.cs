@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Web.Services.Description;
+using System.Xml.Schema;
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteUserAuthData {
+	// CODEGEN: The optional WSDL extension element 'Result' from namespace 'http://www.dradevio.com/service/OpenAPI-3-0' was not handled.
+	// CODEGEN: The optional WSDL extension element 'AuthNo' from namespace 'http://www.dradevio.com/service/OpenAPI-3-0' was not handled.
+	// CODEGEN: The optional WSDL extension element 'DeviceAuthMethod' from namespace 'http://www.dradevio.com/service/OpenAPI-3-0' was not handled.
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+	public class TypeAppResDeleteUserAuthData {
+		/// <summary>
+		/// Null when the response carried no Result.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public Result Result;
+		/// <summary>
+		/// Read only when AuthNoSpecified is true.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public long AuthNo;
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool AuthNoSpecified;
+		/// <summary>
+		/// Read only when DeviceAuthMethodSpecified is true, because otherwise it holds the enum
+		/// default.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public EnumDeviceAuthMethod DeviceAuthMethod;
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool DeviceAuthMethodSpecified;
+    }
+}

@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.MailReceiveSmtp {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The default zero value of this switch is On, not Off.
+    /// </summary>
+    [XmlType(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumRejectionDomainEnable {
+        On,
+        Off,
+        Unidentified,
+    }
+}

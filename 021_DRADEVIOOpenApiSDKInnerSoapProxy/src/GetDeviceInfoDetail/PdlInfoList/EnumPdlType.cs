@@ -1,0 +1,24 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.PdlInfoList {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Auto and Installed are listed alongside the real languages and are parsed by name like them.
+    /// </summary>
+    [XmlType(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumPdlType {
+        Pcl,
+        PclXl,
+        Ps,
+        Auto,
+        Pdf,
+        Gdi,
+        LinePrinter,
+        Ipds,
+        Ppml,
+        Tiff,
+        Escp,
+        Installed,
+        Kcpdl,
+        Unidentified,
+    }
+}

@@ -1,0 +1,18 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Snmp {
+    
+    /// <summary>
+    /// On or Off flag for SNMP being enabled, plus Unidentified.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumEnable {
+        
+        /// <remarks/>
+        On,
+        
+        /// <remarks/>
+        Off,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,18 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Snmp {
+    
+    /// <summary>
+    /// Result flag for the SNMP query: Ack, Nack or Unidentified.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo {
+        
+        /// <remarks/>
+        Ack,
+        
+        /// <remarks/>
+        Nack,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,18 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePartsStatus.Adf {
+    
+    /// <summary>
+    /// On or Off flag for the document feeder, plus Unidentified.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumOnOff {
+        
+        /// <remarks/>
+        On,
+        
+        /// <remarks/>
+        Off,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePartsStatus.Adf {
+    
+    /// <summary>
+    /// Holds the single item that can be requested for feeder data, plus Unidentified.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumRequestItem {
+        
+        /// <remarks/>
+        Adf,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.CommonPaperHandling
+{
+	/// <summary>
+	/// The CommonPaperHandling name is sent verbatim as the request item.
+	/// </summary>
+	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-3-0")]
+	public enum EnumRequestItem
+	{
+		CommonPaperHandling,
+		Unidentified
+	}
+}

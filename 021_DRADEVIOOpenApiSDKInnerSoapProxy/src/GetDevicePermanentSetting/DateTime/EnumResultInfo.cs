@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.DateTime
+{
+	/// <summary>
+	/// Ack and Nack are parsed by exact name.
+	/// </summary>
+	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-3-0")]
+	public enum EnumResultInfo
+	{
+		Ack,
+		Nack,
+		Unidentified,
+	}
+}

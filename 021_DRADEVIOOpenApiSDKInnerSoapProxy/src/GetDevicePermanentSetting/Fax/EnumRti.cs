@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Fax
+{
+	/// <summary>
+	/// Inside, Outside and Off are matched by case-sensitive name.
+	/// </summary>
+	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-3-0")]
+	public enum EnumRti
+	{
+		Inside,
+		Outside,
+		Off,
+		Unidentified
+	}
+}

@@ -1,0 +1,27 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.ReferLicence {
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// This enum can request only the ReferLicence item, or Unidentified.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumRequestItem {
+        
+        ReferLicence,
+        
+        Unidentified,
+    }
+    
+    /// <summary>
+    /// Ack is value 0, so an unset result reads as Ack.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo {
+        
+        Ack,
+        
+        Nack,
+        
+        Unidentified,
+    }
+}

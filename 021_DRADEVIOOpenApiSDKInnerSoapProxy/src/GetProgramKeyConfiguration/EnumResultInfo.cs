@@ -1,0 +1,20 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKeyConfiguration
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo
+    {
+
+        /// <remarks/>
+        Ack,
+
+        /// <remarks/>
+        Nack,
+
+        /// <remarks/>
+        Unidentified,
+    }
+}

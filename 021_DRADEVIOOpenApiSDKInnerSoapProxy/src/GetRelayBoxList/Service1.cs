@@ -1,0 +1,35 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetRelayBoxList
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo
+    {
+
+        /// <remarks/>
+        Ack,
+
+        /// <remarks/>
+        Nack,
+
+        /// <remarks/>
+        Unidentified,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumType
+    {
+
+        /// <remarks/>
+        OffsetList,
+
+        /// <remarks/>
+        SpecifiedNo,
+
+        /// <remarks/>
+        Unidentified,
+    }
+}

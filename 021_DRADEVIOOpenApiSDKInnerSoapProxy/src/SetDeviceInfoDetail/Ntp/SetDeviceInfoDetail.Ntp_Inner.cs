@@ -1,0 +1,24 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.Ntp {
+    using System.Xml.Serialization;
+
+#pragma warning disable 1591
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumRequestItem {
+        
+        Ntp,
+
+        Unidentified,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo {
+
+        Ack,
+
+        Nack,
+
+        Unidentified,
+    }
+#pragma warning restore 1591
+}

@@ -1,0 +1,36 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.OpenApi {
+    using System.Xml.Serialization;
+
+#pragma warning disable 1591
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumOpenApiEnable {
+        
+        Off,
+        
+        OnWithPassword,
+        
+        OnWithoutPassword,
+        
+        Unidentified,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumRequestItem {
+        
+        OpenApi,
+
+        Unidentified,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo {
+
+        Ack,
+
+        Nack,
+
+        Unidentified,
+    }
+#pragma warning restore 1591
+}

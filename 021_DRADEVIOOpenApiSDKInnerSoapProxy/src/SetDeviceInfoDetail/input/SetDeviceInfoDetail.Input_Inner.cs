@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.input {
+    using System.Xml.Serialization;
+
+#pragma warning disable 1591
+
+#pragma warning restore 1591
+}

@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Scan {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Call outcome; read ResultInfo only when ResultInfoSpecified is true.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public class Result {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumResultInfo ResultInfo;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultInfoSpecified;
+    }
+}

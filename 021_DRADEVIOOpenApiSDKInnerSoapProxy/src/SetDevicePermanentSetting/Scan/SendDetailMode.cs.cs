@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Scan {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Wrapper that only nests Email.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public class SendDetailMode {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Email Email;
+    }
+}

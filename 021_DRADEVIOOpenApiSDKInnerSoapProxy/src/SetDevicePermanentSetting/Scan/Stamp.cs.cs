@@ -1,0 +1,66 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Scan {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Enable is always sent; TypeSelect, Type and DownloadFileID are each sent only when their
+    /// flags are set.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public class Stamp {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Enable;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Only1stPage;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Only1stPageSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumTypeSelect TypeSelect;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TypeSelectSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumTypeStamp Type;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TypeSpecified;
+        
+        /// <summary>
+        /// Left out unless DownloadFileIDSpecified is true.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short DownloadFileID;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DownloadFileIDSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumPosition Position;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PositionSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public PositionAdjust PositionAdjust;
+        
+        /// <summary>
+        /// Uses EnumCharacterSize, while the other stamps use EnumCharacterPoint.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumCharacterSize CharacterSize;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CharacterSizeSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumColor Color;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ColorSpecified;
+    }
+}

@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Scan {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Same optional on/off pattern.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public class UserTrackName {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumOnOff Enable;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EnableSpecified;
+    }
+}

@@ -1,0 +1,23 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.ProgramKey {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumSpecialOriginModeType {
+        
+        /// <remarks/>
+        MixedOrigin,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        ZFold,
+        
+        /// <remarks/>
+        LongOrigin,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

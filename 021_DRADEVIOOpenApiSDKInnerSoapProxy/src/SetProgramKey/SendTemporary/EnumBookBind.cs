@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumBookBind {
+        
+        /// <remarks/>
+        LeftBind,
+        
+        /// <remarks/>
+        RightBind,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

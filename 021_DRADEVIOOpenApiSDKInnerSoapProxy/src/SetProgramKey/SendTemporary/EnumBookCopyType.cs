@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumBookCopyType {
+        
+        /// <remarks/>
+        Book,
+        
+        /// <remarks/>
+        Divide,
+        
+        /// <remarks/>
+        Divide_Page,
+        
+        /// <remarks/>
+        FrontCover,
+        
+        /// <remarks/>
+        FrontRearCover,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,23 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumFileFormat {
+        
+        /// <remarks/>
+        Pdf,
+        
+        /// <remarks/>
+        Jpeg,
+        
+        /// <remarks/>
+        CompactPdf,
+        
+        /// <remarks/>
+        Tiff,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,20 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumSendGroup {
+        
+        /// <remarks/>
+        Scan,
+        
+        /// <remarks/>
+        Fax,
+        
+        /// <remarks/>
+        Send,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,32 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumTypeStamp {
+        
+        /// <remarks/>
+        Stamp1,
+        
+        /// <remarks/>
+        Stamp2,
+        
+        /// <remarks/>
+        Stamp3,
+        
+        /// <remarks/>
+        Stamp4,
+        
+        /// <remarks/>
+        Stamp5,
+        
+        /// <remarks/>
+        Stamp6,
+        
+        /// <remarks/>
+        Stamp7,
+        
+        /// <remarks/>
+        Stamp8,
+    }
+}

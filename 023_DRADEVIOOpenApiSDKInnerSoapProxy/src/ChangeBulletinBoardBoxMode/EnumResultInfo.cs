@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeBulletinBoardBoxMode {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumResultInfo {
+        
+        /// <remarks/>
+        Ack,
+        
+        /// <remarks/>
+        Nack,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,39 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeRelayBoxMode {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-3-2")]
+    [System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-3-2", IsNullable=false)]
+    public partial class TypeHeaderReq : SoapHeader {
+        
+        /// <summary>
+        /// These fields go into the AppReqHeader element of each outgoing request.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string UserName;
+        
+        /// <summary>
+        /// Sent inside the SOAP header as readable XML.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Password;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Version Version;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long AppManagementID;
+        
+        /// <summary>
+        /// Omitted from the header unless ResendTimeSpecified is true.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short ResendTime;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResendTimeSpecified;
+    }
+}

@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeSystemBoxMode {
+    using System.Xml.Serialization;
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public partial class OperatorInfo {
+        
+        /// <summary>
+        /// Operator credential placed in the request body.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AuthKey;
+    }
+}

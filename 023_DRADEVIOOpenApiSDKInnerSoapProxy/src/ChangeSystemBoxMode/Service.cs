@@ -1,0 +1,95 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeSystemBoxMode {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumAttribute {
+        
+        /// <remarks/>
+        Public,
+        
+        /// <remarks/>
+        Private,
+        
+        /// <remarks/>
+        PrivateAndPublic,
+        
+        /// <remarks/>
+        AllAttribute,
+        
+        /// <remarks/>
+        Group,
+        
+        /// <remarks/>
+        GroupAndPublic,
+        
+        /// <remarks/>
+        GroupAndPrivate,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumBoxType {
+        
+        /// <remarks/>
+        RevivalSend,
+        
+        /// <remarks/>
+        PollingSend,
+        
+        /// <remarks/>
+        ConfirmationPrint,
+        
+        /// <remarks/>
+        SecretDocuments,
+        
+        /// <remarks/>
+        ForceMemoryReceive,
+        
+        /// <remarks/>
+        Confidential,
+        
+        /// <remarks/>
+        User,
+        
+        /// <remarks/>
+        Relay,
+        
+        /// <remarks/>
+        BulletinBoard,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumCategory {
+        
+        /// <remarks/>
+        Functional,
+        
+        /// <remarks/>
+        System,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumResultInfo {
+        
+        /// <remarks/>
+        Ack,
+        
+        /// <remarks/>
+        Nack,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,16 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteBox {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// An unset result reads as Ack. The member names are sent as written.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumResultInfo {
+        
+        Ack,
+        
+        Nack,
+        
+        Unidentified,
+    }
+}

@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetApplicationAddressInfo {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// Outcome of the call. ResultInfo is meaningful only when ResultInfoSpecified is true.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public class Result {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumResultInfo ResultInfo;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultInfoSpecified;
+    }
+}

@@ -1,0 +1,32 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Version
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumRequestItem
+    {
+        
+        /// <remarks/>
+        Version,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumResultInfo
+    {
+        
+        /// <remarks/>
+        Ack,
+        
+        /// <remarks/>
+        Nack,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

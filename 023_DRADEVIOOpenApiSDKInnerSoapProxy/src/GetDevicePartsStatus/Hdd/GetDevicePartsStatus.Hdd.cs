@@ -1,0 +1,70 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePartsStatus.Hdd
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumOnOff
+    {
+        
+        /// <remarks/>
+        On,
+        
+        /// <remarks/>
+        Off,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumRequestItem
+    {
+        
+        /// <remarks/>
+        Hdd,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumResultInfo
+    {
+        
+        /// <remarks/>
+        Ack,
+        
+        /// <remarks/>
+        Nack,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumStatus
+    {
+        
+        /// <remarks/>
+        Connecting,
+        
+        /// <remarks/>
+        NonFormat,
+        
+        /// <remarks/>
+        Formatted,
+        
+        /// <remarks/>
+        Full,
+        
+        /// <remarks/>
+        Sleep,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

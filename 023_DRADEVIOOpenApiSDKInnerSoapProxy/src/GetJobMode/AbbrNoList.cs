@@ -1,0 +1,49 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
+    
+    /// <summary>
+    /// List of AbbrNo values, one short each. ArraySize is kept separately from the array length.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public class AbbrNoList {
+        
+        private short arraySizeField;
+        
+        private bool arraySizeFieldSpecified;
+        
+        private short[] abbrNoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short ArraySize {
+            get {
+                return this.arraySizeField;
+            }
+            set {
+                this.arraySizeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ArraySizeSpecified {
+            get {
+                return this.arraySizeFieldSpecified;
+            }
+            set {
+                this.arraySizeFieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// Each value is written as its own "AbbrNo" element. Incoming values must fit in a short,
+        /// or deserialization fails.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("AbbrNo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short[] AbbrNo {
+            get {
+                return this.abbrNoField;
+            }
+            set {
+                this.abbrNoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetSystemBoxJobList {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Outcome of the list call.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public class Result {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumResultInfo ResultInfo;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultInfoSpecified;
+    }
+}

@@ -1,0 +1,42 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.system {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumGmtDirection {
+        
+        /// <remarks/>
+        East,
+        
+        /// <remarks/>
+        West,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumRequestItem {
+        
+        /// <remarks/>
+        System,
+
+        /// <remarks/>
+        Unidentified,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumResultInfo {
+        
+        /// <remarks/>
+        Ack,
+        
+        /// <remarks/>
+        Nack,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

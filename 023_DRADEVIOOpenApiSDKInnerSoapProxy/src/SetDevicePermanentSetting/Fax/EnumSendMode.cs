@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Fax
+{
+	/// <summary>
+	/// Quick is first, so it is the default value.
+	/// </summary>
+	[XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+	public enum EnumSendMode
+	{
+		Quick,
+		Memory,
+		Unidentified,
+	}
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Network
+{
+	/// <summary>
+	/// Continue is first, so it is the default value.
+	/// </summary>
+	[XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+	public enum EnumJobForDisableSsl
+	{
+		Continue,
+		DeleteJob,
+		Unidentified,
+	}
+}

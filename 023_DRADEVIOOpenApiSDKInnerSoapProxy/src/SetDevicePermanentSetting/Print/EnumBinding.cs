@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Print
+{
+	/// <summary>
+	/// TopSideBinding is first, so it is the default value.
+	/// </summary>
+	[XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+	public enum EnumBinding
+	{
+		TopSideBinding,
+		LeftSideBinding,
+		RightSideBinding,
+		Unidentified,
+	}
+}

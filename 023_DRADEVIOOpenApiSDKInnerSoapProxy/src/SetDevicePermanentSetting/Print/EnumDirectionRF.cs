@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Print
+{
+	/// <summary>
+	/// There is no Unidentified member, so only Left and Right are accepted.
+	/// </summary>
+	[XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+	public enum EnumDirectionRF
+	{
+		Left,
+		Right,
+	}
+}

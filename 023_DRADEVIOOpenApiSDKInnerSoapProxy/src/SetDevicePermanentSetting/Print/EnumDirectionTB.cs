@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Print
+{
+	/// <summary>
+	/// There is no Unidentified member, so only Top and Bottom are accepted.
+	/// </summary>
+	[XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+	public enum EnumDirectionTB
+	{
+		Top,
+		Bottom,
+	}
+}

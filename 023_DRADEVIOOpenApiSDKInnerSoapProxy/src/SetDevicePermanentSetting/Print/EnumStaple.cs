@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Print
+{
+	/// <summary>
+	/// Off is first, so it is the default value.
+	/// </summary>
+	[XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+	public enum EnumStaple
+	{
+		Off,
+		OnePoint,
+		TwoPoint,
+		Center,
+		Unidentified,
+	}
+}

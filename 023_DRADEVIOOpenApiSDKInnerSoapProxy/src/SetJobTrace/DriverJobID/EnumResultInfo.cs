@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJobTrace.DriverJobID {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+    using System.Web.Services;
+    
+    
+    /// <summary>
+    /// Separate result type, apart from the SetJobTrace and JobID ones.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumResultInfo {
+        Ack,
+        Nack,
+        Unidentified,
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
+{
+    /// <summary>
+    /// Addres index list for panel
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    public class cEventArgs_DevPanel_AddrIndexList : EventArgs
+    {
+        /// <summary>
+        /// Unmanaged copy of the index list. It is zero until IndexInfoList is set.
+        /// </summary>
+        private IntPtr pcIdxInfLst = IntPtr.Zero;
+        /// <summary>
+        /// Logined ticket
+        /// </summary>
+        public String loginTicket;
+        /// <summary>
+        /// Address index list
+        /// </summary>
+        private cAppAddrIndexList tmpInxInfoList;
+        /// <summary>
+        /// Error code
+        /// </summary>
+        public Int32 errcode;
+        /// <summary>
+        /// Address index list
+        /// </summary>
+        public cAppAddrIndexList IndexInfoList
+        {
+            get
+            {
+                // This getter has no try/catch, so marshalling errors reach the caller. Each read
+                // returns a new object.
+                tmpInxInfoList = (cAppAddrIndexList)Marshal.PtrToStructure(pcIdxInfLst, typeof(cAppAddrIndexList));
+                return tmpInxInfoList;
+            }
+            set
+            {
+                try
+                {
+                    if (pcIdxInfLst != IntPtr.Zero)
+                    {
+                        // The previous block is freed before the new one replaces it.
+                        Marshal.FreeHGlobal(pcIdxInfLst);
+                    }
+                    pcIdxInfLst = Marshal.AllocHGlobal(Marshal.SizeOf(value));
+                    // Exceptions while setting are caught and discarded without any log entry.
+                    Marshal.StructureToPtr(value, pcIdxInfLst, false);
+                }
+                catch (Exception e)
+                {
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
+{
+    /// <summary>
+    /// Address setup primitive for panel
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    public class cEventArgs_DevPanel_AddrSetupScrn : EventArgs
+    {
+        /// <summary>
+        /// Unmanaged copy of the setup screen. It is zero until SetupScrn is set.
+        /// </summary>
+        private IntPtr pcSetupScrn = IntPtr.Zero;
+
+        /// <summary>
+        /// Inde of address scrray
+        /// </summary>
+        public Int32 Index;
+        /// <summary>
+        /// Logined ticket
+        /// </summary>
+        public String loginTicket;
+        /// <summary>
+        /// Address setup primitive
+        /// </summary>
+        private cSetupScrn tmpSetupScrn;
+        /// <summary>
+        /// Error code
+        /// </summary>
+        public Int32 errcode;
+
+        /// <summary>
+        /// Address setup primitive
+        /// </summary>
+        public cSetupScrn SetupScrn
+        {
+            get
+            {
+                // This getter has no try/catch, so marshalling errors reach the caller. Edits to
+                // the returned object are not stored back.
+                tmpSetupScrn = (cSetupScrn)Marshal.PtrToStructure(pcSetupScrn, typeof(cSetupScrn));
+                return tmpSetupScrn;
+            }
+            set
+            {
+                try
+                {
+                    if (pcSetupScrn != IntPtr.Zero)
+                    {
+                        // The previous block is freed before the new one replaces it.
+                        Marshal.FreeHGlobal(pcSetupScrn);
+                    }
+                    pcSetupScrn = Marshal.AllocHGlobal(Marshal.SizeOf(value));
+                    // Exceptions while setting are caught and discarded without any log entry.
+                    Marshal.StructureToPtr(value, pcSetupScrn, false);
+                }
+                catch (Exception e)
+                {
+                }
+            }
+        }
+    }
+}

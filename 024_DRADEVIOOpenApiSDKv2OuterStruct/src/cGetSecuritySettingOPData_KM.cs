@@ -1,0 +1,14 @@
+using System;
+
+namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
+{
+    /// <summary>
+    /// Reply pair: the security settings and a second copy of the same type.
+    /// </summary>
+    [Serializable]
+    public struct cGetSecuritySettingOPData_KM
+    {
+        public cSecurityPermanentInf GetSecurityInf;
+        public cSecurityPermanentInf SecurityParaInf;
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
+{
+    /// <summary>
+    /// Reply pair: auth settings and a second list of the same type.
+    /// </summary>
+    [Serializable]
+    public struct cGetUserAuthSettingOPData
+    {
+        public cUserAuthSettingList UserAuthSettingList;
+        public cUserAuthSettingList UserAuthParaInf;
+    }
+}

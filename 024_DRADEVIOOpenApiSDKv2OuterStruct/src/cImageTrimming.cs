@@ -1,0 +1,14 @@
+using System;
+
+namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
+{
+    /// <summary>
+    /// Mode applies only while Enable is true.
+    /// </summary>
+    [Serializable]
+    public struct cImageTrimming
+    {
+        public bool Enable;
+        public eComImageTrimmingMode Mode;
+    }
+}

@@ -1,0 +1,18 @@
+namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
+{
+    public class Oid
+    {
+        /// <summary>
+        /// Scalar identifiers end in ".0". SYSOBJECTID and the interface-table columns have no
+        /// instance suffix, so callers must add one or walk them.
+        /// </summary>
+        public const string SYSDESCR = "1.3.6.1.2.1.1.1.0";
+        public const string SYSOBJECTID = "1.3.6.1.2.1.1.2";
+        public const string IFTYPE = "1.3.6.1.2.1.2.2.1.3";
+        public const string IFMTU = "1.3.6.1.2.1.2.2.1.4";
+        public const string IFSPEED = "1.3.6.1.2.1.2.2.1.5";
+        public const string IFPHYADDRESS = "1.3.6.1.2.1.2.2.1.6";
+        public const string SYSUPTIME = "1.3.6.1.2.1.1.3.0";
+        public const string SYSNAME = "1.3.6.1.2.1.1.5.0";
+    }
+}
