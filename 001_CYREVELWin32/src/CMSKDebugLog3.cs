@@ -7,7 +7,7 @@ namespace CYREVEL.Win32
 	/// <summary>
 	/// デバッグする為のクラス
 	/// </summary>
-	public class TellaNix
+	public class CMSKDebugLog3
 	{
         // 出力 or 出力しない 
         int m_logFlag = 0;
@@ -18,7 +18,7 @@ namespace CYREVEL.Win32
         /// <summary>
 		/// コンストラクタ
 		/// </summary>
-		public TellaNix()
+		public CMSKDebugLog3()
 		{
             // デバッグの為に強制的に出力にする
             m_logFlag = 1;
@@ -30,7 +30,7 @@ namespace CYREVEL.Win32
         /// コンストラクタ
         /// </summary>
         /// <param name="prefix"></param>
-        public TellaNix(string prefix)
+        public CMSKDebugLog3(string prefix)
         {
             // 「DRADEVIO\\OpenAPI_SDK」は固定としバージョンは「2_0_2」を直接指定する
             RegistryKey rKey = Registry.LocalMachine.OpenSubKey(

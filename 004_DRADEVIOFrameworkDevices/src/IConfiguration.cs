@@ -1,0 +1,9 @@
+namespace DRADEVIO.Framework.Devices
+{
+    /// <summary>
+    /// 装置から取得した設定を表すインターフェースです。
+    /// </summary>
+    public interface IConfiguration
+    {
+    }
+}
