@@ -1,0 +1,26 @@
+// The same file builds the 3.x proxies (define OPENAPI_SDK_V3 there).
+#if OPENAPI_SDK_V3
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy {
+#else
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy {
+#endif
+    using System;
+    
+    /// <summary>
+    /// Puts AttachimentExtension on a client method whose reply carries a MIME attachment.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class AttachimentExtensionAttribute : System.Web.Services.Protocols.SoapExtensionAttribute {
+        
+        private int priority;
+        
+        public override Type ExtensionType {
+            get { return typeof(AttachimentExtension); }
+        }
+        
+        public override int Priority {
+            get { return this.priority; }
+            set { this.priority = value; }
+        }
+    }
+}
