@@ -9,10 +9,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Web.Services.WebServiceBindingAttribute(Name="OpenApiBinding", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class DeleteFile : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private TypeHeaderReq appReqHeaderField;
-        
-        private TypeHeaderRes appResHeaderField;
-        
         /// <summary>
         /// The default address is only a placeholder. Set Url to the device endpoint before
         /// calling, or the request goes to the local machine.
@@ -35,29 +31,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
         
         /// <summary>
         /// The SoapHeader attribute below looks this member up by the name "AppReqHeader". Renaming
-        /// the property breaks header serialization.
+        /// the field breaks header serialization.
         /// </summary>
-        public TypeHeaderReq AppReqHeader {
-            get {
-                return this.appReqHeaderField;
-            }
-            set {
-                this.appReqHeaderField = value;
-            }
-        }
+        public TypeHeaderReq AppReqHeader;
         
         /// <summary>
         /// Filled from the response envelope after a call, because the header direction is Out.
         /// Anything assigned here beforehand is not sent.
         /// </summary>
-        public TypeHeaderRes AppResHeader {
-            get {
-                return this.appResHeaderField;
-            }
-            set {
-                this.appResHeaderField = value;
-            }
-        }
+        public TypeHeaderRes AppResHeader;
         
         /// <summary>
         /// The action URI, the Literal use and the Wrapped style must match the device's binding.
@@ -105,41 +87,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Xml.Serialization.XmlRootAttribute("AppResHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderRes : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
+        public long AppManagementID;
     }
 
     /// <summary>
@@ -148,29 +103,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
     public class Version {
         
-        private short majorField;
-        
-        private short minorField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short Major;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Major {
-            get {
-                return this.majorField;
-            }
-            set {
-                this.majorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Minor {
-            get {
-                return this.minorField;
-            }
-            set {
-                this.minorField = value;
-            }
-        }
+        public short Minor;
     }
 
     /// <summary>
@@ -179,17 +116,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class Result {
         
-        private EnumResultInfo resultInfoField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumResultInfo ResultInfo {
-            get {
-                return this.resultInfoField;
-            }
-            set {
-                this.resultInfoField = value;
-            }
-        }
+        public EnumResultInfo ResultInfo;
     }
 
     /// <summary>
@@ -199,44 +127,17 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppResDeleteFile {
         
-        private Result resultField;
-        
-        private EnumRequestItem requestItemField;
-        
         /// <summary>
         /// A short, so IDs are limited to the range -32768 to 32767.
         /// </summary>
-        private short downloadFileIDField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Result Result;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Result Result {
-            get {
-                return this.resultField;
-            }
-            set {
-                this.resultField = value;
-            }
-        }
+        public EnumRequestItem RequestItem;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumRequestItem RequestItem {
-            get {
-                return this.requestItemField;
-            }
-            set {
-                this.requestItemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short DownloadFileID {
-            get {
-                return this.downloadFileIDField;
-            }
-            set {
-                this.downloadFileIDField = value;
-            }
-        }
+        public short DownloadFileID;
     }
 
     /// <summary>
@@ -245,17 +146,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class OperatorInfo {
         
-        private string authKeyField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string AuthKey {
-            get {
-                return this.authKeyField;
-            }
-            set {
-                this.authKeyField = value;
-            }
-        }
+        public string AuthKey;
     }
 
     /// <summary>
@@ -265,57 +157,21 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppReqDeleteFile {
         
-        private OperatorInfo operatorInfoField;
-        
         /// <summary>
         /// A null LockKey is left out of the request. An empty string is written as an empty
         /// element.
         /// </summary>
-        private string lockKeyField;
-        
-        private EnumRequestItem requestItemField;
-        
-        private short downloadFileIDField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public OperatorInfo OperatorInfo;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public OperatorInfo OperatorInfo {
-            get {
-                return this.operatorInfoField;
-            }
-            set {
-                this.operatorInfoField = value;
-            }
-        }
+        public string LockKey;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string LockKey {
-            get {
-                return this.lockKeyField;
-            }
-            set {
-                this.lockKeyField = value;
-            }
-        }
+        public EnumRequestItem RequestItem;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumRequestItem RequestItem {
-            get {
-                return this.requestItemField;
-            }
-            set {
-                this.requestItemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short DownloadFileID {
-            get {
-                return this.downloadFileIDField;
-            }
-            set {
-                this.downloadFileIDField = value;
-            }
-        }
+        public short DownloadFileID;
     }
 
     /// <summary>
@@ -326,95 +182,32 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFile {
     [System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderReq : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private string userNameField;
-        
-        private string passwordField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
-        
         /// <summary>
         /// Paired with ResendTimeSpecified. The value is dropped unless that flag is true.
         /// </summary>
-        private short resendTimeField;
-        
-        private bool resendTimeFieldSpecified;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public string UserName;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
-            }
-        }
+        public string Password;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Password {
-            get {
-                return this.passwordField;
-            }
-            set {
-                this.passwordField = value;
-            }
-        }
+        public Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
+        public long AppManagementID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ResendTime {
-            get {
-                return this.resendTimeField;
-            }
-            set {
-                this.resendTimeField = value;
-            }
-        }
+        public short ResendTime;
         
         /// <summary>
         /// XmlIgnore keeps this flag out of the XML; it only controls whether ResendTime is
         /// emitted.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResendTimeSpecified {
-            get {
-                return this.resendTimeFieldSpecified;
-            }
-            set {
-                this.resendTimeFieldSpecified = value;
-            }
-        }
+        public bool ResendTimeSpecified;
     }
 }

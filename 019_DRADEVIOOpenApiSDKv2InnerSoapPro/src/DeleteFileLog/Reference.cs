@@ -9,10 +9,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Web.Services.WebServiceBindingAttribute(Name="OpenApiBinding", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class DeleteFileLog : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private TypeHeaderReq appReqHeaderField;
-        
-        private TypeHeaderRes appResHeaderField;
-        
         /// <summary>
         /// Placeholder endpoint. Point Url at the device before any call.
         /// </summary>
@@ -36,26 +32,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
         /// This is matched by name from the "AppReqHeader" SoapHeader attribute and written into
         /// every outgoing envelope for this method.
         /// </summary>
-        public TypeHeaderReq AppReqHeader {
-            get {
-                return this.appReqHeaderField;
-            }
-            set {
-                this.appReqHeaderField = value;
-            }
-        }
+        public TypeHeaderReq AppReqHeader;
         
         /// <summary>
         /// Set from the reply because the header direction is Out. Read it after the call returns.
         /// </summary>
-        public TypeHeaderRes AppResHeader {
-            get {
-                return this.appResHeaderField;
-            }
-            set {
-                this.appResHeaderField = value;
-            }
-        }
+        public TypeHeaderRes AppResHeader;
         
         /// <summary>
         /// The binding details must stay in step with the device's contract: action URI, Literal,
@@ -100,41 +82,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Xml.Serialization.XmlRootAttribute("AppResHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderRes : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
+        public long AppManagementID;
     }
 
     /// <summary>
@@ -143,29 +98,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
     public class Version {
         
-        private short majorField;
-        
-        private short minorField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short Major;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Major {
-            get {
-                return this.majorField;
-            }
-            set {
-                this.majorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Minor {
-            get {
-                return this.minorField;
-            }
-            set {
-                this.minorField = value;
-            }
-        }
+        public short Minor;
     }
 
     /// <summary>
@@ -174,17 +111,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class Result {
         
-        private EnumResultInfo resultInfoField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumResultInfo ResultInfo {
-            get {
-                return this.resultInfoField;
-            }
-            set {
-                this.resultInfoField = value;
-            }
-        }
+        public EnumResultInfo ResultInfo;
     }
 
     /// <summary>
@@ -193,17 +121,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppResDeleteFileLog {
         
-        private Result resultField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Result Result {
-            get {
-                return this.resultField;
-            }
-            set {
-                this.resultField = value;
-            }
-        }
+        public Result Result;
     }
 
     /// <summary>
@@ -212,17 +131,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class OperatorInfo {
         
-        private string authKeyField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string AuthKey {
-            get {
-                return this.authKeyField;
-            }
-            set {
-                this.authKeyField = value;
-            }
-        }
+        public string AuthKey;
     }
 
     /// <summary>
@@ -231,17 +141,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppReqDeleteFileLog {
         
-        private OperatorInfo operatorInfoField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public OperatorInfo OperatorInfo {
-            get {
-                return this.operatorInfoField;
-            }
-            set {
-                this.operatorInfoField = value;
-            }
-        }
+        public OperatorInfo OperatorInfo;
     }
 
     /// <summary>
@@ -251,94 +152,31 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteFileLog {
     [System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderReq : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private string userNameField;
-        
-        private string passwordField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
-        
         /// <summary>
         /// ResendTime is optional. It is written only when ResendTimeSpecified is true.
         /// </summary>
-        private short resendTimeField;
-        
-        private bool resendTimeFieldSpecified;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public string UserName;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
-            }
-        }
+        public string Password;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Password {
-            get {
-                return this.passwordField;
-            }
-            set {
-                this.passwordField = value;
-            }
-        }
+        public Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
+        public long AppManagementID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ResendTime {
-            get {
-                return this.resendTimeField;
-            }
-            set {
-                this.resendTimeField = value;
-            }
-        }
+        public short ResendTime;
         
         /// <summary>
         /// Controls whether ResendTime is emitted; the flag itself is never serialized.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResendTimeSpecified {
-            get {
-                return this.resendTimeFieldSpecified;
-            }
-            set {
-                this.resendTimeFieldSpecified = value;
-            }
-        }
+        public bool ResendTimeSpecified;
     }
 }

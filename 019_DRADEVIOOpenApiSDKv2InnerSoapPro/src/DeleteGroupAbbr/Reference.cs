@@ -8,10 +8,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Web.Services.WebServiceBindingAttribute(Name="OpenApiBinding", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class DeleteGroupAbbr : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private TypeHeaderReq appReqHeaderField;
-        
-        private TypeHeaderRes appResHeaderField;
-        
         /// <summary>
         /// The localhost default must be replaced with the device address before use.
         /// </summary>
@@ -30,28 +26,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
         }
         
         /// <summary>
-        /// Bound by name from the SoapHeader attribute. Keep the property name "AppReqHeader".
+        /// Bound by name from the SoapHeader attribute. Keep the field name "AppReqHeader".
         /// </summary>
-        public TypeHeaderReq AppReqHeader {
-            get {
-                return this.appReqHeaderField;
-            }
-            set {
-                this.appReqHeaderField = value;
-            }
-        }
+        public TypeHeaderReq AppReqHeader;
         
         /// <summary>
         /// Receives the device's header after each call, because the direction is Out.
         /// </summary>
-        public TypeHeaderRes AppResHeader {
-            get {
-                return this.appResHeaderField;
-            }
-            set {
-                this.appResHeaderField = value;
-            }
-        }
+        public TypeHeaderRes AppResHeader;
         
         /// <summary>
         /// Must match the device's binding: action URI, Literal, Wrapped, and the element names
@@ -95,41 +77,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Xml.Serialization.XmlRootAttribute("AppResHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderRes : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
+        public long AppManagementID;
     }
 
     /// <summary>
@@ -138,29 +93,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
     public class Version {
         
-        private short majorField;
-        
-        private short minorField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short Major;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Major {
-            get {
-                return this.majorField;
-            }
-            set {
-                this.majorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Minor {
-            get {
-                return this.minorField;
-            }
-            set {
-                this.minorField = value;
-            }
-        }
+        public short Minor;
     }
 
     /// <summary>
@@ -169,17 +106,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class Result {
         
-        private EnumResultInfo resultInfoField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumResultInfo ResultInfo {
-            get {
-                return this.resultInfoField;
-            }
-            set {
-                this.resultInfoField = value;
-            }
-        }
+        public EnumResultInfo ResultInfo;
     }
 
     /// <summary>
@@ -188,48 +116,21 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppResDeleteGroupAbbr {
         
-        private Result resultField;
-        
-        private short groupAbbrNoField;
-        
         /// <summary>
         /// Set to true by XmlSerializer only when the reply contains a GroupAbbrNo element.
         /// </summary>
-        private bool groupAbbrNoFieldSpecified;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Result Result;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Result Result {
-            get {
-                return this.resultField;
-            }
-            set {
-                this.resultField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short GroupAbbrNo {
-            get {
-                return this.groupAbbrNoField;
-            }
-            set {
-                this.groupAbbrNoField = value;
-            }
-        }
+        public short GroupAbbrNo;
         
         /// <summary>
         /// When this is false, GroupAbbrNo is simply the default 0 and not a value the device
         /// returned.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupAbbrNoSpecified {
-            get {
-                return this.groupAbbrNoFieldSpecified;
-            }
-            set {
-                this.groupAbbrNoFieldSpecified = value;
-            }
-        }
+        public bool GroupAbbrNoSpecified;
     }
 
     /// <summary>
@@ -238,17 +139,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class OperatorInfo {
         
-        private string authKeyField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string AuthKey {
-            get {
-                return this.authKeyField;
-            }
-            set {
-                this.authKeyField = value;
-            }
-        }
+        public string AuthKey;
     }
 
     /// <summary>
@@ -258,74 +150,29 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppReqDeleteGroupAbbr {
         
-        private OperatorInfo operatorInfoField;
-        
-        private string lockKeyField;
-        
-        private bool allItemField;
-        
         /// <summary>
         /// Unless this is true, AllItem is omitted, even if it was set to true.
         /// </summary>
-        private bool allItemFieldSpecified;
-        
-        private short groupAbbrNoField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public OperatorInfo OperatorInfo;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public OperatorInfo OperatorInfo {
-            get {
-                return this.operatorInfoField;
-            }
-            set {
-                this.operatorInfoField = value;
-            }
-        }
+        public string LockKey;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string LockKey {
-            get {
-                return this.lockKeyField;
-            }
-            set {
-                this.lockKeyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool AllItem {
-            get {
-                return this.allItemField;
-            }
-            set {
-                this.allItemField = value;
-            }
-        }
+        public bool AllItem;
         
         /// <summary>
         /// Set this to true along with AllItem, or the flag never reaches the device.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllItemSpecified {
-            get {
-                return this.allItemFieldSpecified;
-            }
-            set {
-                this.allItemFieldSpecified = value;
-            }
-        }
+        public bool AllItemSpecified;
         
         /// <summary>
         /// Has no Specified flag, so it is always written, even when AllItem is used.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short GroupAbbrNo {
-            get {
-                return this.groupAbbrNoField;
-            }
-            set {
-                this.groupAbbrNoField = value;
-            }
-        }
+        public short GroupAbbrNo;
     }
 
     /// <summary>
@@ -335,94 +182,31 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteGroupAbbr {
     [System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderReq : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private string userNameField;
-        
-        private string passwordField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
-        
         /// <summary>
         /// Optional. It is included only when ResendTimeSpecified is true.
         /// </summary>
-        private short resendTimeField;
-        
-        private bool resendTimeFieldSpecified;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public string UserName;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
-            }
-        }
+        public string Password;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Password {
-            get {
-                return this.passwordField;
-            }
-            set {
-                this.passwordField = value;
-            }
-        }
+        public Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
+        public long AppManagementID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ResendTime {
-            get {
-                return this.resendTimeField;
-            }
-            set {
-                this.resendTimeField = value;
-            }
-        }
+        public short ResendTime;
         
         /// <summary>
         /// Gates the serialization of ResendTime; the flag itself is not written.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResendTimeSpecified {
-            get {
-                return this.resendTimeFieldSpecified;
-            }
-            set {
-                this.resendTimeFieldSpecified = value;
-            }
-        }
+        public bool ResendTimeSpecified;
     }
 }

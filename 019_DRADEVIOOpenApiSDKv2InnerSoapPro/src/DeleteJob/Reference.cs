@@ -8,10 +8,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteJob {
     [System.Web.Services.WebServiceBindingAttribute(Name="OpenApiBinding", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class DeleteJob : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private TypeHeaderReq appReqHeaderField;
-        
-        private TypeHeaderRes appResHeaderField;
-        
         /// <summary>
         /// Replace the placeholder Url with the device endpoint before calling.
         /// </summary>
@@ -33,26 +29,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteJob {
         /// The header attribute finds this member by the name "AppReqHeader". Keep the name
         /// unchanged.
         /// </summary>
-        public TypeHeaderReq AppReqHeader {
-            get {
-                return this.appReqHeaderField;
-            }
-            set {
-                this.appReqHeaderField = value;
-            }
-        }
+        public TypeHeaderReq AppReqHeader;
         
         /// <summary>
         /// Populated from the reply because the header direction is Out.
         /// </summary>
-        public TypeHeaderRes AppResHeader {
-            get {
-                return this.appResHeaderField;
-            }
-            set {
-                this.appResHeaderField = value;
-            }
-        }
+        public TypeHeaderRes AppResHeader;
         
         /// <summary>
         /// Binding details must match the device: action URI, Literal, Wrapped, and the element
@@ -95,40 +77,13 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteJob {
     [System.Xml.Serialization.XmlRootAttribute("AppResHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderRes : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
+        public long AppManagementID;
     }
 }

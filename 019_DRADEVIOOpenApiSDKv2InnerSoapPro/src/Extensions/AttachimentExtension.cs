@@ -1,4 +1,4 @@
-// The same file builds the 3.x proxies (define OPENAPI_SDK_V3 there); it names no type of either line.
+// The same file builds the 3.x proxies (define OPENAPI_SDK_V3 there, or derive from / add a partial to these classes); it names no type of either line.
 #if OPENAPI_SDK_V3
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy {
 #else
@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy {
     /// the id being theSignedForm of the reply ("cid:&lt;id&gt;.&lt;rest&gt;"); every other operation
     /// (GetFileData) saves to %TEMP%\OpenApiSDK.tmp. A reply that is not multipart passes unchanged.
     /// </summary>
-    public class AttachimentExtension : System.Web.Services.Protocols.SoapExtension {
+    public partial class AttachimentExtension : System.Web.Services.Protocols.SoapExtension {
         
         private Stream oldStream;
         
@@ -118,7 +118,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy {
             if (soap == null) {
                 soap = parts[0];
             }
-            message.ContentType = IsSoapType((string)soap[0]) ? (string)soap[0] : "text/xml; charset=utf-8";
+            string type = (string)soap[0];
+            message.ContentType = (IsSoapType(type) ? type.Split(';')[0].Trim() : "text/xml") + "; charset=" + (GetParameter(type, "charset") ?? "utf-8");
             object[] attachment = parts.Find(delegate(object[] part) { return part != soap; });
             if (attachment != null) {
                 string operation = message.MethodInfo.Name;

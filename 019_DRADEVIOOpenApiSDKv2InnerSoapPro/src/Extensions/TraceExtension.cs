@@ -1,4 +1,4 @@
-// The same file builds the 3.x proxies (define OPENAPI_SDK_V3 there); it names no type of either line.
+// The same file builds the 3.x proxies (define OPENAPI_SDK_V3 there, or derive from / add a partial to these classes); it names no type of either line.
 #if OPENAPI_SDK_V3
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy {
 #else
@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy {
     /// Writes the SOAP request and response of a call to openapilog.txt in the log folder the
     /// registry names, while its SystemLogFlag is nonzero. Password and AuthKey values are masked.
     /// </summary>
-    public class TraceExtension : System.Web.Services.Protocols.SoapExtension {
+    public partial class TraceExtension : System.Web.Services.Protocols.SoapExtension {
         
         /// <summary>
         /// Key under HKEY_LOCAL_MACHINE holding SystemLogFlag (DWORD) and the log folder, a value
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy {
                 return false;
             }
             using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(LogRegistryKey, false)) {
-                filename = (key.GetValue(LogRegistryKey.Substring(LogRegistryKey.LastIndexOf('\\') + 1)) as string) + "\\openapilog.txt";
+                filename = Path.Combine((key.GetValue(LogRegistryKey.Substring(LogRegistryKey.LastIndexOf('\\') + 1)) as string) ?? "", "openapilog.txt");
             }
             return true;
         }

@@ -1,4 +1,4 @@
-// The same file builds the 3.x proxies (define OPENAPI_SDK_V3 there).
+// The same file builds the 3.x proxies (define OPENAPI_SDK_V3 there, or derive from / add a partial to this class).
 #if OPENAPI_SDK_V3
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy {
 #else
@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy {
     /// Puts TraceExtension on a client method: [TraceExtension] or [TraceExtensionAttribute()].
     /// </summary>
     [AttributeUsage(AttributeTargets.Method)]
-    public class TraceExtensionAttribute : System.Web.Services.Protocols.SoapExtensionAttribute {
+    public partial class TraceExtensionAttribute : System.Web.Services.Protocols.SoapExtensionAttribute {
         
         private int priority;
         

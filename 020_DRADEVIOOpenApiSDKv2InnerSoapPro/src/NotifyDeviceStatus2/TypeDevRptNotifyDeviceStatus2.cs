@@ -15,69 +15,21 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDeviceStatus2
     public class TypeDevRptNotifyDeviceStatus2
     {
         
-        private PrinterStatus printerStatusField;
-        
-        private ScannerStatus scannerStatusField;
-        
-        private SystemStatus systemStatusField;
-        
-        private PowerStatus powerStatusField;
-        
         /// <summary>
         /// Unqualified form writes these child elements without the service namespace prefix, so
         /// the element names must match the schema exactly.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public PrinterStatus PrinterStatus
-        {
-            get
-            {
-                return this.printerStatusField;
-            }
-            set
-            {
-                this.printerStatusField = value;
-            }
-        }
+        public PrinterStatus PrinterStatus;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ScannerStatus ScannerStatus
-        {
-            get
-            {
-                return this.scannerStatusField;
-            }
-            set
-            {
-                this.scannerStatusField = value;
-            }
-        }
+        public ScannerStatus ScannerStatus;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public SystemStatus SystemStatus
-        {
-            get
-            {
-                return this.systemStatusField;
-            }
-            set
-            {
-                this.systemStatusField = value;
-            }
-        }
+        public SystemStatus SystemStatus;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public PowerStatus PowerStatus
-        {
-            get
-            {
-                return this.powerStatusField;
-            }
-            set
-            {
-                this.powerStatusField = value;
-            }
-        }
+        public PowerStatus PowerStatus;
     }
 
 }

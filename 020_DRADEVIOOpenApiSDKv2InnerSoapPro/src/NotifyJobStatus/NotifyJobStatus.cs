@@ -163,207 +163,51 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyJobStatus
         /// An enum element is always emitted, so Status is sent as the enum's default member if it
         /// is never assigned.
         /// </summary>
-        private EnumStatus statusField;
-        
-        private EnumJobDetail jobDetailField;
-        
-        private bool jobDetailFieldSpecified;
-        
-        private EnumInputStatus inputStatusField;
-        
-        private bool inputStatusFieldSpecified;
-        
-        private EnumOutputStatus outputStatusField;
-        
-        private bool outputStatusFieldSpecified;
-        
-        private EnumRipStatus ripStatusField;
-        
-        private bool ripStatusFieldSpecified;
-        
-        private EnumFaxStatus faxStatusField;
-        
-        private bool faxStatusFieldSpecified;
-        
-        private EnumFaxJobStatus faxJobStatusField;
-        
-        private bool faxJobStatusFieldSpecified;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumStatus Status
-        {
-            get
-            {
-                return this.statusField;
-            }
-            set
-            {
-                this.statusField = value;
-            }
-        }
+        public EnumStatus Status;
         
         /// <summary>
         /// JobDetail here is an enum, not the JobDetail class below. Both are serialized under the
         /// same element name in different parents.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumJobDetail JobDetail
-        {
-            get
-            {
-                return this.jobDetailField;
-            }
-            set
-            {
-                this.jobDetailField = value;
-            }
-        }
+        public EnumJobDetail JobDetail;
         
         /// <summary>
         /// Serializer flag that is left off the wire. If it is false, JobDetail is omitted.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool JobDetailSpecified
-        {
-            get
-            {
-                return this.jobDetailFieldSpecified;
-            }
-            set
-            {
-                this.jobDetailFieldSpecified = value;
-            }
-        }
+        public bool JobDetailSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumInputStatus InputStatus
-        {
-            get
-            {
-                return this.inputStatusField;
-            }
-            set
-            {
-                this.inputStatusField = value;
-            }
-        }
+        public EnumInputStatus InputStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InputStatusSpecified
-        {
-            get
-            {
-                return this.inputStatusFieldSpecified;
-            }
-            set
-            {
-                this.inputStatusFieldSpecified = value;
-            }
-        }
+        public bool InputStatusSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumOutputStatus OutputStatus
-        {
-            get
-            {
-                return this.outputStatusField;
-            }
-            set
-            {
-                this.outputStatusField = value;
-            }
-        }
+        public EnumOutputStatus OutputStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OutputStatusSpecified
-        {
-            get
-            {
-                return this.outputStatusFieldSpecified;
-            }
-            set
-            {
-                this.outputStatusFieldSpecified = value;
-            }
-        }
+        public bool OutputStatusSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumRipStatus RipStatus
-        {
-            get
-            {
-                return this.ripStatusField;
-            }
-            set
-            {
-                this.ripStatusField = value;
-            }
-        }
+        public EnumRipStatus RipStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RipStatusSpecified
-        {
-            get
-            {
-                return this.ripStatusFieldSpecified;
-            }
-            set
-            {
-                this.ripStatusFieldSpecified = value;
-            }
-        }
+        public bool RipStatusSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumFaxStatus FaxStatus
-        {
-            get
-            {
-                return this.faxStatusField;
-            }
-            set
-            {
-                this.faxStatusField = value;
-            }
-        }
+        public EnumFaxStatus FaxStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FaxStatusSpecified
-        {
-            get
-            {
-                return this.faxStatusFieldSpecified;
-            }
-            set
-            {
-                this.faxStatusFieldSpecified = value;
-            }
-        }
+        public bool FaxStatusSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumFaxJobStatus FaxJobStatus
-        {
-            get
-            {
-                return this.faxJobStatusField;
-            }
-            set
-            {
-                this.faxJobStatusField = value;
-            }
-        }
+        public EnumFaxJobStatus FaxJobStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FaxJobStatusSpecified
-        {
-            get
-            {
-                return this.faxJobStatusFieldSpecified;
-            }
-            set
-            {
-                this.faxJobStatusFieldSpecified = value;
-            }
-        }
+        public bool FaxJobStatusSpecified;
     }
     
     /// <summary>
@@ -375,147 +219,47 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyJobStatus
     public class JobCommonMode
     {
         
-        private string userNameField;
-        
         /// <summary>
         /// TransactionNo is a ulong, so it is serialized as an unsigned 64-bit value in the range 0
         /// to 18446744073709551615.
         /// </summary>
-        private ulong transactionNoField;
-        
-        private bool transactionNoFieldSpecified;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string UserName;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserName
-        {
-            get
-            {
-                return this.userNameField;
-            }
-            set
-            {
-                this.userNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ulong TransactionNo
-        {
-            get
-            {
-                return this.transactionNoField;
-            }
-            set
-            {
-                this.transactionNoField = value;
-            }
-        }
+        public ulong TransactionNo;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TransactionNoSpecified
-        {
-            get
-            {
-                return this.transactionNoFieldSpecified;
-            }
-            set
-            {
-                this.transactionNoFieldSpecified = value;
-            }
-        }
+        public bool TransactionNoSpecified;
     }
     
-    /// <summary>
-    /// The boolean fields are declared in a different order from the properties. The order of the
-    /// XML elements follows the properties, not the fields.
-    /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class JobDetail
     {
         
-        private EnumSendMode sendModeField;
-
-        private bool lockJobField;
-
-        private bool sendModeFieldSpecified;
-
-        private bool lockJobFieldSpecified;
-
-        private string driverJobID;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumSendMode SendMode
-        {
-            get
-            {
-                return this.sendModeField;
-            }
-            set
-            {
-                this.sendModeField = value;
-            }
-        }
+        public EnumSendMode SendMode;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SendModeSpecified
-        {
-            get
-            {
-                return this.sendModeFieldSpecified;
-            }
-            set
-            {
-                this.sendModeFieldSpecified = value;
-            }
-        }
+        public bool SendModeSpecified;
         
         /// <summary>
         /// LockJob is a bool, so it cannot be null. Without LockJobSpecified the element is
         /// dropped, so "false" is never sent unless the flag is set.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool LockJob
-        {
-            get
-            {
-                return this.lockJobField;
-            }
-            set
-            {
-                this.lockJobField = value;
-            }
-        }
+        public bool LockJob;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LockJobSpecified
-        {
-            get
-            {
-                return this.lockJobFieldSpecified;
-            }
-            set
-            {
-                this.lockJobFieldSpecified = value;
-            }
-        }
+        public bool LockJobSpecified;
         
         /// <summary>
-        /// This property has no Specified flag. It is omitted only when null, and an empty string
+        /// This field has no Specified flag. It is omitted only when null, and an empty string
         /// is written as an empty element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string DriverJobID
-        {
-            get
-            {
-                return this.driverJobID;
-            }
-            set
-            {
-                this.driverJobID = value;
-            }
-        }
+        public string DriverJobID;
     }
     
     /// <summary>
@@ -526,35 +270,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyJobStatus
     public class KindOfJob
     {
         
-        private EnumJobType jobTypeField;
-        
-        private JobDetail jobDetailField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumJobType JobType;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumJobType JobType
-        {
-            get
-            {
-                return this.jobTypeField;
-            }
-            set
-            {
-                this.jobTypeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public JobDetail JobDetail
-        {
-            get
-            {
-                return this.jobDetailField;
-            }
-            set
-            {
-                this.jobDetailField = value;
-            }
-        }
+        public JobDetail JobDetail;
     }
     
     /// <summary>
@@ -567,69 +287,21 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyJobStatus
     public class TypeDevRptNotifyJobStatus
     {
         
-        private ulong jobIDField;
-        
-        private KindOfJob kindOfJobField;
-        
-        private JobCommonMode jobCommonModeField;
-        
-        private JobStatus jobStatusField;
-        
         /// <summary>
-        /// The element order JobID, KindOfJob, JobCommonMode, JobStatus comes from property
+        /// The element order JobID, KindOfJob, JobCommonMode, JobStatus comes from field
         /// declaration order, and the receiving schema may depend on it.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ulong JobID
-        {
-            get
-            {
-                return this.jobIDField;
-            }
-            set
-            {
-                this.jobIDField = value;
-            }
-        }
+        public ulong JobID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public KindOfJob KindOfJob
-        {
-            get
-            {
-                return this.kindOfJobField;
-            }
-            set
-            {
-                this.kindOfJobField = value;
-            }
-        }
+        public KindOfJob KindOfJob;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public JobCommonMode JobCommonMode
-        {
-            get
-            {
-                return this.jobCommonModeField;
-            }
-            set
-            {
-                this.jobCommonModeField = value;
-            }
-        }
+        public JobCommonMode JobCommonMode;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public JobStatus JobStatus
-        {
-            get
-            {
-                return this.jobStatusField;
-            }
-            set
-            {
-                this.jobStatusField = value;
-            }
-        }
+        public JobStatus JobStatus;
     }
     
     /// <summary>

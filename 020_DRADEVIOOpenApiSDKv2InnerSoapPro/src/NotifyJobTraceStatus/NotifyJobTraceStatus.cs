@@ -162,54 +162,18 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyJobTraceStatus
     public class TypeDevRptNotifyJobTraceStatus
     {
         
-        private ulong jobIDField;
-        
-        private string driverJobIDField;
-        
         /// <summary>
         /// TraceStatus has no Specified flag, so an unassigned value is sent as the enum's default
         /// member.
         /// </summary>
-        private EnumTraceStatus traceStatusField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ulong JobID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ulong JobID
-        {
-            get
-            {
-                return this.jobIDField;
-            }
-            set
-            {
-                this.jobIDField = value;
-            }
-        }
+        public string DriverJobID;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string DriverJobID
-        {
-            get
-            {
-                return this.driverJobIDField;
-            }
-            set
-            {
-                this.driverJobIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumTraceStatus TraceStatus
-        {
-            get
-            {
-                return this.traceStatusField;
-            }
-            set
-            {
-                this.traceStatusField = value;
-            }
-        }
+        public EnumTraceStatus TraceStatus;
     }
     
     /// <summary>

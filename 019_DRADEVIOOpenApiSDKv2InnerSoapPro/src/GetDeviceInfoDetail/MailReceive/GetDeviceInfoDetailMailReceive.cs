@@ -1,3 +1,4 @@
+using System.Web.Services.Description;
 namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.MailReceive
 {
     using System.Diagnostics;

@@ -1,0 +1,20 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.ConfirmBoxPassword {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class TypeAppResConfirmBoxPassword {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Result Result;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long BoxID;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BoxIDSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public BoxAttributeRes BoxAttribute;
+    }
+}

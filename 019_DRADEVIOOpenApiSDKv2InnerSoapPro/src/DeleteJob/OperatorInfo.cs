@@ -1,0 +1,23 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteJob {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class OperatorInfo {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumAuthUserType UserType;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string UserName;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Password;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long AuthNo;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AuthNoSpecified;
+    }
+}

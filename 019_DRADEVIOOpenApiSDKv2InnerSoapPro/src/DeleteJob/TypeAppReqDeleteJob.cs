@@ -1,0 +1,17 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DeleteJob {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class TypeAppReqDeleteJob {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public OperatorInfo OperatorInfo;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ulong JobID;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumJobDeleteFactor JobDeleteFactor;
+    }
+}

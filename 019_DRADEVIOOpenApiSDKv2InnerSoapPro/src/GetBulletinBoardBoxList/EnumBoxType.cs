@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetBulletinBoardBoxList {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumBoxType {
+
+        RevivalSend,
+
+        PollingSend,
+
+        ConfirmationPrint,
+
+        SecretDocuments,
+
+        ForceMemoryReceive,
+
+        Confidential,
+
+        User,
+
+        Relay,
+
+        BulletinBoard,
+    }
+}

@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetBulletinBoardBoxList {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumType
+    {
+
+        OffsetList = 0,
+
+        SpecifiedNo = 1,
+
+        Unidentified = 2,
+    }
+}

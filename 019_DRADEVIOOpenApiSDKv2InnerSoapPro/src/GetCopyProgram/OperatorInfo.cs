@@ -1,0 +1,20 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetCopyProgram {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class OperatorInfo {
+
+        private string authKeyField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AuthKey {
+            get {
+                return this.authKeyField;
+            }
+            set {
+                this.authKeyField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDevicePermanentSetting.Authentication {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class TypeAppReqGetDevicePermanentSetting {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumRequestItem RequestItem;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public OperatorInfo OperatorInfo;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool BackUp;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BackUpSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string BackUpPassword;
+    }
+}

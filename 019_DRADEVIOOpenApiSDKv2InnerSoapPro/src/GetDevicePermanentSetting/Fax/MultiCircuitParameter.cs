@@ -1,0 +1,23 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDevicePermanentSetting.Fax {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class MultiCircuitParameter {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumDialType DialType;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DialTypeSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short NumberOfReceive;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumberOfReceiveSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public MultiCircuitMonitorSound CircuitMonitorSound;
+    }
+}

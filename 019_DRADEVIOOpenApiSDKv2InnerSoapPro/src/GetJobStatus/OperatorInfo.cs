@@ -1,0 +1,11 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetJobStatus {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class OperatorInfo {
+
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AuthKey;
+    }
+}

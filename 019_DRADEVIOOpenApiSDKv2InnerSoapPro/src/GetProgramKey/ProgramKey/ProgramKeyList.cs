@@ -1,0 +1,19 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetProgramKey.ProgramKey {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class ProgramKeyList
+    {
+
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short ArraySize;
+
+        [XmlIgnoreAttribute()]
+        public bool ArraySizeSpecified;
+
+        [XmlElementAttribute("ProgramKey", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ProgramKey[] ProgramKey;
+
+    }
+}

@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetCustomApplicationSetting {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class Result {
+      [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+      public EnumResultInfo ResultInfo;
+      [System.Xml.Serialization.XmlIgnoreAttribute()]
+      public bool ResultInfoSpecified;
+
+      public Result() {
+      }
+    }
+}

@@ -1,0 +1,16 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetProgramKey.ProgramKey {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumDensity {
+
+        DensityL1,
+
+        DensityN,
+
+        DensityD1,
+
+        DensityD2,
+    }
+}

@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetTrackCounter {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class ScanFaxCounterList {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short ArraySize;
+
+        [System.Xml.Serialization.XmlElementAttribute("Counter", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ScanFaxCounter[] Counter;
+    }
+}

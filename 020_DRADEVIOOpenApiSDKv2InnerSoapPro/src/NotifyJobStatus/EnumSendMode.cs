@@ -1,0 +1,27 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyJobStatus {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    [System.SerializableAttribute()]
+    public enum EnumSendMode {
+
+        Fax,
+
+        Ifax,
+
+        Email,
+
+        Ftp,
+
+        Smb,
+
+        Box,
+
+        Abbr,
+
+        GroupAbbr,
+
+        None,
+    }
+}

@@ -1,0 +1,47 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyJobStatus {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    [System.SerializableAttribute()]
+    public enum EnumStatus {
+
+        Create,
+
+        End,
+
+        Scanning,
+
+        PauseScanning,
+
+        PauseDividedScanning,
+
+        ErrorScanning,
+
+        Printing,
+
+        PausePrinting,
+
+        WaitPrinting,
+
+        ErrorPrinting,
+
+        PendPrinting,
+
+        MemorySaving,
+
+        Receiving,
+
+        Sending,
+
+        WaitSending,
+
+        Dialing,
+
+        TimerWaitSending,
+
+        WaitRedialing,
+
+        Deleting,
+    }
+}
