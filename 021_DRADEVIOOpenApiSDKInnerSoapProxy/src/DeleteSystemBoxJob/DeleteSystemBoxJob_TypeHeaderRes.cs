@@ -6,6 +6,7 @@ using System.Web.Services.Protocols;
 using System.Web.Services.Description;
 using System.Xml.Schema;
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteSystemBoxJob {
+#if false
 	/// <summary>
 	/// Response header read back after each call; its namespace and root name AppResHeader must
 	/// match what the device sends, or XmlSerializer will not bind it and the field stays null.
@@ -24,6 +25,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteSystemBoxJob {
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public long AppManagementID;
     }
+#endif
 
  
 	/// <summary>

@@ -5,6 +5,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetTrackSetting {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+#if false
     
 
     /// <summary>
@@ -65,6 +66,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetTrackSetting {
             return ((TypeAppResGetTrackSetting)(results[0]));
         }
     }
+#endif
     
     /// <summary>
     /// Unqualified child elements: ApplicationID, Version and AppManagementID carry no namespace

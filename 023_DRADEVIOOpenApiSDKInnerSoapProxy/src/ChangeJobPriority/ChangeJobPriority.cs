@@ -42,11 +42,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeJobPriority {
     
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqChangeJobPriority", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqChangeJobPriority", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResChangeJobPriority", Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
         [TraceExtensionAttribute()]
         public TypeAppResChangeJobPriority AppReqChangeJobPriority([System.Xml.Serialization.XmlElementAttribute("AppReqChangeJobPriority", Namespace = "http://www.dradevio.com/service/OpenAPI-3-2")] TypeAppReqChangeJobPriority AppReqChangeJobPriority1) {
-            // The wrapped document style puts the single argument inside AppReqChangeJobPriority;
+            // The bare document style sends the single argument as AppReqChangeJobPriority itself;
             // the response element is the first result.
             object[] results = this.Invoke("AppReqChangeJobPriority", new object[] {
                         AppReqChangeJobPriority1});

@@ -6,44 +6,17 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class AbbrNoList {
         
-        private short arraySizeField;
-        
-        private bool arraySizeFieldSpecified;
-        
-        private short[] abbrNoField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ArraySize {
-            get {
-                return this.arraySizeField;
-            }
-            set {
-                this.arraySizeField = value;
-            }
-        }
+        public short ArraySize;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ArraySizeSpecified {
-            get {
-                return this.arraySizeFieldSpecified;
-            }
-            set {
-                this.arraySizeFieldSpecified = value;
-            }
-        }
+        public bool ArraySizeSpecified;
         
         /// <summary>
         /// Each value is written as its own "AbbrNo" element. Incoming values must fit in a short,
         /// or deserialization fails.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("AbbrNo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short[] AbbrNo {
-            get {
-                return this.abbrNoField;
-            }
-            set {
-                this.abbrNoField = value;
-            }
-        }
+        public short[] AbbrNo;
     }
 }

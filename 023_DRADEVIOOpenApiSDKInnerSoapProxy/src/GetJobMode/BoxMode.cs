@@ -7,43 +7,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class BoxMode {
         
-        private string nameField;
-        
-        private long boxIDField;
-        
-        private bool boxIDFieldSpecified;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
+        public string Name;
         
         /// <summary>
         /// long, so a 0 value with BoxIDSpecified false means "not sent".
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long BoxID {
-            get {
-                return this.boxIDField;
-            }
-            set {
-                this.boxIDField = value;
-            }
-        }
+        public long BoxID;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BoxIDSpecified {
-            get {
-                return this.boxIDFieldSpecified;
-            }
-            set {
-                this.boxIDFieldSpecified = value;
-            }
-        }
+        public bool BoxIDSpecified;
     }
 }

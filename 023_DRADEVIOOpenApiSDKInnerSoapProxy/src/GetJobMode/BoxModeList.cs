@@ -6,43 +6,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class BoxModeList {
         
-        private short arraySizeField;
-        
-        private bool arraySizeFieldSpecified;
-        
-        private BoxMode[] boxModeField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ArraySize {
-            get {
-                return this.arraySizeField;
-            }
-            set {
-                this.arraySizeField = value;
-            }
-        }
+        public short ArraySize;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ArraySizeSpecified {
-            get {
-                return this.arraySizeFieldSpecified;
-            }
-            set {
-                this.arraySizeFieldSpecified = value;
-            }
-        }
+        public bool ArraySizeSpecified;
         
         /// <summary>
         /// The items are written as repeated "BoxMode" elements without a wrapper.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("BoxMode", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BoxMode[] BoxMode {
-            get {
-                return this.boxModeField;
-            }
-            set {
-                this.boxModeField = value;
-            }
-        }
+        public BoxMode[] BoxMode;
     }
 }

@@ -7,71 +7,26 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class Capability {
         
-        private bool ifaxCapabilityField;
-        
-        private bool ifaxCapabilityFieldSpecified;
-        
-        private ResolutionCapability resolutionCapabilityField;
-        
-        private PaperCapability paperCapabilityField;
-        
-        private Compression compressionField;
-        
         /// <summary>
         /// IfaxCapability is written only when IfaxCapabilitySpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool IfaxCapability {
-            get {
-                return this.ifaxCapabilityField;
-            }
-            set {
-                this.ifaxCapabilityField = value;
-            }
-        }
+        public bool IfaxCapability;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IfaxCapabilitySpecified {
-            get {
-                return this.ifaxCapabilityFieldSpecified;
-            }
-            set {
-                this.ifaxCapabilityFieldSpecified = value;
-            }
-        }
+        public bool IfaxCapabilitySpecified;
         
         /// <summary>
         /// The child objects below have no Specified flag. A null reference leaves the element out,
         /// and an absent element deserializes to null, so callers must check for null.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResolutionCapability ResolutionCapability {
-            get {
-                return this.resolutionCapabilityField;
-            }
-            set {
-                this.resolutionCapabilityField = value;
-            }
-        }
+        public ResolutionCapability ResolutionCapability;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public PaperCapability PaperCapability {
-            get {
-                return this.paperCapabilityField;
-            }
-            set {
-                this.paperCapabilityField = value;
-            }
-        }
+        public PaperCapability PaperCapability;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Compression Compression {
-            get {
-                return this.compressionField;
-            }
-            set {
-                this.compressionField = value;
-            }
-        }
+        public Compression Compression;
     }
 }

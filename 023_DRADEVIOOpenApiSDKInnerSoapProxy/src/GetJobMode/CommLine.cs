@@ -6,55 +6,19 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class CommLine {
         
-        private bool autoField;
-        
-        private bool autoFieldSpecified;
-        
-        private EnumLine lineField;
-        
-        private bool lineFieldSpecified;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool Auto {
-            get {
-                return this.autoField;
-            }
-            set {
-                this.autoField = value;
-            }
-        }
+        public bool Auto;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutoSpecified {
-            get {
-                return this.autoFieldSpecified;
-            }
-            set {
-                this.autoFieldSpecified = value;
-            }
-        }
+        public bool AutoSpecified;
         
         /// <summary>
         /// The default is EnumLine's zero member. Check LineSpecified before trusting the value.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumLine Line {
-            get {
-                return this.lineField;
-            }
-            set {
-                this.lineField = value;
-            }
-        }
+        public EnumLine Line;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LineSpecified {
-            get {
-                return this.lineFieldSpecified;
-            }
-            set {
-                this.lineFieldSpecified = value;
-            }
-        }
+        public bool LineSpecified;
     }
 }

@@ -6,16 +6,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class EmailModeList {
         
-        private ToList toListField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ToList ToList {
-            get {
-                return this.toListField;
-            }
-            set {
-                this.toListField = value;
-            }
-        }
+        public ToList ToList;
     }
 }

@@ -6,16 +6,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class FaxModeList {
         
-        private PhoneNumberList phoneNumberListField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public PhoneNumberList PhoneNumberList {
-            get {
-                return this.phoneNumberListField;
-            }
-            set {
-                this.phoneNumberListField = value;
-            }
-        }
+        public PhoneNumberList PhoneNumberList;
     }
 }

@@ -6,147 +6,48 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class FaxSendMode {
         
-        private bool quickSendField;
-        
-        private bool quickSendFieldSpecified;
-        
-        private bool passwordSendField;
-        
-        private bool passwordSendFieldSpecified;
-        
-        private bool pollingSendField;
-        
-        private bool pollingSendFieldSpecified;
-        
-        private bool fCodeField;
-        
-        private bool fCodeFieldSpecified;
-        
-        private Timer timerField;
-        
-        private string txSUBField;
-        
-        private string txPWDField;
-        
         /// <summary>
         /// Each of the four bool options is written only when its Specified flag is true. Unset
         /// options read as false.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool QuickSend {
-            get {
-                return this.quickSendField;
-            }
-            set {
-                this.quickSendField = value;
-            }
-        }
+        public bool QuickSend;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool QuickSendSpecified {
-            get {
-                return this.quickSendFieldSpecified;
-            }
-            set {
-                this.quickSendFieldSpecified = value;
-            }
-        }
+        public bool QuickSendSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool PasswordSend {
-            get {
-                return this.passwordSendField;
-            }
-            set {
-                this.passwordSendField = value;
-            }
-        }
+        public bool PasswordSend;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PasswordSendSpecified {
-            get {
-                return this.passwordSendFieldSpecified;
-            }
-            set {
-                this.passwordSendFieldSpecified = value;
-            }
-        }
+        public bool PasswordSendSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool PollingSend {
-            get {
-                return this.pollingSendField;
-            }
-            set {
-                this.pollingSendField = value;
-            }
-        }
+        public bool PollingSend;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PollingSendSpecified {
-            get {
-                return this.pollingSendFieldSpecified;
-            }
-            set {
-                this.pollingSendFieldSpecified = value;
-            }
-        }
+        public bool PollingSendSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool FCode {
-            get {
-                return this.fCodeField;
-            }
-            set {
-                this.fCodeField = value;
-            }
-        }
+        public bool FCode;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FCodeSpecified {
-            get {
-                return this.fCodeFieldSpecified;
-            }
-            set {
-                this.fCodeFieldSpecified = value;
-            }
-        }
+        public bool FCodeSpecified;
         
         /// <summary>
         /// Null when the Timer element is missing.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Timer Timer {
-            get {
-                return this.timerField;
-            }
-            set {
-                this.timerField = value;
-            }
-        }
+        public Timer Timer;
         
         /// <summary>
         /// TxSUB and TxPWD have no Specified flag. A null string leaves the element out, while an
         /// empty string writes an empty element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TxSUB {
-            get {
-                return this.txSUBField;
-            }
-            set {
-                this.txSUBField = value;
-            }
-        }
+        public string TxSUB;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TxPWD {
-            get {
-                return this.txPWDField;
-            }
-            set {
-                this.txPWDField = value;
-            }
-        }
+        public string TxPWD;
     }
 }

@@ -6,44 +6,17 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class IPAddressFaxModeList {
         
-        private short arraySizeField;
-        
-        private bool arraySizeFieldSpecified;
-        
-        private IPAddressFaxMode[] iPAddressFaxModeField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ArraySize {
-            get {
-                return this.arraySizeField;
-            }
-            set {
-                this.arraySizeField = value;
-            }
-        }
+        public short ArraySize;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ArraySizeSpecified {
-            get {
-                return this.arraySizeFieldSpecified;
-            }
-            set {
-                this.arraySizeFieldSpecified = value;
-            }
-        }
+        public bool ArraySizeSpecified;
         
         /// <summary>
         /// No name is given, so each item is a repeated element named after the property,
         /// "IPAddressFaxMode", with no wrapper.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public IPAddressFaxMode[] IPAddressFaxMode {
-            get {
-                return this.iPAddressFaxModeField;
-            }
-            set {
-                this.iPAddressFaxModeField = value;
-            }
-        }
+        public IPAddressFaxMode[] IPAddressFaxMode;
     }
 }

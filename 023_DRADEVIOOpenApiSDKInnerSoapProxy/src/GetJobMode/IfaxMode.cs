@@ -6,16 +6,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class IfaxMode {
         
-        private Capability capabilityField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Capability Capability {
-            get {
-                return this.capabilityField;
-            }
-            set {
-                this.capabilityField = value;
-            }
-        }
+        public Capability Capability;
     }
 }

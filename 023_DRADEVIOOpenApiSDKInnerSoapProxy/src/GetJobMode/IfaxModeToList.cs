@@ -7,32 +7,14 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class IfaxModeToList {
         
-        private short arraySizeField;
-        
-        private string[] toField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ArraySize {
-            get {
-                return this.arraySizeField;
-            }
-            set {
-                this.arraySizeField = value;
-            }
-        }
+        public short ArraySize;
         
         /// <summary>
         /// Each address becomes its own "To" element with no wrapper. Null entries in the array are
         /// left out.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("To", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string[] To {
-            get {
-                return this.toField;
-            }
-            set {
-                this.toField = value;
-            }
-        }
+        public string[] To;
     }
 }

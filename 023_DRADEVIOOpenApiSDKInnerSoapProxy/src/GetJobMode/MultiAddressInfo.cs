@@ -7,148 +7,49 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class MultiAddressInfo {
         
-        private SendModeInfo sendModeInfoField;
-        
-        private EmailModeList emailModeField;
-        
-        private BoxModeList boxModeListField;
-        
-        private FaxModeList faxModeField;
-        
-        private FtpServerModeList ftpServerModeListField;
-        
-        private SmbModeList smbModeListField;
-        
-        private AbbrNoList abbrNoListField;
-        
-        private SipFaxMode sipFaxModeField;
-        
-        private IPAddressFaxModeList iPAddressFaxModeListField;
-        
-        private MultiAddressInfoIfaxMode ifaxModeField;
-        
-        private WebDavModeList webDavModeListField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public SendModeInfo SendModeInfo {
-            get {
-                return this.sendModeInfoField;
-            }
-            set {
-                this.sendModeInfoField = value;
-            }
-        }
+        public SendModeInfo SendModeInfo;
         
         /// <summary>
         /// The element is "EmailMode", taken from the property name, even though the type is
         /// EmailModeList. Renaming the property changes the wire name.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EmailModeList EmailMode {
-            get {
-                return this.emailModeField;
-            }
-            set {
-                this.emailModeField = value;
-            }
-        }
+        public EmailModeList EmailMode;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BoxModeList BoxModeList {
-            get {
-                return this.boxModeListField;
-            }
-            set {
-                this.boxModeListField = value;
-            }
-        }
+        public BoxModeList BoxModeList;
         
         /// <summary>
         /// The element is "FaxMode" and holds a FaxModeList. The same rule applies: the property
         /// name is the element name.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public FaxModeList FaxMode {
-            get {
-                return this.faxModeField;
-            }
-            set {
-                this.faxModeField = value;
-            }
-        }
+        public FaxModeList FaxMode;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public FtpServerModeList FtpServerModeList {
-            get {
-                return this.ftpServerModeListField;
-            }
-            set {
-                this.ftpServerModeListField = value;
-            }
-        }
+        public FtpServerModeList FtpServerModeList;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public SmbModeList SmbModeList {
-            get {
-                return this.smbModeListField;
-            }
-            set {
-                this.smbModeListField = value;
-            }
-        }
+        public SmbModeList SmbModeList;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public AbbrNoList AbbrNoList {
-            get {
-                return this.abbrNoListField;
-            }
-            set {
-                this.abbrNoListField = value;
-            }
-        }
+        public AbbrNoList AbbrNoList;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public SipFaxMode SipFaxMode {
-            get {
-                return this.sipFaxModeField;
-            }
-            set {
-                this.sipFaxModeField = value;
-            }
-        }
+        public SipFaxMode SipFaxMode;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public IPAddressFaxModeList IPAddressFaxModeList {
-            get {
-                return this.iPAddressFaxModeListField;
-            }
-            set {
-                this.iPAddressFaxModeListField = value;
-            }
-        }
+        public IPAddressFaxModeList IPAddressFaxModeList;
         
         /// <summary>
         /// This uses MultiAddressInfoIfaxMode, which holds recipients. It is not the capability
         /// IfaxMode used in FaxConfiguration.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public MultiAddressInfoIfaxMode IfaxMode {
-            get {
-                return this.ifaxModeField;
-            }
-            set {
-                this.ifaxModeField = value;
-            }
-        }
+        public MultiAddressInfoIfaxMode IfaxMode;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public WebDavModeList WebDavModeList {
-            get {
-                return this.webDavModeListField;
-            }
-            set {
-                this.webDavModeListField = value;
-            }
-        }
+        public WebDavModeList WebDavModeList;
     }
 }

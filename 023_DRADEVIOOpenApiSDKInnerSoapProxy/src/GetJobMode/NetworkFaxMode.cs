@@ -7,35 +7,17 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class NetworkFaxMode {
         
-        private EnumModel modelField;
-        
-        private bool modelFieldSpecified;
-        
         /// <summary>
         /// The default is the enum's zero value. Use ModelSpecified to tell a real value from an
         /// absent one.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumModel Model {
-            get {
-                return this.modelField;
-            }
-            set {
-                this.modelField = value;
-            }
-        }
+        public EnumModel Model;
         
         /// <summary>
         /// Must be true for Model to be written. It is set when Model is read from XML.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ModelSpecified {
-            get {
-                return this.modelFieldSpecified;
-            }
-            set {
-                this.modelFieldSpecified = value;
-            }
-        }
+        public bool ModelSpecified;
     }
 }

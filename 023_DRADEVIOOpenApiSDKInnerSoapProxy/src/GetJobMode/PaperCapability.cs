@@ -7,84 +7,30 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class PaperCapability {
         
-        private bool faxOriginalWidth1Field;
-        
-        private bool faxOriginalWidth1FieldSpecified;
-        
-        private bool faxOriginalWidth2Field;
-        
-        private bool faxOriginalWidth2FieldSpecified;
-        
-        private bool faxOriginalWidth3Field;
-        
-        private bool faxOriginalWidth3FieldSpecified;
-        
         /// <summary>
         /// Renaming this property changes the XML element name, because no explicit name is given
         /// in the attribute.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool FaxOriginalWidth1 {
-            get {
-                return this.faxOriginalWidth1Field;
-            }
-            set {
-                this.faxOriginalWidth1Field = value;
-            }
-        }
+        public bool FaxOriginalWidth1;
         
         /// <summary>
         /// Set this to true whenever FaxOriginalWidth1 is assigned, or the value is dropped on
         /// serialize. The same rule holds for widths 2 and 3.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FaxOriginalWidth1Specified {
-            get {
-                return this.faxOriginalWidth1FieldSpecified;
-            }
-            set {
-                this.faxOriginalWidth1FieldSpecified = value;
-            }
-        }
+        public bool FaxOriginalWidth1Specified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool FaxOriginalWidth2 {
-            get {
-                return this.faxOriginalWidth2Field;
-            }
-            set {
-                this.faxOriginalWidth2Field = value;
-            }
-        }
+        public bool FaxOriginalWidth2;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FaxOriginalWidth2Specified {
-            get {
-                return this.faxOriginalWidth2FieldSpecified;
-            }
-            set {
-                this.faxOriginalWidth2FieldSpecified = value;
-            }
-        }
+        public bool FaxOriginalWidth2Specified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool FaxOriginalWidth3 {
-            get {
-                return this.faxOriginalWidth3Field;
-            }
-            set {
-                this.faxOriginalWidth3Field = value;
-            }
-        }
+        public bool FaxOriginalWidth3;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FaxOriginalWidth3Specified {
-            get {
-                return this.faxOriginalWidth3FieldSpecified;
-            }
-            set {
-                this.faxOriginalWidth3FieldSpecified = value;
-            }
-        }
+        public bool FaxOriginalWidth3Specified;
     }
 }

@@ -6,43 +6,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class PhoneNumberList {
         
-        private short arraySizeField;
-        
-        private bool arraySizeFieldSpecified;
-        
-        private string[] phoneNumberField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ArraySize {
-            get {
-                return this.arraySizeField;
-            }
-            set {
-                this.arraySizeField = value;
-            }
-        }
+        public short ArraySize;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ArraySizeSpecified {
-            get {
-                return this.arraySizeFieldSpecified;
-            }
-            set {
-                this.arraySizeFieldSpecified = value;
-            }
-        }
+        public bool ArraySizeSpecified;
         
         /// <summary>
         /// Each number is written as a repeated "PhoneNumber" element. Null entries are left out.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("PhoneNumber", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string[] PhoneNumber {
-            get {
-                return this.phoneNumberField;
-            }
-            set {
-                this.phoneNumberField = value;
-            }
-        }
+        public string[] PhoneNumber;
     }
 }

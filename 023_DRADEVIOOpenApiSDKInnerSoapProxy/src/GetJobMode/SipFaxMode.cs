@@ -6,16 +6,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class SipFaxMode {
         
-        private PhoneNumberListSip phoneNumberListField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public PhoneNumberListSip PhoneNumberList {
-            get {
-                return this.phoneNumberListField;
-            }
-            set {
-                this.phoneNumberListField = value;
-            }
-        }
+        public PhoneNumberListSip PhoneNumberList;
     }
 }

@@ -7,60 +7,24 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class TimeAccessValue {
         
-        private sbyte hourField;
-        
-        private bool hourFieldSpecified;
-        
-        private sbyte minuteField;
-        
-        private bool minuteFieldSpecified;
-        
         /// <summary>
         /// Hour is written only when HourSpecified is true. Minute works the same way with
         /// MinuteSpecified.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Hour {
-            get {
-                return this.hourField;
-            }
-            set {
-                this.hourField = value;
-            }
-        }
+        public sbyte Hour;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HourSpecified {
-            get {
-                return this.hourFieldSpecified;
-            }
-            set {
-                this.hourFieldSpecified = value;
-            }
-        }
+        public bool HourSpecified;
         
         /// <summary>
         /// A value that does not fit sbyte in incoming XML makes deserialization fail instead of
         /// wrapping.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Minute {
-            get {
-                return this.minuteField;
-            }
-            set {
-                this.minuteField = value;
-            }
-        }
+        public sbyte Minute;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MinuteSpecified {
-            get {
-                return this.minuteFieldSpecified;
-            }
-            set {
-                this.minuteFieldSpecified = value;
-            }
-        }
+        public bool MinuteSpecified;
     }
 }

@@ -7,43 +7,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class ToList {
         
-        private short arraySizeField;
-        
-        private bool arraySizeFieldSpecified;
-        
-        private string[] toField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ArraySize {
-            get {
-                return this.arraySizeField;
-            }
-            set {
-                this.arraySizeField = value;
-            }
-        }
+        public short ArraySize;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ArraySizeSpecified {
-            get {
-                return this.arraySizeFieldSpecified;
-            }
-            set {
-                this.arraySizeFieldSpecified = value;
-            }
-        }
+        public bool ArraySizeSpecified;
         
         /// <summary>
         /// Each address is written as a repeated "To" element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("To", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string[] To {
-            get {
-                return this.toField;
-            }
-            set {
-                this.toField = value;
-            }
-        }
+        public string[] To;
     }
 }

@@ -10,100 +10,44 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-3-2", IsNullable=false)]
     public class TypeHeaderReq : System.Web.Services.Protocols.SoapHeader {
         
-        private long applicationIDField;
-        
-        private string userNameField;
-        
-        private string passwordField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
-        
-        private short resendTimeField;
-        
-        private bool resendTimeFieldSpecified;
-        
         /// <summary>
         /// ApplicationID has no Specified flag, so it is always written, and an unset value goes
         /// out as 0.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public long ApplicationID;
         
         /// <summary>
         /// A null string is left out of the XML, not sent as an empty element. An empty string is
         /// sent as an empty element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
-            }
-        }
+        public string UserName;
         
         /// <summary>
         /// Written as plain element text exactly as it is set; nothing in this class encodes it.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Password {
-            get {
-                return this.passwordField;
-            }
-            set {
-                this.passwordField = value;
-            }
-        }
+        public string Password;
         
         /// <summary>
         /// Nested Version object. If it is null, the Version element is left out entirely.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
+        public Version Version;
         
         /// <summary>
         /// Like ApplicationID, this is always written and defaults to 0.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
+        public long AppManagementID;
         
         /// <summary>
         /// Written only when ResendTimeSpecified is true. Setting this property alone does not put
         /// it on the wire.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ResendTime {
-            get {
-                return this.resendTimeField;
-            }
-            set {
-                this.resendTimeField = value;
-            }
-        }
+        public short ResendTime;
         
         /// <summary>
         /// XmlSerializer reads this flag by the "&lt;Member&gt;Specified" naming rule. It sets the
@@ -111,14 +55,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
         /// keeps the flag itself out of the XML.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResendTimeSpecified {
-            get {
-                return this.resendTimeFieldSpecified;
-            }
-            set {
-                this.resendTimeFieldSpecified = value;
-            }
-        }
+        public bool ResendTimeSpecified;
     }
     
     /// <summary>
@@ -128,28 +65,10 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-3-2")]
     public class Version {
         
-        private short majorField;
-        
-        private short minorField;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short Major;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Major {
-            get {
-                return this.majorField;
-            }
-            set {
-                this.majorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Minor {
-            get {
-                return this.minorField;
-            }
-            set {
-                this.minorField = value;
-            }
-        }
+        public short Minor;
     }
 }

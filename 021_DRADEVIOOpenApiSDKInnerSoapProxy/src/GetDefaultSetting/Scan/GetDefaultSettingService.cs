@@ -5,6 +5,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDefaultSetting.Scan {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+#if false
     
     
     /// <summary>
@@ -94,6 +95,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDefaultSetting.Scan {
             return webRequest;
         }
     }
+#endif
 
     /// <summary>
     /// Send-side part of the response: how notification is done and where results go. Each child

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.AuthDevice
 {
+#if false
     /// <summary>
     /// SOAP client for the device's GetDevicePermanentSetting call; it is the only type here with
     /// behaviour, and the others are serialization shapes.
@@ -65,6 +66,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.AuthDev
             return ((TypeAppResGetDevicePermanentSetting)(results[0]));
         }
     }
+#endif
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/Header/OpenAPI-3-0")]
     [System.Xml.Serialization.XmlRootAttribute("AppResHeader", Namespace = "http://www.dradevio.com/Header/OpenAPI-3-0", IsNullable = false)]

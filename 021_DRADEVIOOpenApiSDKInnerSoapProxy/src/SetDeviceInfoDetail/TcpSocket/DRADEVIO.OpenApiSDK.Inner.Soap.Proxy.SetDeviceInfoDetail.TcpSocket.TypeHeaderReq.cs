@@ -4,6 +4,7 @@ using System.Web.Services.Protocols;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.TcpSocket
 {
+#if false
 	/// <remarks />
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
 	public enum EnumRequestItem {
@@ -368,6 +369,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.TcpSocket
 		/// <remarks/>
 		SetLDAPDetailSetting
 	}
+#endif
 	
 	/// <summary>
 	/// Configures a raw TCP socket port on the device. Each XmlIgnore "Specified" flag works with

@@ -57,6 +57,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ResultInfoSpecified;
     }
+#if false
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [System.SerializableAttribute()]
@@ -81,6 +82,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         
         NG_OTHER,
     }
+#endif
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class Security {
@@ -136,6 +138,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public HoldBoxJob HoldBoxJob;
     }
+#if false
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [System.SerializableAttribute()]
@@ -156,6 +159,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         
         ClassifiedMode3,
     }
+#endif
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class HddTemporaryOverwrite {
@@ -172,6 +176,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ModeSpecified;
     }
+#if false
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [System.SerializableAttribute()]
@@ -202,6 +207,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         
         Off,
     }
+#endif
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class InspectLog {
@@ -228,6 +234,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool EnableSpecified;
     }
+#if false
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [System.SerializableAttribute()]
@@ -264,6 +271,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Securit
         
         TSITSIConfiguration,
     }
+#endif
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-3-2")]
     [System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-3-2", IsNullable=false)]

@@ -69,6 +69,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi {
         [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
         public TsiList TsiList;
     }
+#if false
     
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [SerializableAttribute()]
@@ -79,6 +80,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi {
         
         NoSave,
     }
+#endif
     
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class TsiList {
@@ -129,6 +131,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi {
         [XmlIgnoreAttribute()]
         public bool GroupAbbrNoSpecified;
     }
+#if false
     
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [SerializableAttribute()]
@@ -141,6 +144,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi {
         
         Group,
     }
+#endif
     
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
     public class Result {
@@ -151,6 +155,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi {
         [XmlIgnoreAttribute()]
         public bool ResultInfoSpecified;
     }
+#if false
     
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [SerializableAttribute()]
@@ -211,6 +216,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi {
         
         TSITSIConfiguration,
     }
+#endif
     
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-3-2")]
     [XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-3-2", IsNullable=false)]

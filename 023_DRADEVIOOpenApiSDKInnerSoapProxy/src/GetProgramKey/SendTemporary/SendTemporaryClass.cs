@@ -101,7 +101,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.SendTemporary {
         public string Password;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version;
+        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKeyConfiguration.Version Version;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long AppManagementID;

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumResultInfo {
+
+        Ack,
+
+        Nack,
+
+        Unidentified,
+    }
+}

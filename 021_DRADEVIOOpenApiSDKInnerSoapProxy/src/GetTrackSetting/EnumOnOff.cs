@@ -1,0 +1,16 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetTrackSetting {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumOnOff {
+
+        /// <remarks/>
+        On,
+
+        /// <remarks/>
+        Off,
+
+        /// <remarks/>
+        Unidentified,
+    }
+}

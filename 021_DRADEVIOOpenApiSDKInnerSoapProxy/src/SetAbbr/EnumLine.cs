@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetAbbr {
+    
+    /// <summary>
+    /// The default is Line1.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumLine {
+
+        Line1,
+
+        Line2,
+
+        Unidentified,
+    }
+}

@@ -1,0 +1,19 @@
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetAuthCounter {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumUserType
+    {
+
+        Public = 0,
+
+        User = 1,
+
+        BoxAdmin = 2,
+
+        Unidentified = 3,
+    }
+}

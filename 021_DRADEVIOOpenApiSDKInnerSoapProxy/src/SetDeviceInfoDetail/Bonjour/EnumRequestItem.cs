@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.Bonjour {
+    
+    /// <summary>
+    /// Bonjour is the only real request item and the default value.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+    public enum EnumRequestItem {
+
+        Bonjour,
+
+        Unidentified,
+    }
+}

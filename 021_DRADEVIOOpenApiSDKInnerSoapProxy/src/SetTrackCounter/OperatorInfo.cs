@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetTrackCounter {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+
+    public class OperatorInfo {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AuthKey;
+    }
+}

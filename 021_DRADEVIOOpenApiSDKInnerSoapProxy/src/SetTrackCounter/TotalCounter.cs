@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetTrackCounter {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
+
+    public class TotalCounter {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumTotalCounterType Type;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ulong Count;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Input {
+    
+    /// <summary>
+    /// Unknown is a real reported level state, distinct from the Unidentified fallback member.
+    /// </summary>
+    [XmlType(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumLevelState {
+        Ready,
+        NearEmpty,
+        Empty,
+        Unknown,
+        Unidentified,
+    }
+}

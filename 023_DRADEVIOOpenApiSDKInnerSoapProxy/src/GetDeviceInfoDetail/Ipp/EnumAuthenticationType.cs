@@ -1,0 +1,18 @@
+using System;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Ipp {
+    
+    /// <summary>
+    /// RequestUserName is value 0 and is the default for an unset field.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumAuthenticationType {
+        RequestUserName,
+        Basic,
+        Digest,
+        Unidentified,
+    }
+}

@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.MailSend {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumEncryptionSetting {
+
+        /// <remarks/>
+        UserSslTsl,
+
+        /// <remarks/>
+        StartTls,
+
+        /// <remarks/>
+        Off,
+
+        /// <remarks/>
+        Unidentified,
+    }
+}

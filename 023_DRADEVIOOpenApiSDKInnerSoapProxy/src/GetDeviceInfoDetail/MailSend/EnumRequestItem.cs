@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.MailSend {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumRequestItem {
+
+        /// <remarks/>
+        MailSend,
+
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.PdlInfoList {
+    
+    /// <summary>
+    /// The single real member selects this settings group in the request.
+    /// </summary>
+    [XmlType(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumRequestItem {
+        PdlInfoList,
+        Unidentified,
+    }
+}

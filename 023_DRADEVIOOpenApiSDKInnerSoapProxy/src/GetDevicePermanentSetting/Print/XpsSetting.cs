@@ -1,0 +1,23 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.Web.Services.Protocols;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public class XpsSetting {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumOnOff XpsErrorPrint;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool XpsErrorPrintSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumOnOff XpsSignatureVerification;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool XpsSignatureVerificationSpecified;
+    }
+}

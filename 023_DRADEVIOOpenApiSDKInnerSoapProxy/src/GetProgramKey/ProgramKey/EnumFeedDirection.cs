@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumFeedDirection {
+        /// <summary>
+        /// Sef and Lef are sent as those exact names.
+        /// </summary>
+        Sef,
+        Lef,
+        Unidentified,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumMode {
+        FullColor,
+        Black,
+        Grayscale,
+        Unidentified,
+    }
+}

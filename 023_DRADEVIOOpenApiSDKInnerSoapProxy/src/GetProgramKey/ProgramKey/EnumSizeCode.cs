@@ -1,0 +1,58 @@
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey {
+    
+    /// <summary>
+    /// Member names cannot start with a digit, so members such as Item8K_3 carry XmlEnum to send
+    /// "8K_3" and similar; removing the attribute would send the Item-prefixed name.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumSizeCode {
+        A3,
+        B4,
+        A4,
+        B5,
+        A5,
+        B6,
+        A6,
+        Fls1,
+        Fls2,
+        Fls3,
+        Fls4,
+        Fls6,
+        In11x17,
+        In8_1_2x14,
+        In8_1_2x11,
+        In7_1_4x10_1_2,
+        In5_1_2x8_1_2,
+        JapanesePostCard,
+        PostCard4x6,
+        /// <summary>
+        /// Serialized as "8K_3", not the member name.
+        /// </summary>
+        [System.Xml.Serialization.XmlEnumAttribute("8K_3")]
+        Item8K_3,
+        [System.Xml.Serialization.XmlEnumAttribute("16K_3")]
+        Item16K_3,
+        PhotoE,
+        PhotoL,
+        /// <summary>
+        /// Serialized as "9x13"; In-prefixed members keep their own names because they have no
+        /// attribute.
+        /// </summary>
+        [System.Xml.Serialization.XmlEnumAttribute("9x13")]
+        Item9x13,
+        [System.Xml.Serialization.XmlEnumAttribute("10x15")]
+        Item10x15,
+        [System.Xml.Serialization.XmlEnumAttribute("13x18")]
+        Item13x18,
+        In4x6,
+        In3x5,
+        In225x325,
+        Custom,
+        Auto,
+        Unidentified,
+    }
+}

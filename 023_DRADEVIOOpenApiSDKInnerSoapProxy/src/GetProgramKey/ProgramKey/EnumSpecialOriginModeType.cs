@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey {
+    
+    /// <summary>
+    /// MixedOrigin, ZFold and LongOrigin are separate from None.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumSpecialOriginModeType {
+        MixedOrigin,
+        None,
+        ZFold,
+        LongOrigin,
+        Unidentified,
+    }
+}

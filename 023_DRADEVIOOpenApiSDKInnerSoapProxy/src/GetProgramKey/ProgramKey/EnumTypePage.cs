@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumTypePage {
+
+        /// <remarks/>
+        Page1,
+
+        /// <remarks/>
+        Page2,
+
+        /// <remarks/>
+        Page3,
+
+        /// <remarks/>
+        Page4,
+
+        /// <remarks/>
+        Page5,
+    }
+}

@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.SendTemporary {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumDateType {
+
+        /// <remarks/>
+        Date1,
+
+        /// <remarks/>
+        Date2,
+
+        /// <remarks/>
+        Date3,
+
+        /// <remarks/>
+        Date4,
+
+        /// <remarks/>
+        Date5,
+
+        /// <remarks/>
+        Unidentified,
+    }
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.SendTemporary {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumDirectionRF {
+
+        /// <remarks/>
+        Left,
+
+        /// <remarks/>
+        Right,
+    }
+}

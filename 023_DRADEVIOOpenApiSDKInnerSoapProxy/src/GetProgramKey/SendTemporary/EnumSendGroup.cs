@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.SendTemporary {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
+    public enum EnumSendGroup {
+
+        /// <remarks/>
+        Scan,
+
+        /// <remarks/>
+        Fax,
+
+        /// <remarks/>
+        Send,
+
+        /// <remarks/>
+        Unidentified,
+    }
+}
