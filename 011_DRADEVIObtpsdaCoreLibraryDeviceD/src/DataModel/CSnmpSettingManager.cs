@@ -236,7 +236,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.DataModel
 
             // The defaults are written only when no file exists yet; an existing file is used
             // exactly as stored, even if the local network has changed.
-            if (!File.Exists(m_SettingFileName))
+            if (!File.Exists(m_SettingFileName.Replace(".xml", ".bin")))
             {
                 m_SettingList = new ArrayList();
                 // A new file starts with one Ipv4Broadcast entry built from the address and subnet

@@ -10,7 +10,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.Utility
     /// Holds the values read from the chosen adapter in public fields. They stay null until
     /// GetLocalGatewayAndSubnet or GetMacAddressForKey has run.
     /// </summary>
-    public class NetworkUtility
+    public partial class NetworkUtility
     {
         public string MyIpAddress;
         public string MyMacAddress;
@@ -88,7 +88,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.Utility
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.StackTrace);
-                return "";
+                return getLocalGatewayAndSubnetWithoutWmi();
             }
         }
 
