@@ -8,7 +8,7 @@ using System.Xml.XPath;
 
 namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 {
-    public class CommonGUI
+    public partial class CommonGUI
     {
         private bool getMaskEnum(XmlDocument doc, string Keyname, ref string enumData, string strwsdlenumData)
         {

@@ -711,10 +711,10 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 									if (targetNodeAdvance.HasChildNodes) {
 										if (targetNodeAdvance.ChildNodes[0].NodeType == System.Xml.XmlNodeType.Text) {
 											// Every node named "Auto" takes true only when its
-											// combo value is "Auto", so OriginalSize.Auto and
-											// Bind.Auto are both rebuilt from their combo boxes.
+											// combo value is "Auto" or its check box is on, so
+											// OriginalSize.Auto and Bind.Auto follow their combos.
 											if (targetNodeAdvance.Name == "Auto") {
-												if (strValue == "Auto") {
+												if ((strValue == "Auto") || (strValue == "true")) {
 													targetNodeAdvance.ChildNodes[0].Value = "true";
 												} else {
 													targetNodeAdvance.ChildNodes[0].Value = "false";

@@ -135,7 +135,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
         /// </summary>
         /// <param name="cmd">コマンド名</param>
         /// <returns>コマンド情報</returns>
-        public Command SearchCommandTable(String cmd)
+        public virtual Command SearchCommandTable(String cmd)
         {
             Command ret = null;
 
@@ -1115,7 +1115,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
         /// </summary>
         /// <param name="currCommandTbl">コマンドテーブルの対象情報</param>
         /// <returns></returns>
-        protected string GetProxyNameSpace(Command currCommandTbl)
+        protected virtual string GetProxyNameSpace(Command currCommandTbl)
         {
             String strProxyNameSpace = OpenApiSDKv2.util.SdkInfo.GetProxyNameSpaceBase();
 
@@ -1229,7 +1229,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
             eventProcessorStartup.FileName = GetEventProcessorPath("V2_0_2");
             eventProcessorStartup.UseShellExecute = false;
             m_debugLog.OutputFormattedDebugString(eventProcessorStartup.FileName);
-            if (!ExistProcess("EventProcessorV2_0_2"))
+            if (!ExistProcess("EventProcessorV2_0_2") && PortChecker(62000))
             {
                 Process.Start(eventProcessorStartup);
                 WaitEventProcessorToStart(62400, "V2_0_2");
@@ -1237,7 +1237,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 
             EventManager emanager;
             int hostHash = m_iRootObjHash + Process.GetCurrentProcess().Id;
-            while (true)
+            for (int retry = 0; ; retry++)
             {
                 try
                 {
@@ -1252,6 +1252,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 catch (Exception remotingException)
                 {
                     m_debugLog.OutputFormattedDebugString("$$$ Failed to access EventManager. :{0}", remotingException.Message);
+                    if (retry >= 10)
+                    {
+                        throw new SoapException(SoapException.ErrorCode.SOAPERR_INNER, remotingException);
+                    }
                     m_debugLog.OutputFormattedDebugString("$$$ So, retrying to launch event manager.");
                     Process.Start(eventProcessorStartup);
                     Thread.Sleep(1000);
@@ -1442,6 +1446,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 {
                     m_debugLog.OutputFormattedDebugString("WaitEventProcessorToStart(): Waiting for notify from EventProcessor{0}.....", version);
 
+                    if (!inListen.Server.Poll(30 * 1000 * 1000, SelectMode.SelectRead))
+                    {
+                        inListen.Stop();
+                        break;
+                    }
                     Socket inSocket = inListen.AcceptSocket();
                     inRead = inSocket.Receive(bytes, 0, bytes.Length, 0);
                     String data = Encoding.UTF8.GetString(bytes, 0, inRead);

@@ -47,6 +47,67 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 			SOAPERR_INVALID_SSL					= -31,	   /* SSL通信時の許可なし証明書による切断 */
 
 			SOAPERR_NOT_DEVPANEL_START			= -32,		/* デバイスパネル＆ＯＳ通知を受けていない時に通知設定した時エラー */
+
+			// Names used by the other parts (connect, impl, discovery, image, v1); each has its own value.
+			SOAPERR_NO							= -1,		/* 成功 (= SOAPERR_OK) */
+			IF_E_NONE							= -1,		/* 成功 (= SOAPERR_OK) */
+			ERR_PARA								= -33,
+			ERR_NOGET								= -34,
+			ERR_CONNECT								= -35,
+			ERR_CERT								= -36,
+			ERR_SSLCERT								= -37,
+			ERR_LOGIN_DENIED						= -38,
+			ERR_TRACK_NOTMISS						= -39,
+			ERR_AUTH_LOCK							= -40,
+			ERR_AUTH_ALREADY						= -41,
+			ERR_LOGOUT								= -42,
+			ERR_ORIGINAL							= -43,
+			ERR_AUTH_SYSTEM							= -44,
+			ERR_INTERFACE							= -45,
+			ERR_INTERNAL							= -46,
+			KMSC_NET_ERROR							= -47,
+			KMSC_PARAMERROR							= -48,
+			KMSC_PCOMMANDGETERROR					= -49,
+			MUU										= -50,
+			ERR_DEVICE_INFO_NOT_FOUND				= -51,
+			ERR_FILE_NOT_FOUND						= -52,
+			ERR_MAKE_TYPE							= -53,
+			ERR_NOT_CONNECT							= -54,
+			ERR_NO_CONNECT							= -55,
+			ERR_NO_MANDATORY						= -56,
+			ERR_PORTNO								= -57,
+			ERR_WSDL_READ							= -58,
+			ERR_XML_INVALID							= -59,
+			ERR_LOAD_XML							= -60,
+			ERR_SCHEMA								= -61,
+			PARAMETER_ERROR							= -62,
+			PARAMETER_NULL							= -63,
+			SOAP_ERROR_PARAM_FORMAT					= -64,
+			ERR_PARAMETER							= -65,
+			BadParameter							= -66,
+			Incomplete_Command						= -67,
+			PARAMERROR								= -68,
+			INTERNLA_FUNCTION_CMD_PARAM_ERROR		= -69,
+			INVALID_XML_CONTENT						= -70,
+			OPE_ERR_PARAM							= -71,
+			OPE_ERR_XML_FORMAT						= -72,
+			GHOST_COMMAND							= -73,
+			GHOST_INTERNAL							= -74,
+			GHOST_OBJECT							= -75,
+			GHOST_OBJECT_PARAM						= -76,
+			XML_PARSE_ERROR							= -77,
+			ALREADY_EXECUTE							= -78,
+			STC_ERR_BADCOMMAND						= -79,
+			STC_ERR_IMPOSSIBLE_REQUEST				= -80,
+			STC_ERR_PARA							= -81,
+			CREATEFAIL_SOAP_HEADER					= -82,
+			LOADFAIL_SOAP_MESSAGE					= -83,
+			LOAD_CONVERSION_VALUE_SOAPDEV_REQUIRED	= -84,
+			NOCONNECT_FOR_HOST						= -85,
+			IF_E_CONNECTFAILED						= -86,
+			IF_E_CONNECTTIMEOUT						= -87,
+			IF_E_OPTIONSETNG						= -88,
+			IF_E_UNKNOWN							= -89,
 		}
 
 		private const string strNotSupport = "Command not Saported";
@@ -92,6 +153,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 					code), innerException)
 		{
 			erCode = code;
+		}
+
+		/// <summary>
+		/// エラーコードだけから例外を作成します
+		/// </summary>
+		/// <param name="code">戻り値</param>
+		public SoapException(SoapException.ErrorCode code)
+			: this(code, null)
+		{
 		}
 
 		/// <summary>

@@ -50,7 +50,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                     m_debuglog.OutputFormattedDebugString("RegistEventClient()  clientChannel object is null.\n");
                     return;
                 }
-                ChannelServices.RegisterChannel(clientChannel);
+                if (ChannelServices.GetChannel(ChannelName) == null)
+                {
+                    ChannelServices.RegisterChannel(clientChannel);
+                }
 
                 host = "tcp://" + "localhost" + ":" + registPort.ToString() + "/RegistClient";
                 clientHost = (EventClientParameters)Activator.GetObject(typeof(EventClientParameters), host);

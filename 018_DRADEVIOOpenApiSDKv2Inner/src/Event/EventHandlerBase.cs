@@ -86,7 +86,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 
 			Uri aUri = new Uri(strUri);
 			ListDictionary props = new ListDictionary();
-			props.Add("name", null);
+			props.Add("name", "");
 
 			TcpChannel chan = new TcpChannel(props,
                                     new BinaryClientFormatterSinkProvider(),
@@ -119,7 +119,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 			m_debugLog.OutputFormattedDebugString("---PutResultB() strUri={0}, apiMethod={1}", strUri, apiMethod);
 
 			ListDictionary props = new ListDictionary();
-			props.Add("name", null);
+			props.Add("name", "");
 
 			TcpChannel chan = new TcpChannel(props,
                                     new BinaryClientFormatterSinkProvider(),

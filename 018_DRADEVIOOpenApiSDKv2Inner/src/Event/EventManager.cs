@@ -526,7 +526,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 						//リモーティングチャネルはVS2002でないとデータの送信ができない
 						//VS2003以降では.configに記述してChannelを取得するのは非推奨になっているため
 						ListDictionary props = new ListDictionary();
-						props.Add("name", null);
+						props.Add("name", "");
 						TcpChannel channel = new TcpChannel(props, new BinaryClientFormatterSinkProvider(), new BinaryServerFormatterSinkProvider());
 						ChannelServices.RegisterChannel(channel);
 						
@@ -554,7 +554,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 						//リモーティングチャネルはVS2002でないとデータの送信ができない
 						//VS2003以降では.configに記述してChannelを取得するのは非推奨になっているため
 						ListDictionary props = new ListDictionary();
-						props.Add("name", null);
+						props.Add("name", "");
 						TcpChannel channel = new TcpChannel(props, new BinaryClientFormatterSinkProvider(), new BinaryServerFormatterSinkProvider());
 						ChannelServices.RegisterChannel(channel);
 						

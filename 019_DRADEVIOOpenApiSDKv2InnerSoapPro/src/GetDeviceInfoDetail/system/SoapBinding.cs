@@ -82,69 +82,24 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlRootAttribute("AppResHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderRes : SoapHeader {
         
-        private long applicationIDField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public Version Version;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
+        public long AppManagementID;
     }
 
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
     public class Version {
         
-        private short majorField;
-        
-        private short minorField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short Major;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Major {
-            get {
-                return this.majorField;
-            }
-            set {
-                this.majorField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Minor {
-            get {
-                return this.minorField;
-            }
-            set {
-                this.minorField = value;
-            }
-        }
+        public short Minor;
     }
 
     /// <summary>
@@ -158,68 +113,23 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
         /// GmtDirection has no Specified flag, so it is always serialized and defaults to the first
         /// enum value when absent.
         /// </summary>
-        private EnumGmtDirection gmtDirectionField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumGmtDirection GmtDirection;
         
         /// <summary>
         /// sbyte limits Hour and Minute to the range -128 to 127.
         /// </summary>
-        private sbyte hourField;
-
-        private bool hourFieldSpecified;
-
-        private sbyte minuteField;
-
-        private bool minuteFieldSpecified;
-
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumGmtDirection GmtDirection {
-            get {
-                return this.gmtDirectionField;
-            }
-            set {
-                this.gmtDirectionField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Hour {
-            get {
-                return this.hourField;
-            }
-            set {
-                this.hourField = value;
-            }
-        }
+        public sbyte Hour;
         
         [XmlIgnoreAttribute()]
-        public bool HourSpecified {
-            get {
-                return this.hourFieldSpecified;
-            }
-            set {
-                this.hourFieldSpecified = value;
-            }
-        }
+        public bool HourSpecified;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Minute {
-            get {
-                return this.minuteField;
-            }
-            set {
-                this.minuteField = value;
-            }
-        }
+        public sbyte Minute;
         
         [XmlIgnoreAttribute()]
-        public bool MinuteSpecified {
-            get {
-                return this.minuteFieldSpecified;
-            }
-            set {
-                this.minuteFieldSpecified = value;
-            }
-        }
+        public bool MinuteSpecified;
     }
 
     /// <summary>
@@ -233,164 +143,47 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
         /// Year is short and every other part is sbyte; a value outside these ranges fails
         /// deserialization.
         /// </summary>
-        private short yearField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public short Year;
         
-        private bool yearFieldSpecified;
+        [XmlIgnoreAttribute()]
+        public bool YearSpecified;
         
-        private sbyte monthField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte Month;
         
-        private bool monthFieldSpecified;
+        [XmlIgnoreAttribute()]
+        public bool MonthSpecified;
         
-        private sbyte dayField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte Day;
         
-        private bool dayFieldSpecified;
+        [XmlIgnoreAttribute()]
+        public bool DaySpecified;
         
-        private sbyte hourField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte Hour;
         
-        private bool hourFieldSpecified;
+        [XmlIgnoreAttribute()]
+        public bool HourSpecified;
         
-        private sbyte minuteField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte Minute;
         
-        private bool minuteFieldSpecified;
+        [XmlIgnoreAttribute()]
+        public bool MinuteSpecified;
         
-        private sbyte secondField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte Second;
         
-        private bool secondFieldSpecified;
+        [XmlIgnoreAttribute()]
+        public bool SecondSpecified;
         
         /// <summary>
         /// Null when the device reports no time zone.
         /// </summary>
-        private TimeZone2 timeZone2Field;
-        
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short Year {
-            get {
-                return this.yearField;
-            }
-            set {
-                this.yearField = value;
-            }
-        }
-        
-        [XmlIgnoreAttribute()]
-        public bool YearSpecified {
-            get {
-                return this.yearFieldSpecified;
-            }
-            set {
-                this.yearFieldSpecified = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Month {
-            get {
-                return this.monthField;
-            }
-            set {
-                this.monthField = value;
-            }
-        }
-        
-        [XmlIgnoreAttribute()]
-        public bool MonthSpecified {
-            get {
-                return this.monthFieldSpecified;
-            }
-            set {
-                this.monthFieldSpecified = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Day {
-            get {
-                return this.dayField;
-            }
-            set {
-                this.dayField = value;
-            }
-        }
-        
-        [XmlIgnoreAttribute()]
-        public bool DaySpecified {
-            get {
-                return this.dayFieldSpecified;
-            }
-            set {
-                this.dayFieldSpecified = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Hour {
-            get {
-                return this.hourField;
-            }
-            set {
-                this.hourField = value;
-            }
-        }
-        
-        [XmlIgnoreAttribute()]
-        public bool HourSpecified {
-            get {
-                return this.hourFieldSpecified;
-            }
-            set {
-                this.hourFieldSpecified = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Minute {
-            get {
-                return this.minuteField;
-            }
-            set {
-                this.minuteField = value;
-            }
-        }
-        
-        [XmlIgnoreAttribute()]
-        public bool MinuteSpecified {
-            get {
-                return this.minuteFieldSpecified;
-            }
-            set {
-                this.minuteFieldSpecified = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public sbyte Second {
-            get {
-                return this.secondField;
-            }
-            set {
-                this.secondField = value;
-            }
-        }
-        
-        [XmlIgnoreAttribute()]
-        public bool SecondSpecified {
-            get {
-                return this.secondFieldSpecified;
-            }
-            set {
-                this.secondFieldSpecified = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public TimeZone2 TimeZone2 {
-            get {
-                return this.timeZone2Field;
-            }
-            set {
-                this.timeZone2Field = value;
-            }
-        }
+        public TimeZone2 TimeZone2;
     }
 
     /// <summary>
@@ -399,53 +192,17 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class UserContact {
         
-        private string contactField;
-        
-        private string nameField;
-        
-        private string locationField;
-        
-        private string internalNumberField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Contact;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Contact {
-            get {
-                return this.contactField;
-            }
-            set {
-                this.contactField = value;
-            }
-        }
+        public string Name;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
+        public string Location;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string InternalNumber {
-            get {
-                return this.internalNumberField;
-            }
-            set {
-                this.internalNumberField = value;
-            }
-        }
+        public string InternalNumber;
     }
 
     /// <summary>
@@ -454,113 +211,32 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class GeneralContact {
         
-        private string siteNameField;
-        
-        private string infoField;
-        
-        private string productHelpUrlField;
-        
-        private string corpUrlField;
-        
-        private string supplyInfoField;
-        
-        private string phoneNumberField;
-        
-        private string emailAddressField;
-        
-        private string utilityLinkField;
-        
-        private string onlineHelpUrlField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SiteName;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SiteName {
-            get {
-                return this.siteNameField;
-            }
-            set {
-                this.siteNameField = value;
-            }
-        }
+        public string Info;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Info {
-            get {
-                return this.infoField;
-            }
-            set {
-                this.infoField = value;
-            }
-        }
+        public string ProductHelpUrl;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ProductHelpUrl {
-            get {
-                return this.productHelpUrlField;
-            }
-            set {
-                this.productHelpUrlField = value;
-            }
-        }
+        public string CorpUrl;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CorpUrl {
-            get {
-                return this.corpUrlField;
-            }
-            set {
-                this.corpUrlField = value;
-            }
-        }
+        public string SupplyInfo;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SupplyInfo {
-            get {
-                return this.supplyInfoField;
-            }
-            set {
-                this.supplyInfoField = value;
-            }
-        }
+        public string PhoneNumber;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string PhoneNumber {
-            get {
-                return this.phoneNumberField;
-            }
-            set {
-                this.phoneNumberField = value;
-            }
-        }
+        public string EmailAddress;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string EmailAddress {
-            get {
-                return this.emailAddressField;
-            }
-            set {
-                this.emailAddressField = value;
-            }
-        }
+        public string UtilityLink;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UtilityLink {
-            get {
-                return this.utilityLinkField;
-            }
-            set {
-                this.utilityLinkField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string OnlineHelpUrl {
-            get {
-                return this.onlineHelpUrlField;
-            }
-            set {
-                this.onlineHelpUrlField = value;
-            }
-        }
+        public string OnlineHelpUrl;
     }
 
     /// <summary>
@@ -570,65 +246,20 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class SupportFunction {
         
-        private bool copyField;
-        
-        private bool printField;
-        
-        private bool scanField;
-        
-        private bool faxField;
-        
-        private bool fax2Field;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Copy;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool Copy {
-            get {
-                return this.copyField;
-            }
-            set {
-                this.copyField = value;
-            }
-        }
+        public bool Print;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool Print {
-            get {
-                return this.printField;
-            }
-            set {
-                this.printField = value;
-            }
-        }
+        public bool Scan;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool Scan {
-            get {
-                return this.scanField;
-            }
-            set {
-                this.scanField = value;
-            }
-        }
+        public bool Fax;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool Fax {
-            get {
-                return this.faxField;
-            }
-            set {
-                this.faxField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool Fax2 {
-            get {
-                return this.fax2Field;
-            }
-            set {
-                this.fax2Field = value;
-            }
-        }
+        public bool Fax2;
     }
 
     /// <summary>
@@ -638,56 +269,20 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class ControllerInfo {
         
-        private EnumType typeField;
-
-        private bool typeFieldSpecified;
-
-        private string nameField;
-
         /// <summary>
         /// Version here is a free string, unlike the structured Version type used in the headers.
         /// </summary>
-        private string versionField;
-
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumType Type {
-            get {
-                return this.typeField;
-            }
-            set {
-                this.typeField = value;
-            }
-        }
+        public EnumType Type;
         
         [XmlIgnoreAttribute()]
-        public bool TypeSpecified {
-            get {
-                return this.typeFieldSpecified;
-            }
-            set {
-                this.typeFieldSpecified = value;
-            }
-        }
+        public bool TypeSpecified;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
+        public string Name;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
+        public string Version;
     }
 
     /// <summary>
@@ -697,175 +292,58 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class ControllerInfoList {
         
-        private short arraySizeField;
-        
-        private ControllerInfo[] controllerInfoField;
-        
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ArraySize {
-            get {
-                return this.arraySizeField;
-            }
-            set {
-                this.arraySizeField = value;
-            }
-        }
+        public short ArraySize;
         
         [XmlElementAttribute("ControllerInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ControllerInfo[] ControllerInfo {
-            get {
-                return this.controllerInfoField;
-            }
-            set {
-                this.controllerInfoField = value;
-            }
-        }
+        public ControllerInfo[] ControllerInfo;
     }
 
     /// <summary>
-    /// Lowercase class name with XmlRoot "System", and the property in the response is renamed to
+    /// Lowercase class name with XmlRoot "System", and the member in the response is renamed to
     /// "System". The rename keeps the XML name while avoiding a clash with the System namespace.
     /// </summary>
     [XmlRootAttribute("System", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class system {
 
-        private string productNameField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ProductName;
 
-        private string productIDField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ProductID;
 
         /// <summary>
         /// Oem has no Specified flag and defaults to false when absent.
         /// </summary>
-        private bool oemField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Oem;
 
-        private string serialNumberField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SerialNumber;
 
         /// <summary>
         /// Emitted and read only when ExternalIfModeSpecified is true.
         /// </summary>
-        private EnumExternalIfMode externalIfModeField;
-
-        private bool externalIfModeFieldSpecified;
-
-        private ControllerInfoList controllerInfoListField;
-
-        private SupportFunction supportFunctionField;
-
-        private GeneralContact generalContactField;
-
-        private UserContact userContactField;
-
-        private Time timeField;
-
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ProductName {
-            get {
-                return this.productNameField;
-            }
-            set {
-                this.productNameField = value;
-            }
-        }
-
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ProductID {
-            get {
-                return this.productIDField;
-            }
-            set {
-                this.productIDField = value;
-            }
-        }
-
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool Oem {
-            get {
-                return this.oemField;
-            }
-            set {
-                this.oemField = value;
-            }
-        }
-
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SerialNumber {
-            get {
-                return this.serialNumberField;
-            }
-            set {
-                this.serialNumberField = value;
-            }
-        }
-
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumExternalIfMode ExternalIfMode {
-            get {
-                return this.externalIfModeField;
-            }
-            set {
-                this.externalIfModeField = value;
-            }
-        }
+        public EnumExternalIfMode ExternalIfMode;
 
         [XmlIgnoreAttribute()]
-        public bool ExternalIfModeSpecified {
-            get {
-                return this.externalIfModeFieldSpecified;
-            }
-            set {
-                this.externalIfModeFieldSpecified = value;
-            }
-        }
+        public bool ExternalIfModeSpecified;
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ControllerInfoList ControllerInfoList {
-            get {
-                return this.controllerInfoListField;
-            }
-            set {
-                this.controllerInfoListField = value;
-            }
-        }
+        public ControllerInfoList ControllerInfoList;
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public SupportFunction SupportFunction {
-            get {
-                return this.supportFunctionField;
-            }
-            set {
-                this.supportFunctionField = value;
-            }
-        }
+        public SupportFunction SupportFunction;
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public GeneralContact GeneralContact {
-            get {
-                return this.generalContactField;
-            }
-            set {
-                this.generalContactField = value;
-            }
-        }
+        public GeneralContact GeneralContact;
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public UserContact UserContact {
-            get {
-                return this.userContactField;
-            }
-            set {
-                this.userContactField = value;
-            }
-        }
+        public UserContact UserContact;
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Time Time {
-            get {
-                return this.timeField;
-            }
-            set {
-                this.timeField = value;
-            }
-        }
+        public Time Time;
     }
 
     /// <summary>
@@ -875,77 +353,32 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class Result {
         
-        private EnumResultInfo resultInfoField;
-        
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumResultInfo ResultInfo {
-            get {
-                return this.resultInfoField;
-            }
-            set {
-                this.resultInfoField = value;
-            }
-        }
+        public EnumResultInfo ResultInfo;
     }
 
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppResGetDeviceInfoDetail {
         
-        private Result resultField;
-        
-        private EnumRequestItem requestItemField;
-        
-        private system systemField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Result Result;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Result Result {
-            get {
-                return this.resultField;
-            }
-            set {
-                this.resultField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumRequestItem RequestItem {
-            get {
-                return this.requestItemField;
-            }
-            set {
-                this.requestItemField = value;
-            }
-        }
+        public EnumRequestItem RequestItem;
         
         /// <summary>
         /// The element name "System" must match the XmlRoot on the system class; renaming either
         /// one breaks parsing.
         /// </summary>
         [XmlElementAttribute("System", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public system system {
-            get {
-                return this.systemField;
-            }
-            set {
-                this.systemField = value;
-            }
-        }
+        public system system;
     }
 
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class OperatorInfo {
         
-        private string authKeyField;
-        
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string AuthKey {
-            get {
-                return this.authKeyField;
-            }
-            set {
-                this.authKeyField = value;
-            }
-        }
+        public string AuthKey;
     }
 
     /// <summary>
@@ -955,120 +388,39 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppReqGetDeviceInfoDetail {
         
-        private EnumRequestItem requestItemField;
-        
-        private OperatorInfo operatorInfoField;
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumRequestItem RequestItem;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EnumRequestItem RequestItem {
-            get {
-                return this.requestItemField;
-            }
-            set {
-                this.requestItemField = value;
-            }
-        }
-        
-        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public OperatorInfo OperatorInfo {
-            get {
-                return this.operatorInfoField;
-            }
-            set {
-                this.operatorInfoField = value;
-            }
-        }
+        public OperatorInfo OperatorInfo;
     }
 
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
     [XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
     public class TypeHeaderReq : SoapHeader {
         
-        private long applicationIDField;
-        
-        private string userNameField;
-        
-        private string passwordField;
-        
-        private Version versionField;
-        
-        private long appManagementIDField;
-        
-        private short resendTimeField;
-
-        private bool resendTimeFieldSpecified;
-
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long ApplicationID {
-            get {
-                return this.applicationIDField;
-            }
-            set {
-                this.applicationIDField = value;
-            }
-        }
+        public long ApplicationID;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
-            }
-        }
+        public string UserName;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Password {
-            get {
-                return this.passwordField;
-            }
-            set {
-                this.passwordField = value;
-            }
-        }
+        public string Password;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Version Version {
-            get {
-                return this.versionField;
-            }
-            set {
-                this.versionField = value;
-            }
-        }
+        public Version Version;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long AppManagementID {
-            get {
-                return this.appManagementIDField;
-            }
-            set {
-                this.appManagementIDField = value;
-            }
-        }
+        public long AppManagementID;
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short ResendTime {
-            get {
-                return this.resendTimeField;
-            }
-            set {
-                this.resendTimeField = value;
-            }
-        }
+        public short ResendTime;
         
         /// <summary>
         /// Without setting this to true, ResendTime is never sent.
         /// </summary>
         [XmlIgnoreAttribute()]
-        public bool ResendTimeSpecified {
-            get {
-                return this.resendTimeFieldSpecified;
-            }
-            set {
-                this.resendTimeFieldSpecified = value;
-            }
-        }
+        public bool ResendTimeSpecified;
     }
 }

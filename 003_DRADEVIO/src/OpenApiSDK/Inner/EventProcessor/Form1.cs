@@ -99,18 +99,20 @@ namespace DRADEVIO.OpenApiSDK.Inner.EventProcessor
 		int port = 0;
       int regPort = 0;
       int notifyPort = 0;
+      String version = "";
         
                 if (args != null && args.Length > 0)
                 {
                     port = Convert.ToInt32(args[0]);
                     regPort = Convert.ToInt32(args[2]);
                     notifyPort = Convert.ToInt32(args[3]);
+                    version = args[1];
                 }
 
                 debugLog.OutputFormattedDebugString(("EventManger PortNo       : {0}."), port);
                 debugLog.OutputFormattedDebugString(("RegistClientServer PortNo: {0}."), regPort);
                 debugLog.OutputFormattedDebugString(("Start Notify PortNo      : {0}."), notifyPort);
-                debugLog.OutputFormattedDebugString(("SDK Version              : {0}."), args[1]);
+                debugLog.OutputFormattedDebugString(("SDK Version              : {0}."), version);
 			
 
                 //----- Register the TCP channel for EventManager
@@ -135,7 +137,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.EventProcessor
 
         // SDK version の取得
         EventManager   em       = new EventManager();
-        String         version  = args[1];
         String         endpoint = EventManager.strUri + "[" + version + "]";
         debugLog.OutputFormattedDebugString("EventManager URI={0}", endpoint);
         RemotingServices.Marshal(em, endpoint);
@@ -158,6 +159,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.EventProcessor
 			watchThread.Start();
 		}
 
+		// RegistClient has to be served before the start notice lets the client register.
+		for (int i = 0; i < 50 && RemotingConfiguration.GetRegisteredWellKnownServiceTypes().Length == 0; i++) Thread.Sleep(100);
 		NotifyStart(notifyPort, version);
 
 		Thread.Sleep(1000 * 30);

@@ -51,7 +51,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.EventProcessor
 				}
 				ChannelServices.RegisterChannel(tcpChannel);
 				RemotingConfiguration.RegisterWellKnownServiceType(m_rcsEvtAsm.GetType("DRADEVIO.OpenApiSDKv2.Inner.Event.EventClientParameters"), "RegistClient", WellKnownObjectMode.SingleCall);
-				tcpChannel.StartListening(m_rcsPort);
 
 				m_debuglog.OutputFormattedDebugString(("StartRegistClient()  ########## Start RegistClient ##########\n"));
 	

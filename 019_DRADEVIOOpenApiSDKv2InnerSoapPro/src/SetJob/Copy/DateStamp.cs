@@ -1,0 +1,50 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetJob.Copy {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class DateStamp {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Enable;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Only1stPage;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Only1stPageSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumDateType DateType;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DateTypeSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumTimeType TimeType;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TimeTypeSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumDateStampCharacterSize CharacterSize;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CharacterSizeSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumCharacterType CharacterType;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CharacterTypeSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumPosition Position;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PositionSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public PositionAdjust PositionAdjust;
+    }
+}

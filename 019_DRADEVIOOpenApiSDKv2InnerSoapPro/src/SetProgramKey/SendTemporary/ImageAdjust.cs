@@ -1,0 +1,34 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetProgramKey.SendTemporary {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class ImageAdjust {
+    	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    	public bool AutoExpo;
+
+    	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    	public sbyte Brightness;
+
+    	[System.Xml.Serialization.XmlIgnoreAttribute()]
+    	public bool BrightnessSpecified;
+
+    	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    	public sbyte Density;
+
+    	[System.Xml.Serialization.XmlIgnoreAttribute()]
+    	public bool DensitySpecified;
+
+    	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    	public sbyte MonochromeDensity;
+
+    	[System.Xml.Serialization.XmlIgnoreAttribute()]
+    	public bool MonochromeDensitySpecified;
+
+    	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    	public sbyte BackGroundDensity;
+
+    	[System.Xml.Serialization.XmlIgnoreAttribute()]
+    	public bool BackGroundDensitySpecified;
+    }
+}

@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetProgramKey.SendTemporary {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public class NotificationMode {
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Notification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EmailMode EmailMode;
+    }
+}
