@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Xml;
 using DRADEVIO.OpenApiSDKv2.Inner.Base;
-using CMSKDebugLog3;
 
 namespace SoapCustom
 {

@@ -134,7 +134,7 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
 
             SendData.DiscoveryTarget.FilteringFlag = true;
             SendData.DiscoveryTarget.FilteringString = getFilteringOid();
-            SendData.ReportTiming = DRADEVIO.OpenApiSDKv2.Outer.Struct.EnumReportTiming.RTimingRealTime;
+            SendData.ReportTiming = DRADEVIO.OpenApiSDKv2.Outer.Struct.EnumReportTiming.Immediately;
             SendData.Timeout = TIME_OUT;
             return SendData;
         }
@@ -235,7 +235,7 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
                 }
 
             }
-            return filteringOid;
+            return filteringStr;
 
         }
     }

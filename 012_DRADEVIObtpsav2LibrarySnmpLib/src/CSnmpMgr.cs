@@ -98,6 +98,8 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
 
             }
             
+            m_Snmpmgr.OnResponse += new nsoftware.IPWorks.Snmpmgr.OnResponseHandler(m_Snmpmgr_OnSetipResponse);
+
             // SetReq送信
             m_Snmpmgr.SendSetRequest();
         }

@@ -1,6 +1,5 @@
 using System;
 
-using CMSKDebugLog3;
 using KM = DRADEVIO.OpenApiSDKv2.Outer.Struct;
 
 namespace DRADEVIO.OpenApiSDKv2.Outer.Struct

@@ -78,25 +78,25 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 						new string[,] {	{	"" },
 										{""} },
 						new string[,] {	{
-											"cAuthParmanentInf.CommonMode.LimitAction",
-											"cAuthParmanentInf.CommonMode.NoAuthPrintOn",
-											"cAuthParmanentInf.CommonMode.NoAuthPullScanOn",
-											"cAuthParmanentInf.AuthMode.AuthType",
-											"cAuthParmanentInf.AuthMode.ListOn",
-											"cAuthParmanentInf.AuthMode.AssignedAuthUser",
-											"cAuthParmanentInf.AuthMode.PublicUser",
-											"cAuthParmanentInf.AuthMode.BoxAdmin",
-											"cAuthParmanentInf.AuthMode.ServerSetting.ServerType",
-											"cAuthParmanentInf.AuthMode.ServerSetting.ActiveDirectoryDomain",
-											"cAuthParmanentInf.AuthMode.ServerSetting.NtlmDomain",
-											"cAuthParmanentInf.AuthMode.ServerSetting.NdsTree",
-											"cAuthParmanentInf.AuthMode.ServerSetting.NdsContext",
-											"cAuthParmanentInf.AuthMode.ServerSetting.FunctionLimit.Copy",
-											"cAuthParmanentInf.AuthMode.ServerSetting.FunctionLimit.Scan",
-											"cAuthParmanentInf.AuthMode.ServerSetting.FunctionLimit.Fax",
-											"cAuthParmanentInf.AuthMode.ServerSetting.FunctionLimit.Box",
-											"cAuthParmanentInf.AuthMode.ServerSetting.FunctionLimit.Print",
-											"cAuthParmanentInf.TrackMode.TrackType"
+											"cAuthPermanentInf.CommonMode.LimitAction",
+											"cAuthPermanentInf.CommonMode.NoAuthPrintOn",
+											"cAuthPermanentInf.CommonMode.NoAuthPullScanOn",
+											"cAuthPermanentInf.AuthMode.AuthType",
+											"cAuthPermanentInf.AuthMode.ListOn",
+											"cAuthPermanentInf.AuthMode.AssignedAuthUser",
+											"cAuthPermanentInf.AuthMode.PublicUser",
+											"cAuthPermanentInf.AuthMode.BoxAdmin",
+											"cAuthPermanentInf.AuthMode.ServerSetting.ServerType",
+											"cAuthPermanentInf.AuthMode.ServerSetting.DefaultActiveDirectoryDomain",
+											"cAuthPermanentInf.AuthMode.ServerSetting.NtlmDomain",
+											"cAuthPermanentInf.AuthMode.ServerSetting.NdsTree",
+											"cAuthPermanentInf.AuthMode.ServerSetting.NdsContext",
+											"cAuthPermanentInf.AuthMode.ServerSetting.FunctionLimit.Copy",
+											"cAuthPermanentInf.AuthMode.ServerSetting.FunctionLimit.Scan",
+											"cAuthPermanentInf.AuthMode.ServerSetting.FunctionLimit.Fax",
+											"cAuthPermanentInf.AuthMode.ServerSetting.FunctionLimit.Box",
+											"cAuthPermanentInf.AuthMode.ServerSetting.FunctionLimit.Print",
+											"cAuthPermanentInf.TrackMode.TrackType"
 									},
 									{	"",
 										"",
@@ -129,7 +129,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 											"AuthSetting.AuthMode.PublicUser",
 											"AuthSetting.AuthMode.BoxAdmin",
 											"AuthSetting.AuthMode.ServerSetting.ServerType",
-											"AuthSetting.AuthMode.ServerSetting.ActiveDirectoryDomain",
+											"AuthSetting.AuthMode.ServerSetting.DefaultActiveDirectoryDomain",
 											"AuthSetting.AuthMode.ServerSetting.NtlmDomain",
 											"AuthSetting.AuthMode.ServerSetting.NdsTree",
 											"AuthSetting.AuthMode.ServerSetting.NdsContext",
@@ -358,6 +358,61 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 											""} },		// 受信データ格納構造体メンバー名
 						false
 				),
+			// 認証機能の取得
+			new Command(	"Get_AuthCapability",					// 共通名
+						"GetAuthCapability",				// オブジェクトのメソッド名（;区切り）
+						"",							// 入力引数
+						new string[,] {	{
+											"",
+											""},
+										{	"",
+											""} }, // 入力引数（変換＆ソケットGET）
+						new string[,] {	{
+											"",
+											""},
+										{	"",
+											""} },	// 受信
+						new string[,] {	{
+											"",
+											""},
+										{	"",
+											""} },	// ファイルに保存
+						new string[,] {	{
+											"cAuthCapability.EntryEnable",
+											"cAuthCapability.MaxEntry",
+											"cAuthCapability.MaxAuth",
+											"cAuthCapability.MaxTrack",
+											"cAuthCapability.AuthType",
+											"cAuthCapability.TrackType",
+											"cAuthCapability.Public",
+											"cAuthCapability.BoxAdmin"},
+										{	"",
+											"",
+											"",
+											"",
+											"",
+											"",
+											"",
+											""} },	// 出力引数（パース）
+						new string[,] {	{
+											"EntryEnable",
+											"MaxEntry",
+											"MaxAuth",
+											"MaxTrack",
+											"AuthType",
+											"TrackType",
+											"Public",
+											"BoxAdmin"},
+										{	"",
+											"",
+											"",
+											"",
+											"",
+											"",
+											"",
+											""} },		// 受信データ格納構造体メンバー名
+						false
+				),
 		};
 
 		// constructor
@@ -505,18 +560,18 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				
 				strOutStructNameSpace =	"DRADEVIO.OpenApiSDKv2.Inner.Connect.";
 
-				string strPath = SdkInfo.GetOpenApiCodeBase() + "WSDL\\" + ConnectTargetName;
+				string strPath = SdkInfo.GetOpenApiCodeBase() + "wsdl\\" + ConnectTargetName;
 				if (!Directory.Exists(strPath))
 				{
 					Directory.CreateDirectory(strPath);
 				}
 				
-				string strInfoPath = SdkInfo.GetOpenApiCodeBase() + "WSDL\\" + ConnectTargetName + "\\VersionIs" + key;
+				string strInfoPath = SdkInfo.GetOpenApiCodeBase() + "wsdl\\" + ConnectTargetName + "\\VersionIs" + key;
 
 				if (  (File.Exists(strInfoPath) == false) || SdkInfo.IsSimWin() )
 				{
 					m_debugLog.OutputFormattedDebugString("    Get NEW WSDL !!!!");
-					string[] files = System.IO.Directory.GetFiles(SdkInfo.GetOpenApiCodeBase() + "WSDL\\" + ConnectTargetName, "*.*");
+					string[] files = System.IO.Directory.GetFiles(SdkInfo.GetOpenApiCodeBase() + "wsdl\\" + ConnectTargetName, "*.*");
 					foreach (string file in files)
 					{
 						try
@@ -565,7 +620,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 					{
 						if (File.Exists(str))
 						{
-							string strWsdlDest = GetEntryPath(SdkInfo.GetOpenApiCodeBase() + "WSDL\\" + ConnectTargetName, wSDLFile.FileName);
+							string strWsdlDest = GetEntryPath(SdkInfo.GetOpenApiCodeBase() + "wsdl\\" + ConnectTargetName, wSDLFile.FileName);
 							File.Move(str, strWsdlDest);
 							strWsdlZipPath = strWsdlDest;
 						}
@@ -631,7 +686,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 							{
 								Object name = zipEntObj.InvokeMember("Name", System.Reflection.BindingFlags.GetProperty | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Current, null);
 								Directory.CreateDirectory(
-									GetEntryPath(SdkInfo.GetOpenApiCodeBase() + "WSDL\\" + ConnectTargetName, name.ToString()));
+									GetEntryPath(SdkInfo.GetOpenApiCodeBase() + "wsdl\\" + ConnectTargetName, name.ToString()));
 							}
 							else
 							{
@@ -643,7 +698,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 									name = name.ToString().Substring(i + 1);
 								}
 
-								FileStream outStream = File.Open(GetEntryPath(SdkInfo.GetOpenApiCodeBase() + "WSDL\\" + ConnectTargetName, name.ToString()), FileMode.Create);
+								FileStream outStream = File.Open(GetEntryPath(SdkInfo.GetOpenApiCodeBase() + "wsdl\\" + ConnectTargetName, name.ToString()), FileMode.Create);
 								object[] argsR = { buffie, 0, buffie.Length };
 								int bytes;
 								// 1度の処理で4KB読み込む 
@@ -713,7 +768,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				SetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cConnectOPData.DeviceVersionParaInf", ref objOut[0], objRets1[1]);
 
 				object objSupportVersionInst = null;
-				if (GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cConnectOPData.GetDeviceVersionInf.OpenApiVersionInf.SupportVersion.Version.ProtocolVersion", objOut[0], ref objSupportVersionInst))
+				if (GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cConnectOPData.GetDeviceVersionInf.OpenApiVersionInf.SupportVersion.Version", objOut[0], ref objSupportVersionInst))
 				{
 					if (objSupportVersionInst != null)
 					{
@@ -726,10 +781,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 						for (int SupportVersionID = 0; SupportVersionID < SupportVersionIDMax; SupportVersionID++)
 						{
 							object objSupportVersionID = ((Array)objSupportVersionInst).GetValue(SupportVersionID);
-							if (GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cOpenApiVersion.Major", objSupportVersionID, ref objSupportVersionIDCnt))
+							if (GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cOpenApiVersion.ProtocolVersion.Major", objSupportVersionID, ref objSupportVersionIDCnt))
 							{
 								tmpMaxMajor = Convert.ToInt16(objSupportVersionIDCnt);
-								if (GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cOpenApiVersion.Minor", objSupportVersionID, ref objSupportVersionIDCnt))
+								if (GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cOpenApiVersion.ProtocolVersion.Minor", objSupportVersionID, ref objSupportVersionIDCnt))
 								{
 									tmpMaxMinor = Convert.ToInt16(objSupportVersionIDCnt);
 									if ((SdkInfo.Version_Major >= tmpMaxMajor) && (SdkInfo.Version_Minor >= tmpMaxMinor) )
@@ -1592,22 +1647,22 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 			if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "User" )
 			{
 				/* for user */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.tUser;
+				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Registereduser;
 			}
 			else if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "Public")
 			{
 				/* for public */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.tGuest;
+				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Public;
 			}
 			else if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "Admin")
 			{ 
 				/* for admin */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.tAdmin;
+				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Admin;
 			}
 			else if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "BoxAdmin")
 			{
 				/* for box admin */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.tBoxAdmin;
+				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.BoxAdmin;
 			}
 			String _sUerName = loginInfo.GetLoginUserName(m_iRootObjHash);
 			String _sPassword = loginInfo.GetLoginPassword(m_iRootObjHash);
@@ -1641,14 +1696,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 					return (false);
 				}
 
-				if (_tedaiUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.tUser)
+				if (_tedaiUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Registereduser)
 				{
 					loginInfo.SetLoginUserType(m_iRootObjHash, "User");
 				}
 				else
 				{
 					_sUerName = "";
-					if (_tedaiUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.tGuest)
+					if (_tedaiUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Public)
 					{
 						_sPassword = "";
 					}

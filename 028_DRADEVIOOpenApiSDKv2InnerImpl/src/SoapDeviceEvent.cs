@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 
 
-using CMSKDebugLog3;
 using DRADEVIO.OpenApiSDKv2.Inner.Base;
 
 namespace DRADEVIO.OpenApiSDKv2.Inner.Impl

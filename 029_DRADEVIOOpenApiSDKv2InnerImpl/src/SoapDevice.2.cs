@@ -333,15 +333,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                 }
 
                 // Every value other than "BoxAdmin" is mapped to the system admin type.
-                var AdminTypeEnum = CommonGUI.UserType.UT_UNKNOWN;
+                var AdminTypeEnum = CommonGUI.UserType.Admin;
                 //AdminTypeはBoxAdminかSystemAdminのどちらかが取得できる
                 if (AdminType.ToString() == "BoxAdmin")
                 {
-                    AdminTypeEnum = CommonGUI.UserType.UT_BOX_ADMIN;
+                    AdminTypeEnum = CommonGUI.UserType.BoxAdmin;
                 }
                 else
                 {
-                    AdminTypeEnum = CommonGUI.UserType.UT_SYS_ADMIN;
+                    AdminTypeEnum = CommonGUI.UserType.Admin;
                 }
 
                 String cUserName = "";
@@ -397,8 +397,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                     {
                         this.m_debugLog.OutputFormattedDebugString(ex.StackTrace);
                         //認証が失敗するときのエラーの種類の判定
-                        if (this.openApiErrInfo.GetDetail(m_iRootObjHash) != "AuthIllegalAccount" &&  //ログインユーザID＋パスワードの誤り
-                        this.openApiErrInfo.GetDetail(m_iRootObjHash) != "AuthIllegalPassword")      //パスワードの誤り
+                        if (SdkSoapBase.openApiErrInfo.GetDetail(m_iRootObjHash) != "AuthIllegalAccount" &&  //ログインユーザID＋パスワードの誤り
+                        SdkSoapBase.openApiErrInfo.GetDetail(m_iRootObjHash) != "AuthIllegalPassword")      //パスワードの誤り
                         {
                             //認証照合ループ継続させないエラーの場合
                             throw;

@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
     /// <summary>
     /// SoapDeviceクラスの処理を実装するクラス
     /// </summary>
-    public class SoapDevice : SdkSoapBase {
+    public partial class SoapDevice : SdkSoapBase {
 
       protected Command[] GetCommandTbl;
 
@@ -145,7 +145,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
                 }
 
                 UserType type = new CommonGUI.UserType();
-                type = CommonGUI.UserType.User;
+                type = CommonGUI.UserType.Registereduser;
 
                 String cstrUserName = (string)UserName;
                 String cstrPassWord = (string)Password;

@@ -2955,10 +2955,6 @@ public partial class SoapJob
 					"",
 					"",
 					"",
-					"",
-					"",
-					"",
-					"",
 					""
 				}},
 			//resultant parameter

@@ -251,10 +251,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					sCm.PortNo = m_iPortNo - 1;
 					sCm.OverWrite = Convert.ToBoolean( OverWrite );
 
-					string strHostName = Dns.GetHostName();
-					IPHostEntry IPEntry = Dns.Resolve( strHostName );
-
-					IPAddress address = IPEntry.AddressList[0];
+					IPAddress address = LocalAddressToDevice();
 					sCm.IpAddress = address.ToString();
 
 					objSoapIn[0] = sCm;
@@ -337,10 +334,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
 			try
 			{
-				string strHostName = Dns.GetHostName();
-				IPHostEntry IPEntry = Dns.Resolve( strHostName );
-
-				IPAddress address = IPEntry.AddressList[0];
+				IPAddress address = LocalAddressToDevice();
 
 				bool blPortOpen = false;
 				while( !blPortOpen )
@@ -509,10 +503,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				}
 
 				string h;
-				h  = "CONTENT-LENGTH:0\r\n";
+				h  = "HTTP/1.1 200 OK\r\n";
+				h += "CONTENT-LENGTH:0\r\n";
 				h += "CONTENT-TYPE:text/xml; charset=\"utf-8\"\r\n";
 				h += "EXT\r\n";
 				h += "SERVER:OS/version OpenAPI-2-0 product/version\r\n";
+				h += "\r\n";
 
 				byte[] c = System.Text.Encoding.ASCII.GetBytes( h );
 

@@ -18,11 +18,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 	/// <summary>
 	/// デバイスからのDevReqを処理し、DevResを作成する
 	/// </summary>
-	public class SoapPanel : SdkSoapBase
+	public partial class SoapPanel : SdkSoapBase
 	{
 		// Start Default Soap Contents Definition xsd
 		protected string xsdString = 
-			" xmlns:soap=\"http://www.mfp-vendor.example/service/SDK.Soap.Proxy/2-0-1\"" +			// #1
+			" xmlns:soap=\"http://www.dradevio.com/service/SDK.Soap.Proxy/2-0-1\"" +			// #1
 			" xmlns:e=\"http://schemas.xmlsoap.org/soap/envelope/\""                   +	        // #2
 			" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\""                +	        // #3
 			" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\""                         +         // #4
@@ -530,10 +530,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 
 			// The response namespace carries the connection version, e.g. 2 and 0 give
 			// ".../OpenAPI-2-0".
-			string tmpSoapDevResMessage = SerializeDevRes(currCommand, proxyDevRes, aaa, 
-				"http://www.mfp-vendor.example/service/OpenAPI-"
-				+ strVerMajor +"-"+ strVerMinor
-				, null);
+			string tmpSoapDevResMessage = SerializeDevRes(currCommand, proxyDevRes, obj2);
 
 			return tmpSoapDevResMessage;
 		}
@@ -740,7 +737,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 
 			// The m namespace declaration for the current version is removed and then every "m:"
 			// prefix is stripped. This leaves plain element names for the table builder.
-			string soapBodyStr = strBody.Replace(" xmlns:m=\"http://www.mfp-vendor.example/service/OpenAPI-" + strVerMajor + "-" + strVerMinor + "\"","");
+			string soapBodyStr = strBody.Replace(" xmlns:m=\"http://www.dradevio.com/service/OpenAPI-" + strVerMajor + "-" + strVerMinor + "\"","");
 
 			// The element searched for is the class name without "Type", e.g. "TypeDevReqScan"
 			// gives "<m:DevReqScan>".
@@ -973,7 +970,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 				string strDevRes = null;
 				strDevRes = 
 					"<m:"+"DevRes"+cmd.proxy +
-					" xmlns:m=\"http://www.mfp-vendor.example/service/OpenAPI-"
+					" xmlns:m=\"http://www.dradevio.com/service/OpenAPI-"
 					+ fiVerMajor
 					+"-"+ fiVerMinor + "\">";
 
@@ -983,8 +980,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 				XmlRootAttribute xRoot = new XmlRootAttribute();
 				xRoot.ElementName = "DevResHeader";
 				xRoot.Namespace = 
-					"http://www.mfp-vendor.example/service/OpenAPI-"
-					+ fiVerMajor +"-"+ fiVerMinor + "\">";
+					"http://www.dradevio.com/service/OpenAPI-"
+					+ fiVerMajor +"-"+ fiVerMinor;
 				xRoot.IsNullable = false;
 				XmlSerializer fSerializer =
 					new XmlSerializer(fiVal.GetType(), xRoot);

@@ -85,24 +85,24 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                     }
                     // ビット情報の返却用
                     // 表示・抑止 処理
-                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.MASK_FILE_FORMAT_TIFF) == (UInt32)FileFormatMask.MASK_FILE_FORMAT_TIFF)
+                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.Tiff) == (UInt32)FileFormatMask.Tiff)
                     {
                         // Each allowed bit adds its enum name followed by ":". For example, a TIFF
-                        // and PDF mask gives "MASK_FILE_FORMAT_TIFF:MASK_FILE_FORMAT_PDF:". These
+                        // and PDF mask gives "Tiff:Pdf:". These
                         // lists feed the MaskFaxData section.
-                        strEnableFileFormat += FileFormatMask.MASK_FILE_FORMAT_TIFF.ToString()+":";
+                        strEnableFileFormat += FileFormatMask.Tiff.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.MASK_FILE_FORMAT_PDF) == (UInt32)FileFormatMask.MASK_FILE_FORMAT_PDF)
+                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.Pdf) == (UInt32)FileFormatMask.Pdf)
                     {
-                        strEnableFileFormat += FileFormatMask.MASK_FILE_FORMAT_PDF.ToString()+":";
+                        strEnableFileFormat += FileFormatMask.Pdf.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.MASK_FILE_FORMAT_PDFA) == (UInt32)FileFormatMask.MASK_FILE_FORMAT_PDFA)
+                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.CompactPdf) == (UInt32)FileFormatMask.CompactPdf)
                     {
-                        strEnableFileFormat += FileFormatMask.MASK_FILE_FORMAT_PDFA.ToString()+":";
+                        strEnableFileFormat += FileFormatMask.CompactPdf.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.MASK_FILE_FORMAT_XPS) == (UInt32)FileFormatMask.MASK_FILE_FORMAT_XPS)
+                    if ((Convert.ToUInt32(objWork) & (UInt32)FileFormatMask.Jpeg) == (UInt32)FileFormatMask.Jpeg)
                     {
-                        strEnableFileFormat += FileFormatMask.MASK_FILE_FORMAT_XPS.ToString()+":";
+                        strEnableFileFormat += FileFormatMask.Jpeg.ToString()+":";
                     }
 
                     // 設定情報 処理
@@ -210,27 +210,27 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
                     // ビット情報の返却用
                     // 表示・抑止 処理
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_SNORMAL) == (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_SNORMAL)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.SemiSuperFine) == (UInt32)FaxResorutionMask.SemiSuperFine)
                     {
                         // This list is built from objWork2, the mask, and not from the chosen
                         // setting. It is built only after the Default element has been appended.
-                        strEnableResolution += FaxResorutionMask.MASK_FAXRESOLUTION_SNORMAL.ToString()+":";
+                        strEnableResolution += FaxResorutionMask.SemiSuperFine.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_NORMAL) == (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_NORMAL)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.Normal) == (UInt32)FaxResorutionMask.Normal)
                     {
-                        strEnableResolution += FaxResorutionMask.MASK_FAXRESOLUTION_NORMAL.ToString()+":";
+                        strEnableResolution += FaxResorutionMask.Normal.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_FINE) == (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_FINE)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.Fine) == (UInt32)FaxResorutionMask.Fine)
                     {
-                        strEnableResolution += FaxResorutionMask.MASK_FAXRESOLUTION_FINE.ToString()+":";
+                        strEnableResolution += FaxResorutionMask.Fine.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_SFINE) == (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_SFINE)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.SuperFine) == (UInt32)FaxResorutionMask.SuperFine)
                     {
-                        strEnableResolution += FaxResorutionMask.MASK_FAXRESOLUTION_SFINE.ToString()+":";
+                        strEnableResolution += FaxResorutionMask.SuperFine.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_FINE_300_400) == (UInt32)FaxResorutionMask.MASK_FAXRESOLUTION_FINE_300_400)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)FaxResorutionMask.UltraSuperFine) == (UInt32)FaxResorutionMask.UltraSuperFine)
                     {
-                        strEnableResolution += FaxResorutionMask.MASK_FAXRESOLUTION_FINE_300_400.ToString()+":";
+                        strEnableResolution += FaxResorutionMask.UltraSuperFine.ToString()+":";
                     }
                 }
                 catch (Exception e)
@@ -310,43 +310,43 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
                     // ビット情報の返却用
                     // 表示・抑止 処理
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_TEXT) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_TEXT)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.Text) == (UInt32)ImageQualityMask.Text)
                     {
                         // Every set bit of the mask contributes its name. A bit not named here is
                         // silently left out of the list.
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_TEXT.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.Text.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_PHOTO) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_PHOTO)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.Photo) == (UInt32)ImageQualityMask.Photo)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_PHOTO.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.Photo.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_TEXT_PHOTO) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_TEXT_PHOTO)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.TextPhoto) == (UInt32)ImageQualityMask.TextPhoto)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_TEXT_PHOTO.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.TextPhoto.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHTEXT) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHTEXT)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.LowContrastOriginal) == (UInt32)ImageQualityMask.LowContrastOriginal)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_SHTEXT.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.LowContrastOriginal.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHSPEED) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHSPEED)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.TextPrintedPhoto) == (UInt32)ImageQualityMask.TextPrintedPhoto)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_SHSPEED.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.TextPrintedPhoto.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHPHTXT) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHPHTXT)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.PrintedPhoto) == (UInt32)ImageQualityMask.PrintedPhoto)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_SHPHTXT.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.PrintedPhoto.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_FHTEXT) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_FHTEXT)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.LinePhoto) == (UInt32)ImageQualityMask.LinePhoto)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_FHTEXT.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.LinePhoto.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_FHTEXT_ORI) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_FHTEXT_ORI)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.Map) == (UInt32)ImageQualityMask.Map)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_FHTEXT_ORI.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.Map.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHTEXT_ORI) == (UInt32)ImageQualityMask.MASK_IMAGEQUALITY_SHTEXT_ORI)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)ImageQualityMask.GenerationCopy) == (UInt32)ImageQualityMask.GenerationCopy)
                     {
-                        strEnableImageQuality += ImageQualityMask.MASK_IMAGEQUALITY_SHTEXT_ORI.ToString()+":";
+                        strEnableImageQuality += ImageQualityMask.GenerationCopy.ToString()+":";
                     }
                 }
                 catch (Exception e)
@@ -473,15 +473,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
                     // ビット情報の返却用
                     // 表示・抑止 処理
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)GroudAdustMask.MASK_GROUNDADJUST_AUTO) == (UInt32)GroudAdustMask.MASK_GROUNDADJUST_AUTO)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)GroudAdustMask.Auto) == (UInt32)GroudAdustMask.Auto)
                     {
                         // This list is emitted under
                         // Fax.AutoBackgroundDensityMode.DefaultSetting.Auto.
-                        strVisionAutotuning += GroudAdustMask.MASK_GROUNDADJUST_AUTO.ToString()+":";
+                        strVisionAutotuning += GroudAdustMask.Auto.ToString()+":";
                     }
-                    if ((Convert.ToUInt32(objWork2) & (UInt32)GroudAdustMask.MASK_GROUNDADJUST_MANUAL) == (UInt32)GroudAdustMask.MASK_GROUNDADJUST_MANUAL)
+                    if ((Convert.ToUInt32(objWork2) & (UInt32)GroudAdustMask.Manual) == (UInt32)GroudAdustMask.Manual)
                     {
-                        strVisionAutotuning += GroudAdustMask.MASK_GROUNDADJUST_MANUAL.ToString()+":";
+                        strVisionAutotuning += GroudAdustMask.Manual.ToString()+":";
                     }
                 }
                 catch (Exception e)

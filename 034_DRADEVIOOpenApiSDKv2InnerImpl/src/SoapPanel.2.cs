@@ -3,7 +3,6 @@ using System.Xml;
 using System.IO;
 using DRADEVIO.OpenApiSDKv2.Inner.Base;
 using System.Net;
-using CMSKDebugLog3;
 using System.Reflection;
 using DRADEVIO.OpenApiSDKv2.util;
 

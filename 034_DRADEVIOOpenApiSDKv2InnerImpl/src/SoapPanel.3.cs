@@ -71,7 +71,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                 if (Convert.ToBoolean(chkNode.ChildNodes[0].Value))
                 {
                     // Check Automatic
-                    SetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cDevPanelEditManuSetupScanOPData.ScanSetup.GroundAdjust", ref objOut[0], CommonGUI.GroudAdustMask.Automatic);
+                    SetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cDevPanelEditManuSetupScanOPData.ScanSetup.GroundAdjust", ref objOut[0], CommonGUI.GroudAdustMask.Auto);
                 }
                 else
                 {

@@ -6,7 +6,7 @@ using DRADEVIO.OpenApiSDKv2.CommonGUI;
 
 namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 {
-    public class SoapPanel : SdkSoapBase
+    public partial class SoapPanel : SdkSoapBase
     {
         /// <summary>
         /// Builds the scan panel document. For each of six settings it reads an Enable flag. When
@@ -74,23 +74,23 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
 
                     // Each set bit appends the enum member name followed by ":", so mask 0x5 gives
-                    // "FileFormat_1:FileFormat_3:" with the trailing colon kept. Bits above 0x8
+                    // "Jpeg:Pdf:" with the trailing colon kept. Bits above 0x8
                     // add nothing.
                     if ((Convert.ToUInt32(obj1) & 0x0000001) == 0x0000001)
                     {
-                        strFileFormat = strFileFormat + FileFormatMask.FileFormat_1.ToString() + ":";
+                        strFileFormat = strFileFormat + FileFormatMask.Jpeg.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000002) == 0x0000002)
                     {
-                        strFileFormat = strFileFormat + FileFormatMask.FileFormat_2.ToString() + ":";
+                        strFileFormat = strFileFormat + FileFormatMask.Tiff.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000004) == 0x0000004)
                     {
-                        strFileFormat = strFileFormat + FileFormatMask.FileFormat_3.ToString() + ":";
+                        strFileFormat = strFileFormat + FileFormatMask.Pdf.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000008) == 0x0000008)
                     {
-                        strFileFormat = strFileFormat + FileFormatMask.FileFormat_4.ToString() + ":";
+                        strFileFormat = strFileFormat + FileFormatMask.CompactPdf.ToString() + ":";
                     }
 
 
@@ -184,19 +184,19 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                     // ignored.
                     if ((Convert.ToUInt32(obj1) & 0x0000001) == 0x0000001)
                     {
-                        strResolution = strResolution + ScanResorutionMask.ScanResolutionMask_1.ToString() + ":";
+                        strResolution = strResolution + ScanResorutionMask.Dpi200x200.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000002) == 0x0000002)
                     {
-                        strResolution = strResolution + ScanResorutionMask.ScanResolutionMask_2.ToString() + ":";
+                        strResolution = strResolution + ScanResorutionMask.Dpi300x300.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000004) == 0x0000004)
                     {
-                        strResolution = strResolution + ScanResorutionMask.ScanResolutionMask_3.ToString() + ":";
+                        strResolution = strResolution + ScanResorutionMask.Dpi400x400.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000008) == 0x0000008)
                     {
-                        strResolution = strResolution + ScanResorutionMask.ScanResolutionMask_4.ToString() + ":";
+                        strResolution = strResolution + ScanResorutionMask.Dpi600x600.ToString() + ":";
                     }
                 }
                 catch (Exception e)
@@ -261,40 +261,40 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                     // higher bits passes the checks but yields an empty list.
                     if ((Convert.ToUInt32(obj1) & 0x0000001) == 0x0000001)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_1.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.Text.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000002) == 0x0000002)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_2.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.TextPhoto.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000004) == 0x0000004)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_3.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.Photo.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000008) == 0x0000008)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_4.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.LowContrastOriginal.ToString() + ":";
                     }
 
                     if ((Convert.ToUInt32(obj1) & 0x0000010) == 0x0000010)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_5.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.TextPrintedPhoto.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000020) == 0x0000020)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_6.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.PrintedPhoto.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000040) == 0x0000040)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_7.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.LinePhoto.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000080) == 0x0000080)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_8.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.Map.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000100) == 0x0000100)
                     {
-                        strImageQuality = strImageQuality + ImageQualityMask.ImageQuality_9.ToString() + ":";
+                        strImageQuality = strImageQuality + ImageQualityMask.GenerationCopy.ToString() + ":";
                     }
                 }
                 catch (Exception e)
@@ -357,28 +357,28 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                     // The color mode mask names six bits, 0x01 to 0x20, in this fixed order.
                     if ((Convert.ToUInt32(obj1) & 0x0000001) == 0x0000001)
                     {
-                        strColorMode = strColorMode + ScanColorModeMask.ScanColorMode_Auto.ToString() + ":";
+                        strColorMode = strColorMode + ScanColorModeMask.Auto.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000002) == 0x0000002)
                     {
-                        strColorMode = strColorMode + ScanColorModeMask.ScanColorMode_MonoChrome.ToString() + ":";
+                        strColorMode = strColorMode + ScanColorModeMask.FullColor.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000004) == 0x0000004)
                     {
-                        strColorMode = strColorMode + ScanColorModeMask.ScanColorMode_GrayScale.ToString() + ":";
+                        strColorMode = strColorMode + ScanColorModeMask.Black.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000008) == 0x0000008)
                     {
-                        strColorMode = strColorMode + ScanColorModeMask.ScanColorMode_FullColor.ToString() + ":";
+                        strColorMode = strColorMode + ScanColorModeMask.BiColor.ToString() + ":";
                     }
 
                     if ((Convert.ToUInt32(obj1) & 0x0000010) == 0x0000010)
                     {
-                        strColorMode = strColorMode + ScanColorModeMask.ScanColorMode_Text.ToString() + ":";
+                        strColorMode = strColorMode + ScanColorModeMask.Grayscale.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000020) == 0x0000020)
                     {
-                        strColorMode = strColorMode + ScanColorModeMask.ScanColorMode_TextPhoto.ToString() + ":";
+                        strColorMode = strColorMode + ScanColorModeMask.MonoColor.ToString() + ":";
                     }
                 }
                 catch (Exception e)
@@ -440,19 +440,19 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                     // The direction mask names four bits, 0x1 to 0x8.
                     if ((Convert.ToUInt32(obj1) & 0x0000001) == 0x0000001)
                     {
-                        strScanDirection = strScanDirection + ScanDirectionMask.ScanDirectionMask_Off.ToString() + ":";
+                        strScanDirection = strScanDirection + ScanDirectionMask.Top.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000002) == 0x0000002)
                     {
-                        strScanDirection = strScanDirection + ScanDirectionMask.ScanDirectionMask_Left.ToString() + ":";
+                        strScanDirection = strScanDirection + ScanDirectionMask.Left.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000004) == 0x0000004)
                     {
-                        strScanDirection = strScanDirection + ScanDirectionMask.ScanDirectionMask_Right.ToString() + ":";
+                        strScanDirection = strScanDirection + ScanDirectionMask.Right.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000008) == 0x0000008)
                     {
-                        strScanDirection = strScanDirection + ScanDirectionMask.ScanDirectionMask_Both.ToString() + ":";
+                        strScanDirection = strScanDirection + ScanDirectionMask.Bottom.ToString() + ":";
                     }
                 }
                 catch (Exception e)
@@ -513,11 +513,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                     // The ground adjust mask names only bits 0x1 and 0x2.
                     if ((Convert.ToUInt32(obj1) & 0x0000001) == 0x0000001)
                     {
-                        strAuto = strAuto + GroudAdustMask.GroudAdust_Off.ToString() + ":";
+                        strAuto = strAuto + GroudAdustMask.Auto.ToString() + ":";
                     }
                     if ((Convert.ToUInt32(obj1) & 0x0000002) == 0x0000002)
                     {
-                        strAuto = strAuto + GroudAdustMask.GroudAdust_On.ToString() + ":";
+                        strAuto = strAuto + GroudAdustMask.Manual.ToString() + ":";
                     }
                 }
                 catch (Exception e)

@@ -13,8 +13,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 	/// </summary>
 	public partial class SoapPanel : SdkSoapBase
 	{
-		/// <summary>Commnad名(SetApplicationDocumentSetting)</summary>
-		public const string DevPanelEditManuSetup_name = "SetApplicationDocumentSetting";
 
 		/// <summary>
 		/// Fax設定情報をXMLオブジェクトからStructに変換

@@ -5,7 +5,6 @@ using System.Collections;
 using System.ComponentModel;
 using DRADEVIO.OpenApiSDKv2.Inner.Base;
 using DRADEVIO.OpenApiSDKv2.Inner.Impl;
-using CMSKDebugLog3;
 
 
 namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
@@ -13,7 +12,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
     /// <summary>
     /// SOAP処理共通クラス（Panel）
     /// </summary>
-    public class SoapPanel : SdkSoapBase
+    public partial class SoapPanel : SdkSoapBase
     {
         /// <summary>
         /// 入力パラメータのデータ型検査。

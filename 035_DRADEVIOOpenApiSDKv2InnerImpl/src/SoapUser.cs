@@ -28,11 +28,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			//入力パラメータのチェック
 			if (objIn == null)
 			{
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 			if (objIn.GetLength(0) == 0)
 			{
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 			// The assembly of the first input object is used to resolve the structure types named
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			if (!GetObjectValue(a, SoapContainer.OutStructNameSpace, "cRegistProgramKeyIPData.RegistPassword", objIn[0], out RegistPassword))
 			{
 				//強制終了させる
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 			//アドレスチェック用
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			if (!GetObjectValue(a, SoapContainer.OutStructNameSpace, "cRegistProgramKeyIPData.ProgramKey.SendConfiguration.SendGroup", objIn[0], out SendGroup))
 			{
 				//強制終了させる
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 			//画面Chkチェック用
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			if (!GetObjectValue(a, SoapContainer.OutStructNameSpace, "cRegistProgramKeyIPData.ProgramKey.EnableScanSetting", objIn[0], out EnableScanSetting))
 			{
 				//強制終了させる
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 			//画面Chkチェック用
@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			if (!GetObjectValue(a, SoapContainer.OutStructNameSpace, "cRegistProgramKeyIPData.ProgramKey.EnableCommunicationSetting", objIn[0], out EnableCommunicationSetting))
 			{
 				//強制終了させる
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 			try
@@ -128,11 +128,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			//入力パラメータのチェック
 			if (objIn == null)
 			{
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 			if (objIn.GetLength(0) == 0)
 			{
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 			Assembly a = Assembly.GetAssembly(objIn[0].GetType());
@@ -142,7 +142,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			if (!GetObjectValue(a, SoapContainer.OutStructNameSpace, "cRegistAbbrIPData.RegistPassword", objIn[0], out RegistPassword))
 			{
 				//強制終了させる
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 
@@ -151,7 +151,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			if (!GetObjectValue(a, SoapContainer.OutStructNameSpace, "cRegistAbbrIPData.Abbr.SendConfiguration.AddressInfo.SendMode", objIn[0], out mode))
 			{
 				//強制終了させる
-				throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+				throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 			}
 
 			try
@@ -212,11 +212,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				//入力パラメータのチェック
 				if (objIn == null)
 				{
-					throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+					throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 				}
 				if (objIn.GetLength(0) == 0)
 				{
-					throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+					throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 				}
 
 				Assembly a = Assembly.GetAssembly(objIn[0].GetType());
@@ -256,7 +256,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					{
 						//強制終了させる
 						m_debugLog.OutputFormattedDebugString("    【ERR_PARA】ConfirmTrack    TrackName");
-						throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+						throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 					}
 				}
 				TrackInfo.TrackName = TrackName.ToString();
@@ -267,7 +267,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				{
 					//強制終了させる
 					m_debugLog.OutputFormattedDebugString("    【ERR_PARA】ConfirmTrack    Password");
-					throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+					throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 				}
 				TrackInfo.Password = Password.ToString();
 
@@ -277,7 +277,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				{
 					//強制終了させる
 					m_debugLog.OutputFormattedDebugString("    【ERR_PARA】(ConfirmTrack)    (cConfirmTrackIPData.CommonGUIFlg)");
-					throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+					throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 				}
 
 				//コモンユーザー認証類似画面使用有無
@@ -286,7 +286,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				{
 					//強制終了させる
 					m_debugLog.OutputFormattedDebugString("    【ERR_PARA】(ConfirmTrack)    (cComCommonGUIFlg.UsingCommonGui)");
-					throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+					throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 				}
 
 				//画面起動に使用する構造体配列
@@ -339,7 +339,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					{
 						//強制終了させる
 						m_debugLog.OutputFormattedDebugString("    【ERR_PARA】(ConfirmTrack)    (cComCommonGUIFlg.ShowSaveCheck)");
-						throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+						throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 					}
 					bSave = Convert.ToBoolean(objBSave);
 
@@ -349,7 +349,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					{
 						//強制終了させる
 						m_debugLog.OutputFormattedDebugString("    【ERR_PARA】(ConfirmTrack)    (cComCommonGUIFlg.UserChecked)");
-						throw new SoapException(SoapException.ErrorCode.openApi_ERR_PARAMETER, null);
+						throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 					}
 					bCheck = Convert.ToBoolean(objBCheck);
 
@@ -384,14 +384,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					// is entered. Any other mode is treated as application validation.
 					if (TrackType.ToString() == "Password")
 					{
-						nTrackType = (Int64)enumTrackType.Password;
+						nTrackType = (Int64)DeptDispType.PasswordOnly;
 
 						//ダイアログへ渡すトラック名をクリアして、入力できなくする
 						strTrackName = "";
 					}
 					else
 					{
-						nTrackType = (Int64)enumTrackType.ApValidation;
+						nTrackType = (Int64)DeptDispType.All;
 					}
 
 
@@ -400,7 +400,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					{
 						// SaveCheck is OR-ed in as a flag bit, so it combines with either base
 						// mode in one value.
-						nTrackType = nTrackType | (Int64)enumTrackType.SaveCheck;
+						nTrackType = nTrackType | (Int64)DeptDispType.Show_Rem_Sw;
 					}
 
 					CommonGUI.CommonGUI comGUI = new CommonGUI.CommonGUI();
@@ -494,7 +494,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					//認証に失敗したら例外を発生させる
 					if (!bResult)
 					{	//認証失敗
-						throw new SoapException(SoapException.ErrorCode.openApi_ERR_AUTH, null);
+						throw new SoapException(SoapException.ErrorCode.SOAPERR_INVALID_AUTH, null);
 					}
 
 					SetObjectValue(a, SoapContainer.OutStructNameSpace, "cConfirmTrackOPData.SavePassword", ref objOut[0], bCheck);

@@ -716,6 +716,27 @@ namespace DeviceStandIn
 			return true;
 		}
 
+		/// <summary>
+		/// An element as a device writes its requests: every element with the prefix m of the
+		/// OpenAPI name space, declared once on the outermost one (decl), and no other declarations.
+		/// </summary>
+		private static void WritePrefixed(StringBuilder sb, XmlElement e, string decl)
+		{
+			sb.Append("<m:").Append(e.LocalName).Append(decl).Append('>');
+			foreach (XmlNode n in e.ChildNodes)
+			{
+				if (n is XmlElement)
+				{
+					WritePrefixed(sb, (XmlElement)n, "");
+				}
+				else if (n is XmlText)
+				{
+					sb.Append(SoapReply.Escape(n.Value));
+				}
+			}
+			sb.Append("</m:").Append(e.LocalName).Append('>');
+		}
+
 		/// <summary>Sends a panel request DevReq&lt;name&gt; with the given values to the SDK's panel server and returns its answer.</summary>
 		public string PanelRequest(string name, string address, int port, string ns, XmlElement values)
 		{
@@ -728,7 +749,9 @@ namespace DeviceStandIn
 					Tree.Merge(req, (XmlElement)doc.ImportNode(values, true));
 				}
 				Tree.Finish(req);
-				body = req.OuterXml;
+				StringBuilder sb = new StringBuilder();
+				WritePrefixed(sb, req, " xmlns:m=\"" + ns + "\"");
+				body = sb.ToString();
 			}
 			string header = "<h:DevReqHeader xmlns:h=\"" + ns.Replace("/service/", "/Header/") + "\"><ApplicationID>0</ApplicationID><Version><Major>2</Major><Minor>0</Minor></Version><DevManagementID>"
 				+ Interlocked.Increment(ref reportId) + "</DevManagementID></h:DevReqHeader>";

@@ -1,4 +1,3 @@
-using CMSKDebugLog3.Common;
 
 namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
 {

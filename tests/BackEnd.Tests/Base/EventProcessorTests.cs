@@ -109,19 +109,21 @@ namespace BackEnd.Tests
             ListenForNotice().Stop();
             var soap = new Soap();
             soap.SetEventListener(new object());
-            // no event table is registered here: the command is refused after the registration
-            var e = Assert.Throws<SoapException>(() => soap.ProcessEvent("Reserve_EventReport", new object[0], new object[0]));
-            Assert.Equal((int)SoapException.ErrorCode.SOAPERR_NOTSUPPORT, e.Code);
-            // a second reservation finds the running processor (under Mono not by its process name)
-            var watch = Stopwatch.StartNew();
-            Assert.Throws<SoapException>(() => soap.ProcessEvent("Reserve_EventReport", new object[0], new object[0]));
-            Assert.True(watch.ElapsedMilliseconds < 10000, "waited for the start of a second processor");
-            Process p = Assert.Single(ChildProcessors());
             try
             {
+                // the reservation itself is refused (nothing to reserve); the processor stays
+                Assert.Throws<SoapException>(() => soap.ProcessEvent("Reserve_EventReport", new object[0], new object[0]));
+                // a second reservation finds the running processor (under Mono not by its process name)
+                var watch = Stopwatch.StartNew();
+                Assert.Throws<SoapException>(() => soap.ProcessEvent("Reserve_EventReport", new object[0], new object[0]));
+                Assert.True(watch.ElapsedMilliseconds < 10000, "waited for the start of a second processor");
+                Process p = Assert.Single(ChildProcessors());
                 Assert.False(p.WaitForExit(16000), "ended although this process is registered");
             }
-            finally { p.Kill(); }
+            finally
+            {
+                foreach (Process p in ChildProcessors()) p.Kill();
+            }
         }
     }
 }

@@ -1,0 +1,531 @@
+using System;
+
+using DRADEVIO.OpenApiSDKv2.Inner.Base;
+
+namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
+{
+	public partial class SoapBox : SdkSoapBase
+	{
+		/// <summary>
+		/// Registers the box commands that the methods of this class run: the password check of a
+		/// system or functional box, the owner change of a user or bulletin board box and the
+		/// forwarding of a box job (without the fax settings when the send mode is not fax).
+		/// Struct members pair with proxy members by position.
+		/// </summary>
+		public SoapBox()
+		{
+			Command[] CmdTbl = {
+				new Command( /* 0 */
+					"Confirm_Box_Password_System",
+					"ConfirmBoxPassword",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cSystemAccessInf.AccessInf.BoxID", "cSystemAccessInf.AccessInf.Password", "cSystemAccessInf.BoxAttribute.Category",
+							"cSystemAccessInf.BoxAttribute.Type", "cSystemAccessInf.BoxAttribute.Attribute"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxID", "BoxInfo.Password", "BoxInfo.BoxAttribute.Category", "BoxInfo.BoxAttribute.Type", "BoxInfo.BoxAttribute.Attribute"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					false
+				),
+				new Command( /* 1 */
+					"Confirm_Box_Password_Functional",
+					"ConfirmBoxPassword",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cSystemAccessInf.AccessInf.BoxID", "cSystemAccessInf.AccessInf.Password", "cSystemAccessInf.BoxAttribute.Category",
+							"cSystemAccessInf.BoxAttribute.Type", "cSystemAccessInf.BoxAttribute.Attribute"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxID", "BoxInfo.Password", "BoxInfo.BoxAttribute.Category", "BoxInfo.BoxAttribute.Type", "BoxInfo.BoxAttribute.Attribute"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					false
+				),
+				new Command( /* 2 */
+					"Change_Box_UserOwner",
+					"ChangeUserBoxOwner",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cChangeBoxOwnerIPData.BoxID", "cChangeBoxOwnerIPData.Password", "cChangeBoxOwnerIPData.NewOwnerInf.UserType",
+							"cChangeBoxOwnerIPData.NewOwnerInf.UserName"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxID", "BoxInfo.Password", "NewOwnerInfo.UserType", "NewOwnerInfo.UserName"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					false
+				),
+				new Command( /* 3 */
+					"Change_Box_BoardBoxOwner",
+					"ChangeBulletinBoardBoxOwner",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cChangeBoxOwnerIPData.BoxID", "cChangeBoxOwnerIPData.Password", "cChangeBoxOwnerIPData.NewOwnerInf.UserType",
+							"cChangeBoxOwnerIPData.NewOwnerInf.UserName"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxID", "BoxInfo.Password", "NewOwnerInfo.UserType", "NewOwnerInfo.UserName"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					false
+				),
+				new Command( /* 4 */
+					"Forward_Box_Job",
+					"ForwardBoxJob",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cForwardBoxJobIPData.AccessInf.BoxID", "cForwardBoxJobIPData.AccessInf.Password", "cForwardBoxJobIPData.AccessInf.BoxJobID",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobType", "cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobName",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackName",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Auto", "cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Mode",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.AutoExpo",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.BackGroundDensity",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.CreateMode", "cForwardBoxJobIPData.SendMode.ScanConfiguration.DuplexMode",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.CoverAndDuplex", "cForwardBoxJobIPData.SendMode.ScanConfiguration.DividedReading",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.Thick", "cForwardBoxJobIPData.SendMode.ScanConfiguration.NegPosReverse",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.NoImageAreaErase", "cForwardBoxJobIPData.SendMode.ScanConfiguration.FullRangeImage",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalOrientation.Direction",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalImage.Type", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.Auto",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.SizeCode",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.FeedDirection",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.SpecialOriginModeType", "cForwardBoxJobIPData.SendMode.ScanConfiguration.Resolution.Type",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.FileFormat", "cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OutputPageMode", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.FrameErase",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Center", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Top",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Bottom", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Left",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Right", "cForwardBoxJobIPData.SendMode.ScanConfiguration.Bind.Auto",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.Bind.Direction", "cForwardBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Enable",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.BookCopy.BookCopyType", "cForwardBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Bind",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.SendGroup", "cForwardBoxJobIPData.SendMode.SendConfiguration.NotificationMode.Notification",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.NotificationMode.EmailMode.To",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.EmailInfo.SubjectNo", "cForwardBoxJobIPData.SendMode.SendConfiguration.EmailInfo.ContentsNo",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SendMode", "cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.EmailMode.To",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.User",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Password",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Address",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Proxy",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Passive",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Host",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.User",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Password",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Folder",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.Name",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.BoxID",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FaxMode.PhoneNumber",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.AbbrNo", "cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.GroupAbbrNo",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.FaxCapability",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.CommLine.Auto",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.CommLine.Line",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.Overseas", "cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.Ecm",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.V34Modem", "cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.Check",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.PasswordSend", "cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.FCode",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.Timer.Enable",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Hour",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Minute",
+							"cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.TxSUB", "cForwardBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.TxPWD"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxID", "BoxInfo.Password", "BoxJobID", "JobCommonConfiguration.JobInfo.JobType", "JobCommonConfiguration.JobInfo.JobName",
+							"JobCommonConfiguration.JobInfo.TrackInfo.TrackName", "JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword",
+							"JobCommonConfiguration.ColorInfo.Auto", "JobCommonConfiguration.ColorInfo.Mode", "JobCommonConfiguration.ImageAdjust.AutoExpo",
+							"JobCommonConfiguration.ImageAdjust.BackGroundDensity", "JobCommonConfiguration.ImageAdjust.CreateMode", "ScanConfiguration.DuplexMode",
+							"ScanConfiguration.CoverAndDuplex", "ScanConfiguration.DividedReading", "ScanConfiguration.Thick", "ScanConfiguration.NegPosReverse",
+							"ScanConfiguration.NoImageAreaErase", "ScanConfiguration.FullRangeImage", "ScanConfiguration.OriginalOrientation.Direction",
+							"ScanConfiguration.OriginalImage.Type", "ScanConfiguration.OriginalSize.Auto", "ScanConfiguration.OriginalSize.SizeCode",
+							"ScanConfiguration.OriginalSize.FeedDirection", "ScanConfiguration.SpecialOriginModeType", "ScanConfiguration.Resolution.Type",
+							"ScanConfiguration.FileFormat", "ScanConfiguration.EncipherPdfSetting.EncipherLevel", "ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel", "ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage", "ScanConfiguration.OutputPageMode",
+							"ScanConfiguration.OriginalErase.FrameErase", "ScanConfiguration.OriginalErase.Center", "ScanConfiguration.OriginalErase.Top",
+							"ScanConfiguration.OriginalErase.Bottom", "ScanConfiguration.OriginalErase.Left", "ScanConfiguration.OriginalErase.Right",
+							"ScanConfiguration.Bind.Auto", "ScanConfiguration.Bind.Direction", "ScanConfiguration.BookCopy.Enable", "ScanConfiguration.BookCopy.BookCopyType",
+							"ScanConfiguration.BookCopy.Bind", "SendConfiguration.SendGroup", "SendConfiguration.NotificationMode.Notification",
+							"SendConfiguration.NotificationMode.EmailMode.To", "SendConfiguration.EmailInfo.SubjectNo", "SendConfiguration.EmailInfo.ContentsNo",
+							"SendConfiguration.AddressInfo.SendMode", "SendConfiguration.AddressInfo.EmailMode.To", "SendConfiguration.AddressInfo.FtpServerMode.User",
+							"SendConfiguration.AddressInfo.FtpServerMode.Password", "SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"SendConfiguration.AddressInfo.FtpServerMode.Address", "SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"SendConfiguration.AddressInfo.FtpServerMode.Proxy", "SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"SendConfiguration.AddressInfo.FtpServerMode.Passive", "SendConfiguration.AddressInfo.SmbMode.Host", "SendConfiguration.AddressInfo.SmbMode.User",
+							"SendConfiguration.AddressInfo.SmbMode.Password", "SendConfiguration.AddressInfo.SmbMode.Folder", "SendConfiguration.AddressInfo.BoxMode.Name",
+							"SendConfiguration.AddressInfo.BoxMode.BoxID", "SendConfiguration.AddressInfo.FaxMode.PhoneNumber", "SendConfiguration.AddressInfo.AbbrNo",
+							"SendConfiguration.AddressInfo.GroupAbbrNo", "FaxConfiguration.FaxCommonMode.FaxCapability", "FaxConfiguration.FaxCommonMode.CommLine.Auto",
+							"FaxConfiguration.FaxCommonMode.CommLine.Line", "FaxConfiguration.FaxCommonMode.Overseas", "FaxConfiguration.FaxCommonMode.Ecm",
+							"FaxConfiguration.FaxCommonMode.V34Modem", "FaxConfiguration.FaxCommonMode.Check", "FaxConfiguration.FaxSendMode.PasswordSend",
+							"FaxConfiguration.FaxSendMode.FCode", "FaxConfiguration.FaxSendMode.Timer.Enable", "FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Hour",
+							"FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Minute", "FaxConfiguration.FaxSendMode.TxSUB", "FaxConfiguration.FaxSendMode.TxPWD"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					true
+				),
+				new Command( /* 5 */
+					"Forward_Box_Job_NotFAX",
+					"ForwardBoxJob",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cForwardBoxJobIPData.AccessInf.BoxID", "cForwardBoxJobIPData.AccessInf.Password", "cForwardBoxJobIPData.AccessInf.BoxJobID",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobType", "cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobName",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackName",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Auto", "cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Mode",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.AutoExpo",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.BackGroundDensity",
+							"cForwardBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.CreateMode", "cForwardBoxJobIPData.SendMode.ScanConfiguration.DuplexMode",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.CoverAndDuplex", "cForwardBoxJobIPData.SendMode.ScanConfiguration.DividedReading",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.Thick", "cForwardBoxJobIPData.SendMode.ScanConfiguration.NegPosReverse",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.NoImageAreaErase", "cForwardBoxJobIPData.SendMode.ScanConfiguration.FullRangeImage",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalOrientation.Direction",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalImage.Type", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.Auto",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.SizeCode",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.FeedDirection",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.SpecialOriginModeType", "cForwardBoxJobIPData.SendMode.ScanConfiguration.Resolution.Type",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.FileFormat", "cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OutputPageMode", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.FrameErase",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Center", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Top",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Bottom", "cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Left",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Right", "cForwardBoxJobIPData.SendMode.ScanConfiguration.Bind.Auto",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.Bind.Direction", "cForwardBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Enable",
+							"cForwardBoxJobIPData.SendMode.ScanConfiguration.BookCopy.BookCopyType", "cForwardBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Bind",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.SendGroup", "cForwardBoxJobIPData.SendMode.SendConfiguration.NotificationMode.Notification",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.NotificationMode.EmailMode.To",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.EmailInfo.SubjectNo", "cForwardBoxJobIPData.SendMode.SendConfiguration.EmailInfo.ContentsNo",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SendMode", "cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.EmailMode.To",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.User",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Password",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Address",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Proxy",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Passive",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Host",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.User",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Password",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Folder",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.Name",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.BoxID",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FaxMode.PhoneNumber",
+							"cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.AbbrNo", "cForwardBoxJobIPData.SendMode.SendConfiguration.AddressInfo.GroupAbbrNo"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxID", "BoxInfo.Password", "BoxJobID", "JobCommonConfiguration.JobInfo.JobType", "JobCommonConfiguration.JobInfo.JobName",
+							"JobCommonConfiguration.JobInfo.TrackInfo.TrackName", "JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword",
+							"JobCommonConfiguration.ColorInfo.Auto", "JobCommonConfiguration.ColorInfo.Mode", "JobCommonConfiguration.ImageAdjust.AutoExpo",
+							"JobCommonConfiguration.ImageAdjust.BackGroundDensity", "JobCommonConfiguration.ImageAdjust.CreateMode", "ScanConfiguration.DuplexMode",
+							"ScanConfiguration.CoverAndDuplex", "ScanConfiguration.DividedReading", "ScanConfiguration.Thick", "ScanConfiguration.NegPosReverse",
+							"ScanConfiguration.NoImageAreaErase", "ScanConfiguration.FullRangeImage", "ScanConfiguration.OriginalOrientation.Direction",
+							"ScanConfiguration.OriginalImage.Type", "ScanConfiguration.OriginalSize.Auto", "ScanConfiguration.OriginalSize.SizeCode",
+							"ScanConfiguration.OriginalSize.FeedDirection", "ScanConfiguration.SpecialOriginModeType", "ScanConfiguration.Resolution.Type",
+							"ScanConfiguration.FileFormat", "ScanConfiguration.EncipherPdfSetting.EncipherLevel", "ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel", "ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage", "ScanConfiguration.OutputPageMode",
+							"ScanConfiguration.OriginalErase.FrameErase", "ScanConfiguration.OriginalErase.Center", "ScanConfiguration.OriginalErase.Top",
+							"ScanConfiguration.OriginalErase.Bottom", "ScanConfiguration.OriginalErase.Left", "ScanConfiguration.OriginalErase.Right",
+							"ScanConfiguration.Bind.Auto", "ScanConfiguration.Bind.Direction", "ScanConfiguration.BookCopy.Enable", "ScanConfiguration.BookCopy.BookCopyType",
+							"ScanConfiguration.BookCopy.Bind", "SendConfiguration.SendGroup", "SendConfiguration.NotificationMode.Notification",
+							"SendConfiguration.NotificationMode.EmailMode.To", "SendConfiguration.EmailInfo.SubjectNo", "SendConfiguration.EmailInfo.ContentsNo",
+							"SendConfiguration.AddressInfo.SendMode", "SendConfiguration.AddressInfo.EmailMode.To", "SendConfiguration.AddressInfo.FtpServerMode.User",
+							"SendConfiguration.AddressInfo.FtpServerMode.Password", "SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"SendConfiguration.AddressInfo.FtpServerMode.Address", "SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"SendConfiguration.AddressInfo.FtpServerMode.Proxy", "SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"SendConfiguration.AddressInfo.FtpServerMode.Passive", "SendConfiguration.AddressInfo.SmbMode.Host", "SendConfiguration.AddressInfo.SmbMode.User",
+							"SendConfiguration.AddressInfo.SmbMode.Password", "SendConfiguration.AddressInfo.SmbMode.Folder", "SendConfiguration.AddressInfo.BoxMode.Name",
+							"SendConfiguration.AddressInfo.BoxMode.BoxID", "SendConfiguration.AddressInfo.FaxMode.PhoneNumber", "SendConfiguration.AddressInfo.AbbrNo",
+							"SendConfiguration.AddressInfo.GroupAbbrNo"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					true
+				),
+				new Command( /* 6 */
+					"Forward_SystemBox_Job",
+					"ForwardSystemBoxJob",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxAttribute.Category", "cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxAttribute.Type",
+							"cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxAttribute.Attribute", "cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.Password",
+							"cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxJobID", "cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobType",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobName",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackName",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Auto",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Mode",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.AutoExpo",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.BackGroundDensity",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.CreateMode",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.DuplexMode", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.CoverAndDuplex",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.DividedReading", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Thick",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.NegPosReverse", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.NoImageAreaErase",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.FullRangeImage",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalOrientation.Direction",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalImage.Type",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.Auto",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.SizeCode",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.FeedDirection",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.SpecialOriginModeType",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Resolution.Type", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.FileFormat",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OutputPageMode",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.FrameErase",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Center",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Top",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Bottom",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Left",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Right", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Bind.Auto",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Bind.Direction", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Enable",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.BookCopy.BookCopyType", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Bind",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.SendGroup",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.NotificationMode.Notification",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.NotificationMode.EmailMode.To",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.EmailInfo.SubjectNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.EmailInfo.ContentsNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SendMode",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.EmailMode.To",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.User",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Password",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Address",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Proxy",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Passive",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Host",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.User",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Password",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Folder",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.Name",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.BoxID",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FaxMode.PhoneNumber",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.AbbrNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.GroupAbbrNo",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.FaxCapability",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.CommLine.Auto",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.CommLine.Line",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.Overseas",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.Ecm",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.V34Modem",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxCommonMode.Check",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.PasswordSend",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.FCode",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.Timer.Enable",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Hour",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Minute",
+							"cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.TxSUB", "cForwardSystemBoxJobIPData.SendMode.FaxConfiguration.FaxSendMode.TxPWD"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxAttribute.Category", "BoxInfo.BoxAttribute.Type", "BoxInfo.BoxAttribute.Attribute", "BoxInfo.Password", "BoxJobID",
+							"JobCommonConfiguration.JobInfo.JobType", "JobCommonConfiguration.JobInfo.JobName", "JobCommonConfiguration.JobInfo.TrackInfo.TrackName",
+							"JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword", "JobCommonConfiguration.ColorInfo.Auto", "JobCommonConfiguration.ColorInfo.Mode",
+							"JobCommonConfiguration.ImageAdjust.AutoExpo", "JobCommonConfiguration.ImageAdjust.BackGroundDensity",
+							"JobCommonConfiguration.ImageAdjust.CreateMode", "ScanConfiguration.DuplexMode", "ScanConfiguration.CoverAndDuplex",
+							"ScanConfiguration.DividedReading", "ScanConfiguration.Thick", "ScanConfiguration.NegPosReverse", "ScanConfiguration.NoImageAreaErase",
+							"ScanConfiguration.FullRangeImage", "ScanConfiguration.OriginalOrientation.Direction", "ScanConfiguration.OriginalImage.Type",
+							"ScanConfiguration.OriginalSize.Auto", "ScanConfiguration.OriginalSize.SizeCode", "ScanConfiguration.OriginalSize.FeedDirection",
+							"ScanConfiguration.SpecialOriginModeType", "ScanConfiguration.Resolution.Type", "ScanConfiguration.FileFormat",
+							"ScanConfiguration.EncipherPdfSetting.EncipherLevel", "ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel", "ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage", "ScanConfiguration.OutputPageMode",
+							"ScanConfiguration.OriginalErase.FrameErase", "ScanConfiguration.OriginalErase.Center", "ScanConfiguration.OriginalErase.Top",
+							"ScanConfiguration.OriginalErase.Bottom", "ScanConfiguration.OriginalErase.Left", "ScanConfiguration.OriginalErase.Right",
+							"ScanConfiguration.Bind.Auto", "ScanConfiguration.Bind.Direction", "ScanConfiguration.BookCopy.Enable", "ScanConfiguration.BookCopy.BookCopyType",
+							"ScanConfiguration.BookCopy.Bind", "SendConfiguration.SendGroup", "SendConfiguration.NotificationMode.Notification",
+							"SendConfiguration.NotificationMode.EmailMode.To", "SendConfiguration.EmailInfo.SubjectNo", "SendConfiguration.EmailInfo.ContentsNo",
+							"SendConfiguration.AddressInfo.SendMode", "SendConfiguration.AddressInfo.EmailMode.To", "SendConfiguration.AddressInfo.FtpServerMode.User",
+							"SendConfiguration.AddressInfo.FtpServerMode.Password", "SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"SendConfiguration.AddressInfo.FtpServerMode.Address", "SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"SendConfiguration.AddressInfo.FtpServerMode.Proxy", "SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"SendConfiguration.AddressInfo.FtpServerMode.Passive", "SendConfiguration.AddressInfo.SmbMode.Host", "SendConfiguration.AddressInfo.SmbMode.User",
+							"SendConfiguration.AddressInfo.SmbMode.Password", "SendConfiguration.AddressInfo.SmbMode.Folder", "SendConfiguration.AddressInfo.BoxMode.Name",
+							"SendConfiguration.AddressInfo.BoxMode.BoxID", "SendConfiguration.AddressInfo.FaxMode.PhoneNumber", "SendConfiguration.AddressInfo.AbbrNo",
+							"SendConfiguration.AddressInfo.GroupAbbrNo", "FaxConfiguration.FaxCommonMode.FaxCapability", "FaxConfiguration.FaxCommonMode.CommLine.Auto",
+							"FaxConfiguration.FaxCommonMode.CommLine.Line", "FaxConfiguration.FaxCommonMode.Overseas", "FaxConfiguration.FaxCommonMode.Ecm",
+							"FaxConfiguration.FaxCommonMode.V34Modem", "FaxConfiguration.FaxCommonMode.Check", "FaxConfiguration.FaxSendMode.PasswordSend",
+							"FaxConfiguration.FaxSendMode.FCode", "FaxConfiguration.FaxSendMode.Timer.Enable", "FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Hour",
+							"FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Minute", "FaxConfiguration.FaxSendMode.TxSUB", "FaxConfiguration.FaxSendMode.TxPWD"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					true
+				),
+				new Command( /* 7 */
+					"Forward_SystemBox_Job_NotFAX",
+					"ForwardSystemBoxJob",
+					"",
+					new string[,] { { "", "" } },
+					new string[,] {
+						{
+							"cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxAttribute.Category", "cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxAttribute.Type",
+							"cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxAttribute.Attribute", "cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.Password",
+							"cForwardSystemBoxJobIPData.AccessInf.AccessBoxJob2.BoxJobID", "cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobType",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.JobName",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackName",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Auto",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ColorInfo.Mode",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.AutoExpo",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.BackGroundDensity",
+							"cForwardSystemBoxJobIPData.SendMode.JobCommonConfiguration.ImageAdjust.CreateMode",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.DuplexMode", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.CoverAndDuplex",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.DividedReading", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Thick",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.NegPosReverse", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.NoImageAreaErase",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.FullRangeImage",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalOrientation.Direction",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalImage.Type",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.Auto",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.SizeCode",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalSize.FeedDirection",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.SpecialOriginModeType",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Resolution.Type", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.FileFormat",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OutputPageMode",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.FrameErase",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Center",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Top",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Bottom",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Left",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.OriginalErase.Right", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Bind.Auto",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.Bind.Direction", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Enable",
+							"cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.BookCopy.BookCopyType", "cForwardSystemBoxJobIPData.SendMode.ScanConfiguration.BookCopy.Bind",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.SendGroup",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.NotificationMode.Notification",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.NotificationMode.EmailMode.To",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.EmailInfo.SubjectNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.EmailInfo.ContentsNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SendMode",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.EmailMode.To",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.User",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Password",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Address",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Proxy",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FtpServerMode.Passive",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Host",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.User",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Password",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.SmbMode.Folder",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.Name",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.BoxMode.BoxID",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.FaxMode.PhoneNumber",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.AbbrNo",
+							"cForwardSystemBoxJobIPData.SendMode.SendConfiguration.AddressInfo.GroupAbbrNo"
+						}
+					},
+					new string[,] {
+						{
+							"BoxInfo.BoxAttribute.Category", "BoxInfo.BoxAttribute.Type", "BoxInfo.BoxAttribute.Attribute", "BoxInfo.Password", "BoxJobID",
+							"JobCommonConfiguration.JobInfo.JobType", "JobCommonConfiguration.JobInfo.JobName", "JobCommonConfiguration.JobInfo.TrackInfo.TrackName",
+							"JobCommonConfiguration.JobInfo.TrackInfo.TrackPassword", "JobCommonConfiguration.ColorInfo.Auto", "JobCommonConfiguration.ColorInfo.Mode",
+							"JobCommonConfiguration.ImageAdjust.AutoExpo", "JobCommonConfiguration.ImageAdjust.BackGroundDensity",
+							"JobCommonConfiguration.ImageAdjust.CreateMode", "ScanConfiguration.DuplexMode", "ScanConfiguration.CoverAndDuplex",
+							"ScanConfiguration.DividedReading", "ScanConfiguration.Thick", "ScanConfiguration.NegPosReverse", "ScanConfiguration.NoImageAreaErase",
+							"ScanConfiguration.FullRangeImage", "ScanConfiguration.OriginalOrientation.Direction", "ScanConfiguration.OriginalImage.Type",
+							"ScanConfiguration.OriginalSize.Auto", "ScanConfiguration.OriginalSize.SizeCode", "ScanConfiguration.OriginalSize.FeedDirection",
+							"ScanConfiguration.SpecialOriginModeType", "ScanConfiguration.Resolution.Type", "ScanConfiguration.FileFormat",
+							"ScanConfiguration.EncipherPdfSetting.EncipherLevel", "ScanConfiguration.EncipherPdfSetting.OpenPassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.EnableAuthority",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ChangeAuthorizePassword",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitPrintLevel", "ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.PermitChangeLevel",
+							"ScanConfiguration.EncipherPdfSetting.AuthorizeSetting.ExtractImage", "ScanConfiguration.OutputPageMode",
+							"ScanConfiguration.OriginalErase.FrameErase", "ScanConfiguration.OriginalErase.Center", "ScanConfiguration.OriginalErase.Top",
+							"ScanConfiguration.OriginalErase.Bottom", "ScanConfiguration.OriginalErase.Left", "ScanConfiguration.OriginalErase.Right",
+							"ScanConfiguration.Bind.Auto", "ScanConfiguration.Bind.Direction", "ScanConfiguration.BookCopy.Enable", "ScanConfiguration.BookCopy.BookCopyType",
+							"ScanConfiguration.BookCopy.Bind", "SendConfiguration.SendGroup", "SendConfiguration.NotificationMode.Notification",
+							"SendConfiguration.NotificationMode.EmailMode.To", "SendConfiguration.EmailInfo.SubjectNo", "SendConfiguration.EmailInfo.ContentsNo",
+							"SendConfiguration.AddressInfo.SendMode", "SendConfiguration.AddressInfo.EmailMode.To", "SendConfiguration.AddressInfo.FtpServerMode.User",
+							"SendConfiguration.AddressInfo.FtpServerMode.Password", "SendConfiguration.AddressInfo.FtpServerMode.Folder",
+							"SendConfiguration.AddressInfo.FtpServerMode.Address", "SendConfiguration.AddressInfo.FtpServerMode.PortNo",
+							"SendConfiguration.AddressInfo.FtpServerMode.Proxy", "SendConfiguration.AddressInfo.FtpServerMode.Anonymous",
+							"SendConfiguration.AddressInfo.FtpServerMode.Passive", "SendConfiguration.AddressInfo.SmbMode.Host", "SendConfiguration.AddressInfo.SmbMode.User",
+							"SendConfiguration.AddressInfo.SmbMode.Password", "SendConfiguration.AddressInfo.SmbMode.Folder", "SendConfiguration.AddressInfo.BoxMode.Name",
+							"SendConfiguration.AddressInfo.BoxMode.BoxID", "SendConfiguration.AddressInfo.FaxMode.PhoneNumber", "SendConfiguration.AddressInfo.AbbrNo",
+							"SendConfiguration.AddressInfo.GroupAbbrNo"
+						}
+					},
+					new string[,] { { "" } },
+					new string[,] { { "" } },
+					true
+				)
+			};
+
+			GetCommandTbl = CmdTbl;
+			SoapContainer.RegiestCommandTbl(ref GetCommandTbl, this);
+		}
+	}
+}

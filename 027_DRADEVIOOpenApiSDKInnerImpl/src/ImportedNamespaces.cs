@@ -1,0 +1,4 @@
+// Name spaces that files import with a using directive but whose types are not used here.
+namespace CommNets.tcp
+{
+}

@@ -1,0 +1,51 @@
+using DRADEVIO.OpenApiSDKv2.Outer.Struct;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    [Collection("Impl")]
+    public class BoxTests
+    {
+        readonly ImplDevice d;
+        public BoxTests(ImplDevice d) { this.d = d; }
+
+        // The password check of a system and of a functional box, the owner change of a user box
+        // and the forwarding of a box job are accepted by the device.
+        [Fact]
+        public void BoxCommandsReachTheDevice()
+        {
+            int err = 0;
+            var access = new cSystemAccessInf();
+            access.AccessInf.BoxID = 1;
+            access.AccessInf.Password = "box";
+            access.BoxAttribute.Category = eComBoxCategory.System;
+            Assert.True(d.Sdk.Confirm_Box_Password(access, ref err));
+            access.BoxAttribute.Category = eComBoxCategory.Functional;
+            Assert.True(d.Sdk.Confirm_Box_Password(access, ref err));
+
+            var owner = new cChangeBoxOwnerIPData { BoxType = eComBoxType.User, BoxID = 1 };
+            owner.NewOwnerInf.UserType = eComUserType.User;
+            owner.NewOwnerInf.UserName = "user1";
+            Assert.True(d.Sdk.ChangeBoxOwner(owner, ref err));
+
+            var forward = new cForwardBoxJobIPData();
+            forward.AccessInf.BoxID = 1;
+            forward.AccessInf.BoxJobID = 2;
+            forward.SendMode.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Scan;
+            forward.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
+            forward.SendMode.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email;
+            Assert.True(d.Sdk.Forward_Box_Job(forward, ref err));
+        }
+
+        // Only user and bulletin board boxes change their owner; any other type is a parameter
+        // error and nothing is sent.
+        [Fact]
+        public void OwnerChangeOfAnotherBoxTypeIsAParameterError()
+        {
+            int err = 0;
+            var owner = new cChangeBoxOwnerIPData { BoxType = eComBoxType.Relay, BoxID = 1 };
+            Assert.False(d.Sdk.ChangeBoxOwner(owner, ref err));
+            Assert.Equal((int)eComErrorCode.ERR_PARA, err);
+        }
+    }
+}

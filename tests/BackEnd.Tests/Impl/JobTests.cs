@@ -1,0 +1,59 @@
+using System.IO;
+using System.Threading;
+using DRADEVIO.OpenApiSDKv2.Outer;
+using DRADEVIO.OpenApiSDKv2.Outer.Struct;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    [Collection("Impl")]
+    public class JobTests
+    {
+        readonly ImplDevice d;
+        public JobTests(ImplDevice d) { this.d = d; }
+
+        // A scan job gets its ID from the device, and is ended and deleted by it.
+        [Fact]
+        public void ScanJobIsRegisteredEndedAndDeleted()
+        {
+            int err = 0;
+            var input = new cRegistJobScanIPData();
+            input.ScanJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Scan;
+            input.ScanJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
+            var output = new cRegistJobScanOPData();
+            Assert.Equal(1, d.Sdk.Regist_Job_Scan(input, ref output, ref err));
+            Assert.Contains(output.JobID + " Scan", d.Device.Control("jobs"));
+            Assert.True(d.Sdk.SetEnd_AllPage(new cSetEndAllPageIPData { JobID = output.JobID, ForceEndJobCause = eForceEndJobCause.ApplicationCancel }, ref err));
+            var delete = new cDeleteJobIPData();
+            delete.DeleteFlg.DeleteNo = output.JobID;
+            Assert.True(d.Sdk.Delete_Job(delete, ref err));
+        }
+
+        // With the job ID report on, the device reports a new job to the SDK's listener, which
+        // raises JobIDCallback.
+        [Fact]
+        public void JobIDReportRaisesTheCallback()
+        {
+            int err = 0;
+            var reported = new ManualResetEvent(false);
+            long jobID = 0;
+            JOBID_CALLBACK callback = (sender, e) => { jobID = e.JobIDStatus.JobID; reported.Set(); return 0; };
+            d.Sdk.JobIDCallback += callback;
+            string file = Path.GetTempFileName();
+            try
+            {
+                Assert.True(d.Sdk.SetJobIDReport(true, true, ref err));
+                File.WriteAllText(file, "%!PS");
+                Assert.True(d.Sdk.Print_File(new cPrintFileIPData { IPAddress = "127.0.0.1", Port = d.PrintPort, FileName = file }, ref err));
+                Assert.True(reported.WaitOne(10000));
+                Assert.Contains(jobID + " Print", d.Device.Control("jobs"));
+            }
+            finally
+            {
+                d.Sdk.JobIDCallback -= callback;
+                Assert.True(d.Sdk.SetJobIDReport(false, true, ref err));
+                File.Delete(file);
+            }
+        }
+    }
+}
