@@ -32,9 +32,14 @@ namespace DRADEVIO.Framework.Devices
         /// </summary>
         public DeviceBaseInformation GetDevice(DeviceIdentity id)
         {
-            // The derived factory decides whether an existing instance is reused or a new one is
-            // created.
-            DeviceBaseInformation ret = getDeviceInstance(id);
+            // A device already in the list (keyed by MAC address) is reused; otherwise the
+            // derived factory connects and creates one.
+            DeviceBaseInformation ret = (DeviceBaseInformation)devList[id.MacAddress];
+            if (ret == null)
+            {
+                ret = getDeviceInstance(id);
+                devList[id.MacAddress] = ret;
+            }
             // The identity passed in replaces the device's Id on every call, including when an
             // existing instance is reused.
             ret.Id = id;

@@ -3,8 +3,8 @@ using DRADEVIO.Framework.Devices;
 using DRADEVIO.Framework.Devices.OpenApi;
 using DRADEVIO.Framework.Devices.UserSetting;
 using DRADEVIO.Framework.Utilities;
-using DRADEVIO.OpenApiSDKv3.Outer;
-using DRADEVIO.OpenApiSDKv3.Outer.Struct;
+using DRADEVIO.OpenApiSDKv2.Outer;
+using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 
 namespace DRADEVIO.Framework.Devices.Mosel
 {
@@ -12,8 +12,8 @@ namespace DRADEVIO.Framework.Devices.Mosel
 	{
 
         #region プロパティ
-        private DRADEVIO.OpenApiSDKv3.Outer.OpenApiSDKv3 _sdk;
-        private DRADEVIO.OpenApiSDKv3.Outer.OpenApiSDKv3 sdk
+        private DRADEVIO.OpenApiSDKv2.Outer.OpenApiSDKv2 _sdk;
+        private DRADEVIO.OpenApiSDKv2.Outer.OpenApiSDKv2 sdk
         {
             get
             {
@@ -35,7 +35,7 @@ namespace DRADEVIO.Framework.Devices.Mosel
         private DeviceBaseInformation conDev(DeviceIdentity id)
         {
             // A fresh SDK object is made on every call and replaces the one held by the factory.
-            sdk = new DRADEVIO.OpenApiSDKv3.Outer.OpenApiSDKv3();
+            sdk = new DRADEVIO.OpenApiSDKv2.Outer.OpenApiSDKv2();
             sdk.Initialize();
             cConnectionInf _inf = new cConnectionInf();
             cConnectOPData _op = new cConnectOPData();
@@ -46,9 +46,9 @@ namespace DRADEVIO.Framework.Devices.Mosel
             _inf.ComInf.UserName = id.OpenApiSetting.Account;
             _inf.ComInf.Password = id.OpenApiSetting.Password;
             _inf.ComInf.TimeOut = id.OpenApiSetting.TimeOut;
-            // A result of 0 from Connect sends the SDK code to errorHandle.
+            // A result other than ERR_NO_ERROR from Connect sends the SDK code to errorHandle.
             _result = sdk.Connect(_inf, ref _op, ref _code);
-            if (_result == 0)
+            if (_result != (int)eComErrorCode.ERR_NO_ERROR)
                 errorHandle(_code);
 
             // 記憶してある情報でなく機器の設定しいる情報にする
@@ -71,6 +71,14 @@ namespace DRADEVIO.Framework.Devices.Mosel
                 errorHandle(_code);
 
             return new StandardModel(myResMan);
+        }
+
+        /// <summary>
+        /// Throws the exception of the SDK error code.
+        /// </summary>
+        private void errorHandle(int code)
+        {
+            throw StandardModel.exceptionOf(code);
         }
 
 		/// <summary>

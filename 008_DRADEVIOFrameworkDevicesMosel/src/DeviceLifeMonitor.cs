@@ -21,6 +21,17 @@ namespace DRADEVIO.Framework.Devices.Mosel
 			return devId;
 		}
 
+		/// <summary>
+		/// Raises DevicePowerOff when the device went to its sub power, DevicePowerOn when it came back.
+		/// </summary>
+		internal void powerReported(bool off)
+		{
+			if (off)
+				raiseDevicePowerOff(this, new DevicePowerOffEventArgs());
+			else
+				raiseDevicePowerOn(this, new DevicePowerOnEventArgs());
+		}
+
         #region コンストラクタ
 
         /// <summary>

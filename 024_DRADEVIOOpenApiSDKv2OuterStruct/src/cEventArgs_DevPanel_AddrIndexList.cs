@@ -34,11 +34,19 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
             {
                 // This getter has no try/catch, so marshalling errors reach the caller. Each read
                 // returns a new object.
-                tmpInxInfoList = (cAppAddrIndexList)Marshal.PtrToStructure(pcIdxInfLst, typeof(cAppAddrIndexList));
+                // Under Mono a struct holding an array cannot be marshalled; the value set is then kept as it is.
+                try
+                {
+                    tmpInxInfoList = (cAppAddrIndexList)Marshal.PtrToStructure(pcIdxInfLst, typeof(cAppAddrIndexList));
+                }
+                catch (MarshalDirectiveException)
+                {
+                }
                 return tmpInxInfoList;
             }
             set
             {
+                tmpInxInfoList = value;
                 try
                 {
                     if (pcIdxInfLst != IntPtr.Zero)

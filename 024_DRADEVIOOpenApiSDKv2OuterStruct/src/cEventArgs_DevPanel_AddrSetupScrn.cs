@@ -40,11 +40,19 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
             {
                 // This getter has no try/catch, so marshalling errors reach the caller. Edits to
                 // the returned object are not stored back.
-                tmpSetupScrn = (cSetupScrn)Marshal.PtrToStructure(pcSetupScrn, typeof(cSetupScrn));
+                // Under Mono a struct holding an array cannot be marshalled; the value set is then kept as it is.
+                try
+                {
+                    tmpSetupScrn = (cSetupScrn)Marshal.PtrToStructure(pcSetupScrn, typeof(cSetupScrn));
+                }
+                catch (MarshalDirectiveException)
+                {
+                }
                 return tmpSetupScrn;
             }
             set
             {
+                tmpSetupScrn = value;
                 try
                 {
                     if (pcSetupScrn != IntPtr.Zero)

@@ -52,11 +52,19 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                 // This getter has no try/catch, so marshalling errors reach the caller. Each read
                 // builds a new list from the block, and edits to it are not stored until AddrLst
                 // is set again.
-                tmpAddrLst = (cAddressList)Marshal.PtrToStructure(pcAddrLst, typeof(cAddressList));
+                // Under Mono a struct holding an array cannot be marshalled; the value set is then kept as it is.
+                try
+                {
+                    tmpAddrLst = (cAddressList)Marshal.PtrToStructure(pcAddrLst, typeof(cAddressList));
+                }
+                catch (MarshalDirectiveException)
+                {
+                }
                 return tmpAddrLst;
             }
             set
             {
+                tmpAddrLst = value;
                 try
                 {
                     if (pcAddrLst != IntPtr.Zero)

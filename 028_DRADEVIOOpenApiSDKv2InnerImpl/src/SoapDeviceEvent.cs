@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
     /// Declares the command, event-request and event-result tables for device event reporting and
     /// registers all three with SoapContainer when an instance is built.
     /// </summary>
-    public class SoapDeviceEvent : SdkSoapBase
+    public partial class SoapDeviceEvent : SdkSoapBase
     {
         // IIB?‚Ì?Rƒ}?ƒ“ƒhƒe?[ƒuƒ‹?B
         protected DRADEVIO.OpenApiSDKv2.Inner.Base.Command[] GetCommandTbl;
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
             // IIB?‚Ì?Rƒ}?ƒ“ƒhƒe?[ƒuƒ‹?B
             GetCommandTbl = new DRADEVIO.OpenApiSDKv2.Inner.Base.Command[]{
                 new DRADEVIO.OpenApiSDKv2.Inner.Base.Command("Cancel_EventReport",
-                                       "Cancel_EventReport",
+                                       "CancelEventNotification",
                                        "",
                     new string[,]         {{"",             ""                         }, {"",            ""}},
                     new string[,]         {{"",             ""},                        {"",            ""}},
@@ -117,8 +117,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                                                             "SystemStatus.AdminMode",
                                                             "SystemStatus.DeviceLock",
                                                             "SystemStatus.TwainLock",
-                                                            "SystemStatus.Interrupt",
                                                             "SystemStatus.ProgramUpdate",
+                                                            "SystemStatus.Interrupt",
                                                             "PowerStatus.SubPower",
                                                             "PowerStatus.Sleep",
                                                             "PowerStatus.LowPower"},
@@ -154,8 +154,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                                                             "SystemStatus.AdminMode",
                                                             "SystemStatus.DeviceLock",
                                                             "SystemStatus.TwainLock",
-                                                            "SystemStatus.Interrupt",
                                                             "SystemStatus.ProgramUpdate",
+                                                            "SystemStatus.Interrupt",
                                                             "PowerStatus.SubPower",
                                                             "PowerStatus.Sleep",
                                                             "PowerStatus.LowPower"},
@@ -460,6 +460,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
             };
 
             // Soap|?[ƒg‚Ì?ŠJBIIB?‚Ì?Rƒ}?ƒ“ƒh‚ð‚»‚ÌƒR?[ƒŒ?[ƒVƒ‡‚É“o˜^?B(GetCommandTbl)
+            GetCommandTbl = WithProcessorCommands(GetCommandTbl);
             DRADEVIO.OpenApiSDKv2.Inner.Base.SoapContainer.RegiestCommandTbl(ref GetCommandTbl, this);
 
             // Soap|?[ƒg‚Ì?ŠJBIIB?‚ÌƒCƒxƒ“ƒg‚ð‚»‚ÌƒR?[ƒŒ?[ƒVƒ‡‚É“o˜^?B(EventCommand)

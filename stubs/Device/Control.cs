@@ -9,7 +9,7 @@ namespace DeviceStandIn
 	/// <summary>
 	/// Requests under /control/ on the SOAP port:
 	///   POST /control/state/&lt;Family&gt;[?item=&amp;no=]  body &lt;any&gt;values&lt;/any&gt;: stores values as SetFamily would and sends
-	///        the matching event report (DeviceStatus2, CounterInfo, DevicePartsStatus); GET returns the stored values.
+	///        the matching event report (DeviceStatus2, CounterInfo, DevicePartsStatus, JobTraceStatus); GET returns the stored values.
 	///   POST /control/notify/&lt;Name&gt;[?item=]         sends DevRpt&lt;Name&gt; (e.g. NotifyDeviceStatus2) to its subscribers.
 	///   POST /control/devreq/&lt;Name&gt;?port=[&amp;address=&amp;ns=]  body values: sends DevReq&lt;Name&gt; to the SDK's panel server.
 	///   POST /control/job[?id=]&amp;Field=value...        sets job fields (e.g. Status) and reports the job.
@@ -50,7 +50,7 @@ namespace DeviceStandIn
 					{
 						return new HttpResponseData { Body = Encoding.UTF8.GetBytes(stored.OuterXml) };
 					}
-					if (name != "DeviceStatus2" && name != "CounterInfo" && name != "DevicePartsStatus")
+					if (name != "DeviceStatus2" && name != "CounterInfo" && name != "DevicePartsStatus" && name != "JobTraceStatus")
 					{
 						return Lines(new List<string>());
 					}

@@ -109,11 +109,13 @@ namespace DeviceStandIn
 						return Answer(r);
 					case "SetEventNotification": return Subscribe(r, true);
 					case "CancelEventNotification": return Subscribe(r, false);
+					case "SetJobTrace": return Subscribe(r, true);
 					case "SetJobIdNotification": return SetJobIdNotification(r);
 					case "CancelJobIdNotification": jobIdTarget = null; return Answer(r);
 					case "EnterDeviceLock": return EnterDeviceLock(r);
 					case "ExitDeviceLock": lockKey = null; return Answer(r);
 					case "SetAdminPassword": return SetAdminPassword(r);
+					case "ConfirmTrack": return ConfirmTrack(r);
 					case "SetJob": return SetJob(r);
 					case "GetJobList": return JobList(r);
 					case "GetJobStatus":
@@ -126,6 +128,19 @@ namespace DeviceStandIn
 					case "GetFileData":
 					case "DeleteFile": return FileCommand(r);
 					case "GetFileInfo": return FileList(r);
+					case "SetApplication": return SetApplication(r);
+					case "GetApplicationList": return ApplicationList(r);
+					case "DeleteApplication": return DeleteApplication(r);
+					case "GetApplicationDetails":
+						if (!store.ContainsKey(Key("ApplicationDetails", null, r.Leaf("ApplicationNo"))))
+						{
+							return NotFound("application");
+						}
+						break;
+				}
+				if (r.Operation.StartsWith("DoCustom"))
+				{
+					return DoCustom(r);
 				}
 				return Generic(r);
 			}
@@ -303,9 +318,34 @@ namespace DeviceStandIn
 			}
 			else if (op.StartsWith("Delete"))
 			{
-				store.Remove(Key(op.Substring(6), r.RequestItem, no));
+				// Set keeps an item whose number is inside its values (e.g. ProgramKey/KeyNo) under no number.
+				XmlElement whole;
+				if (!store.Remove(Key(op.Substring(6), r.RequestItem, no)) && store.TryGetValue(Key(op.Substring(6), r.RequestItem, null), out whole)
+					&& Carries(whole, r.Body, no))
+				{
+					store.Remove(Key(op.Substring(6), r.RequestItem, null));
+				}
 			}
 			return Done(answer);
+		}
+
+		/// <summary>Whether stored values hold a number of the request (e.g. KeyNo) with its value.</summary>
+		private static bool Carries(XmlElement stored, XmlElement request, string no)
+		{
+			foreach (XmlElement c in SoapRequest.Elements(request))
+			{
+				if (c.LocalName.EndsWith("No") && c.InnerText == no)
+				{
+					foreach (XmlElement v in stored.GetElementsByTagName(c.LocalName))
+					{
+						if (v.InnerText == no)
+						{
+							return true;
+						}
+					}
+				}
+			}
+			return false;
 		}
 
 		/// <summary>Stores values as a control request does (body children), and reports the change.</summary>
@@ -352,7 +392,8 @@ namespace DeviceStandIn
 			return Done(a);
 		}
 
-		/// <summary>SetEventNotification keeps the request (Common address and the chosen reports) for the header's ApplicationID.</summary>
+		/// <summary>SetEventNotification keeps the request (Common address and the chosen reports) for the header's ApplicationID;
+		/// SetJobTrace keeps its request (HostInfo address) the same way.</summary>
 		private SoapReply Subscribe(SoapRequest r, bool on)
 		{
 			long key = ApplicationId(r);
@@ -403,6 +444,27 @@ namespace DeviceStandIn
 				SoapRequest.Child(admin, "Password").InnerText = r.Leaf("NewPassword");
 			}
 			return Answer(r);
+		}
+
+		/// <summary>The TrackID of the track (department) of that name, or, with no name given, of that password.</summary>
+		private SoapReply ConfirmTrack(SoapRequest r)
+		{
+			string name = r.Leaf("TrackName") ?? "";
+			string password = r.Leaf("Password") ?? "";
+			foreach (XmlElement t in SoapRequest.Elements(SoapRequest.Child(Seed, "Tracks")))
+			{
+				if (name == "" ? SoapRequest.Child(t, "Password").InnerText == password : SoapRequest.Child(t, "TrackName").InnerText == name)
+				{
+					if (SoapRequest.Child(t, "Password").InnerText != password)
+					{
+						return SoapReply.Nack("AuthIllegalTrackPassword", "Wrong track password.");
+					}
+					XmlElement a = Blank(r);
+					Put(a, "TrackID", SoapRequest.Child(t, "TrackID").InnerText);
+					return Done(a);
+				}
+			}
+			return SoapReply.Nack("AuthIllegalTrackName", "No such track.");
 		}
 
 		// ---------------------------------------------------------------- attachments
@@ -481,6 +543,22 @@ namespace DeviceStandIn
 			return Done(a);
 		}
 
+		/// <summary>DoCustom1..10: the request's custom data (the elements beside LockKey and OperatorInfo) comes back as the text of OutputCustomData.</summary>
+		private SoapReply DoCustom(SoapRequest r)
+		{
+			StringBuilder data = new StringBuilder();
+			foreach (XmlElement c in SoapRequest.Elements(r.Body))
+			{
+				if (c.LocalName != "LockKey" && c.LocalName != "OperatorInfo")
+				{
+					data.Append(c.OuterXml);
+				}
+			}
+			XmlElement a = Shapes.Template(r.ReplyName, r.Ns, "TypeAppResDoCustom", "DoCustom", null);
+			Put(a, "OutputCustomData", data.ToString());
+			return Done(a);
+		}
+
 		private SoapReply FileCommand(SoapRequest r)
 		{
 			long id;
@@ -517,6 +595,59 @@ namespace DeviceStandIn
 				}
 			}
 			return Done(a);
+		}
+
+		// ---------------------------------------------------------------- panel applications
+
+		/// <summary>
+		/// SetApplication stores the application as GetApplicationDetails answers it, under its
+		/// number, or under the first free one where CreateCondition/Auto is true or it has none.
+		/// Its extension and document settings are stored by their Set requests (Generic).
+		/// </summary>
+		private SoapReply SetApplication(SoapRequest r)
+		{
+			int no;
+			int.TryParse(r.Leaf("ApplicationInfo/BasicInfo/ApplicationNo"), out no);
+			if (r.Leaf("CreateCondition/Auto") == "true" || no <= 0)
+			{
+				for (no = 1; store.ContainsKey(Key("ApplicationDetails", null, no.ToString())); no++)
+				{
+				}
+			}
+			XmlElement app = doc.CreateElement("ApplicationDetails");
+			XmlElement info = (XmlElement)app.AppendChild(doc.ImportNode(SoapRequest.Child(r.Body, "ApplicationInfo"), true));
+			SoapRequest.Child(info, "BasicInfo/ApplicationNo").InnerText = no.ToString();
+			store[Key("ApplicationDetails", null, no.ToString())] = app;
+			XmlElement a = Blank(r);
+			Put(a, "ApplicationNo", no.ToString());
+			return Done(a);
+		}
+
+		/// <summary>The BasicInfo of every stored application.</summary>
+		private SoapReply ApplicationList(SoapRequest r)
+		{
+			XmlElement a = Blank(r);
+			foreach (KeyValuePair<string, XmlElement> app in store)
+			{
+				XmlElement item = app.Key.StartsWith("ApplicationDetails|") ? Tree.AddItem(a, "ApplicationNo") : null;
+				if (item != null)
+				{
+					Tree.Merge(item, SoapRequest.Child(app.Value, "ApplicationInfo/BasicInfo"));
+				}
+			}
+			return Done(a);
+		}
+
+		private SoapReply DeleteApplication(SoapRequest r)
+		{
+			string no = r.Leaf("ApplicationNo");
+			if (!store.Remove(Key("ApplicationDetails", null, no)))
+			{
+				return NotFound("application");
+			}
+			store.Remove(Key("ApplicationExtensionSetting", null, no));
+			store.Remove(Key("ApplicationDocumentSetting", null, no));
+			return Answer(r);
 		}
 
 		// ---------------------------------------------------------------- jobs
@@ -663,8 +794,9 @@ namespace DeviceStandIn
 			}
 			foreach (XmlElement sub in subs)
 			{
-				string address = SoapRequest.Child(sub, "Common/Address").InnerText;
-				string port = SoapRequest.Child(sub, "Common/PortNo").InnerText;
+				XmlElement host = SoapRequest.Child(sub, "Common") ?? SoapRequest.Child(sub, "HostInfo");
+				string address = SoapRequest.Child(host, "Address").InnerText;
+				string port = SoapRequest.Child(host, "PortNo").InnerText;
 				try
 				{
 					string ns = sub.GetAttribute("ns");
@@ -701,7 +833,8 @@ namespace DeviceStandIn
 			return sent;
 		}
 
-		/// <summary>Whether a SetEventNotification request chose a report: DeviceStatus, JobStatus, CounterInfo or PartsStatus/&lt;item&gt;=true.</summary>
+		/// <summary>Whether a SetEventNotification request chose a report: DeviceStatus, JobStatus, CounterInfo or PartsStatus/&lt;item&gt;=true;
+		/// job trace reports go to SetJobTrace requests.</summary>
 		private static bool Subscribed(XmlElement sub, string name, string item)
 		{
 			switch (name)
@@ -709,32 +842,12 @@ namespace DeviceStandIn
 				case "NotifyDeviceStatus2": return SoapRequest.Child(sub, "DeviceStatus") != null;
 				case "NotifyJobStatus": return SoapRequest.Child(sub, "JobStatus") != null;
 				case "NotifyCounterInfo": return SoapRequest.Child(sub, "CounterInfo") != null;
+				case "NotifyJobTraceStatus": return sub.LocalName == "AppReqSetJobTrace";
 				case "NotifyDevicePartsStatus":
 					XmlElement part = SoapRequest.Child(sub, "PartsStatus/" + item);
 					return part != null && part.InnerText == "true";
 			}
 			return true;
-		}
-
-		/// <summary>
-		/// An element as a device writes its requests: every element with the prefix m of the
-		/// OpenAPI name space, declared once on the outermost one (decl), and no other declarations.
-		/// </summary>
-		private static void WritePrefixed(StringBuilder sb, XmlElement e, string decl)
-		{
-			sb.Append("<m:").Append(e.LocalName).Append(decl).Append('>');
-			foreach (XmlNode n in e.ChildNodes)
-			{
-				if (n is XmlElement)
-				{
-					WritePrefixed(sb, (XmlElement)n, "");
-				}
-				else if (n is XmlText)
-				{
-					sb.Append(SoapReply.Escape(n.Value));
-				}
-			}
-			sb.Append("</m:").Append(e.LocalName).Append('>');
 		}
 
 		/// <summary>Sends a panel request DevReq&lt;name&gt; with the given values to the SDK's panel server and returns its answer.</summary>
@@ -749,9 +862,7 @@ namespace DeviceStandIn
 					Tree.Merge(req, (XmlElement)doc.ImportNode(values, true));
 				}
 				Tree.Finish(req);
-				StringBuilder sb = new StringBuilder();
-				WritePrefixed(sb, req, " xmlns:m=\"" + ns + "\"");
-				body = sb.ToString();
+				body = SoapReply.Prefixed(new XmlDocument(), req, ns).OuterXml;
 			}
 			string header = "<h:DevReqHeader xmlns:h=\"" + ns.Replace("/service/", "/Header/") + "\"><ApplicationID>0</ApplicationID><Version><Major>2</Major><Minor>0</Minor></Version><DevManagementID>"
 				+ Interlocked.Increment(ref reportId) + "</DevManagementID></h:DevReqHeader>";

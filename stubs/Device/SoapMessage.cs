@@ -186,7 +186,7 @@ namespace DeviceStandIn
 			}
 			else
 			{
-				sb.Append(Body.OuterXml);
+				sb.Append(Prefixed(new XmlDocument(), Body, Body.NamespaceURI).OuterXml);
 			}
 			sb.Append("</SOAP-ENV:Body></SOAP-ENV:Envelope>");
 			HttpResponseData res = new HttpResponseData();
@@ -208,6 +208,29 @@ namespace DeviceStandIn
 				+ "--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: base64\r\nContent-ID: " + ContentId + "\r\n\r\n"
 				+ Convert.ToBase64String(Attachment) + "\r\n\r\n--MIME_boundary--");
 			return res;
+		}
+
+		/// <summary>A copy of a message element as a device writes it: the prefix m for the OpenAPI name space, no default name space.</summary>
+		public static XmlNode Prefixed(XmlDocument d, XmlNode n, string ns)
+		{
+			XmlElement e = n as XmlElement;
+			if (e == null)
+			{
+				return d.ImportNode(n, false);
+			}
+			XmlElement p = d.CreateElement(e.NamespaceURI == ns ? "m" : e.Prefix, e.LocalName, e.NamespaceURI);
+			foreach (XmlAttribute a in e.Attributes)
+			{
+				if (a.Prefix != "xmlns" && a.Name != "xmlns")
+				{
+					p.SetAttributeNode((XmlAttribute)d.ImportNode(a, true));
+				}
+			}
+			foreach (XmlNode c in e.ChildNodes)
+			{
+				p.AppendChild(Prefixed(d, c, ns));
+			}
+			return p;
 		}
 
 		private static string ResponseHeader(SoapRequest req, long applicationId)

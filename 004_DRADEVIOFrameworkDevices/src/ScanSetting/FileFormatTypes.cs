@@ -6,10 +6,12 @@ namespace DRADEVIO.Framework.Devices.ScanSetting
     public enum FileFormatTypes
     {
         /// <summary>
-        /// Each value is a single bit; 0x01 is not assigned to any format.
+        /// Each value is a single bit, the bit the SDK uses for the format.
         /// </summary>
         FileTypeNone = 0x00000000,
         TiffFormat = 0x00000002,
         PdfFormat = 0x00000004,
+        Jpeg = 0x00000001,
+        PdfHighComp = 0x00000008,
     }
 }

@@ -2,8 +2,8 @@ using System;
 using System.Diagnostics;
 using System.Collections;
 using Microsoft.VisualBasic;
-using DRADEVIO.OpenApiSDKv3.Outer;
-using DRADEVIO.OpenApiSDKv3.Outer.Struct;
+using DRADEVIO.OpenApiSDKv2.Outer;
+using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 using DRADEVIO.Framework.Common;
 using DRADEVIO.Framework.Devices.PanelCustomize;
 using DRADEVIO.Framework.Infrastructure;
@@ -130,11 +130,11 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             // アドレスタイプを他のアドレスの型に対し、一律"Email"/"Fax"として登録・更新内容作成する
             switch (addr.AddressType)
             {
-                case UserSetting.AddressTypes.Fax:
-                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.FAX; inAddr.Abbr.SendConfiguration.AddressInfo.FaxMode.PhoneNumber = addr.Address; break; }
+                case UserSetting.AddressTypes.FaxType:
+                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax; inAddr.Abbr.SendConfiguration.AddressInfo.FaxMode.PhoneNumber = addr.Address; break; }
 
-                case UserSetting.AddressTypes.Mail:
-                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.EMAIL; inAddr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = addr.Address; break; }
+                case UserSetting.AddressTypes.EmailType:
+                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email; inAddr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = addr.Address; break; }
             }
 
             // Convert.ToInt16 throws OverflowException when Index is outside -32768..32767.
@@ -142,11 +142,11 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             inAddr.Abbr.Name = this.limitAddressName(addr.Name);
             inAddr.Abbr.SearchKey = this.getSearchKey(addr);
             inAddr.Abbr.WellUse = false;
-            inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.To;
+            inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.DoNotCare;
             inAddr.Abbr.SendConfiguration.NotificationMode.Notification = false;
             inAddr.Abbr.SendConfiguration.EmailInfo.ContentsNo = 0;
             inAddr.Abbr.SendConfiguration.EmailInfo.SubjectNo = 0;
-            inAddr.Abbr.SendConfiguration.TargetAddressType = eTargetAddressType.FREE;
+            inAddr.Abbr.SendConfiguration.TargetAddressType = eTargetAddressType.Single;
             inAddr.Abbr.SendConfiguration.AddressInfo.FtpServerMode.PortNo = 1;
             inAddr.Abbr.SendConfiguration.AddressInfo.FtpServerMode.Proxy = false;
             inAddr.Abbr.SendConfiguration.AddressInfo.FtpServerMode.Anonymous = false;
@@ -156,9 +156,6 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             // AbbrNo.
             inAddr.Abbr.SendConfiguration.AddressInfo.AbbrNo = Convert.ToInt16(addr.Index);
             inAddr.Abbr.SendConfiguration.AddressInfo.GroupAbbrNo = 0;
-            inAddr.Abbr.ReferLicence.UseReferLicence = eUseReferLicence.DISABLE;
-            inAddr.Abbr.ReferLicence.ReferGroupNo = 0;
-            inAddr.Abbr.ReferLicence.ReferPossibleLevel = 0;
             inAddr.CreateCondition.Auto = true;
 
             //ダミーデータ追加処理 機械によって項目不足だとパネルと連携の情報が消えるため
@@ -190,20 +187,16 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             inAddr.Abbr.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.ArraySize = 0;
             inAddr.Abbr.SendConfiguration.MultiAddressInfo.AbbrNoList.ArraySize = 0;
             inAddr.Abbr.FaxConfiguration.FaxCommonMode.FaxCapability = false;
-            inAddr.Abbr.FaxConfiguration.FaxCommonMode.CommLine.Line = eComLine.CommLine1;
+            inAddr.Abbr.FaxConfiguration.FaxCommonMode.CommLine.Line = eComLine.Line1;
             inAddr.Abbr.FaxConfiguration.FaxCommonMode.CommLine.Auto = false;
             inAddr.Abbr.FaxConfiguration.FaxCommonMode.Overseas = false;
             inAddr.Abbr.FaxConfiguration.FaxCommonMode.Ecm = false;
             inAddr.Abbr.FaxConfiguration.FaxCommonMode.V34Modem = false;
-            inAddr.Abbr.FaxConfiguration.FaxCommonMode.InOutSide.Enable = false;
-            inAddr.Abbr.FaxConfiguration.FaxCommonMode.InOutSide.Side = eComSide.SIDE1;
-            inAddr.Abbr.FaxConfiguration.FaxCommonMode.NumberOfOriginal = 0;
             inAddr.Abbr.FaxConfiguration.FaxCommonMode.Check = false;
             inAddr.Abbr.FaxConfiguration.FaxSendMode.QuickSend = false;
             inAddr.Abbr.FaxConfiguration.FaxSendMode.PasswordSend = false;
             inAddr.Abbr.FaxConfiguration.FaxSendMode.PollingSend = false;
             inAddr.Abbr.FaxConfiguration.FaxSendMode.FCode = false;
-            inAddr.Abbr.FaxConfiguration.FaxSendMode.IdSend = false;
             inAddr.Abbr.FaxConfiguration.FaxSendMode.Timer.Enable = false;
             inAddr.Abbr.FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Hour = 0;
             inAddr.Abbr.FaxConfiguration.FaxSendMode.Timer.TimeAccessValue.Minute = 0;
@@ -244,16 +237,23 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             cDevPanelDeleteAppScreenIPData input;
             input = new cDevPanelDeleteAppScreenIPData();
             DeviceLockParameterBase param = new DeviceLockParameterBase();
+            //マシンへ接続処理
+            this.dev.ConnectDevice();
+            //ログイン処理
+            this.dev.loginDevice(this.ope);
             try
             {
                 input.Index = index;
-                // A false return sends the device error code to errorHandler. This method opens no
-                // connection or lock of its own.
+                // A false return sends the device error code to errorHandler.
                 if (!this.dev.DevPanel_DeleteAppScreen(input, out errorCode))
                     this.dev.errorHandler(errorCode);
             }
             finally
             {
+                //ログアウト
+                this.dev.logoutDevice(errorCode);
+                //機械を切断
+                this.dev.disconnectDevice(errorCode);
             }
         }
 
@@ -316,8 +316,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             ApplicationList appList = new ApplicationList();
             int returnValue = 0;
             int index = 0;
-            cDevPanelGetAppScreenListIPData input;
-            cDevPanelGetAppScreenListOPData output = null;
+            cDevPanelGetAppScreenListIPData input = new cDevPanelGetAppScreenListIPData();
+            cDevPanelGetAppScreenListOPData output;
             returnValue = 0;
             index = 0;
             try
@@ -325,9 +325,9 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                 // The device panel setting (button name and default index) is read first, inside
                 // the same login, so it is stored on the returned list.
                 this.getDevicePanelSetting(appList);
-                // Only the COPY function group is requested. Slots that belong to other groups
+                // Only the Fax function group is requested. Slots that belong to other groups
                 // come back as blank.
-                input.FuncGroup = eComDevPanelFuncGroup.COPY;
+                input.FuncGroup = eComDevPanelFuncGroup.Fax;
                 returnValue = this.dev.DevPanel_GetAppScreenList(input, out output, out errorCode);
                 switch (returnValue)
                 {
@@ -386,6 +386,40 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             return appList;
         }
 
+        /// <summary>
+        /// Saves a whole list: the panel setting (button name, default index), every application
+        /// that is not blank, and deletes those that initList holds and the list now has blank.
+        /// </summary>
+        public override void SaveAll(CollectionBase apps, ISaveCondition condition, CollectionBase initList)
+        {
+            ApplicationList appList = (ApplicationList)apps;
+            ApplicationList initial = (ApplicationList)initList;
+            int errorCode = 0;
+            int index = 0;
+            //マシンへ接続処理
+            this.dev.ConnectDevice();
+            //ログイン処理
+            this.dev.loginDevice(this.ope);
+            try
+            {
+                this.setDevicePanelSetting(appList);
+            }
+            finally
+            {
+                //ログアウト
+                this.dev.logoutDevice(errorCode);
+                //機械を切断
+                this.dev.disconnectDevice(errorCode);
+            }
+            for (index = 0; index <= appList.Count - 1; index++)
+            {
+                if (!appList[index].IsBlank)
+                    this.saveApp(appList[index], condition);
+                else if (initial != null && index < initial.Count && !initial[index].IsBlank)
+                    this.delApp(initial[index].Index);
+            }
+        }
+
         protected override CollectionBase getAllApp(ApplicationTypes appType)
         {
             // Always returns null for every appType.
@@ -426,7 +460,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         private void getDevicePanelSetting(ApplicationList appList)
         {
             int errorCode = 0;
-            cDevPanelDeviceSettingOPData output = null;
+            cDevPanelDeviceSettingOPData output;
             int ret = 0;
 
             ret = this.dev.DevPanel_GetDeviceSetting(out output, out errorCode);
@@ -460,35 +494,35 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                 case 'b':
                 case 'C':
                 case 'c':
-                    return eComSearchKey.KEY_ABC;
+                    return eComSearchKey.Abc;
                 case 'D':
                 case 'd':
                 case 'E':
                 case 'e':
                 case 'F':
                 case 'f':
-                    return eComSearchKey.KEY_DEF;
+                    return eComSearchKey.Def;
                 case 'G':
                 case 'g':
                 case 'H':
                 case 'h':
                 case 'I':
                 case 'i':
-                    return eComSearchKey.KEY_GHI;
+                    return eComSearchKey.Ghi;
                 case 'J':
                 case 'j':
                 case 'K':
                 case 'k':
                 case 'L':
                 case 'l':
-                    return eComSearchKey.KEY_JKL;
+                    return eComSearchKey.Jkl;
                 case 'M':
                 case 'm':
                 case 'N':
                 case 'n':
                 case 'O':
                 case 'o':
-                    return eComSearchKey.KEY_MNO;
+                    return eComSearchKey.Mno;
                 case 'P':
                 case 'p':
                 case 'Q':
@@ -497,14 +531,14 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                 case 'r':
                 case 'S':
                 case 's':
-                    return eComSearchKey.KEY_PQRS;
+                    return eComSearchKey.Pqrs;
                 case 'T':
                 case 't':
                 case 'U':
                 case 'u':
                 case 'V':
                 case 'v':
-                    return eComSearchKey.KEY_TUV;
+                    return eComSearchKey.Tuv;
                 case 'W':
                 case 'w':
                 case 'X':
@@ -513,9 +547,9 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                 case 'y':
                 case 'Z':
                 case 'z':
-                    return eComSearchKey.KEY_WXYZ;
+                    return eComSearchKey.Wxyz;
                 default:
-                    return eComSearchKey.KEY_OTHER;
+                    return eComSearchKey.Other;
             }
         }
         /// <summary>
@@ -553,8 +587,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             ApplicationInformation appli = new ApplicationInformation();
             int errorCode = 0;
             cLastOpenAPIError outData = new cLastOpenAPIError();
-            cDevPanelGetAppScreenIPData input;
-            cDevPanelGetAppScreenOPData output = null;
+            cDevPanelGetAppScreenIPData input = new cDevPanelGetAppScreenIPData();
+            cDevPanelGetAppScreenOPData output;
             int returnValue = -1;
             input.Index = index;
             returnValue = this.dev.DevPanel_GetAppScreen(input, out output, out errorCode);
@@ -695,29 +729,26 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             {
                 inData.AppInfo.SetupScrn.InfoGetType = eAppInfoGetType.Static;
             }
-            // The version is always sent as OPENAPI_VERSION, whatever version the device reported
-            // when the app was read.
-            inData.AppInfo.Version = ApplicationEditor.OPENAPI_VERSION;
-            inData.AppInfo.CommType = appli.CommunicationType;
-            inData.AppInfo.DataTransType = appli.DataTransferType;
-            inData.AppInfo.DataControlFile = appli.DataControlFileType;
-            inData.AppInfo.DataTerminal = appli.DataTerminateType;
-            inData.AppInfo.FuncGroup = appli.FunctionGroup;
+            inData.AppInfo.CommType = (eAppInfoCommType)appli.CommunicationType;
+            inData.AppInfo.DataTransType = (eAppInfoDataTransType)appli.DataTransferType;
+            inData.AppInfo.DataControlFile = (eAppInfoDataControlFile)appli.DataControlFileType;
+            inData.AppInfo.DataTerminal = (eAppInfoDataTerminal)appli.DataTerminateType;
+            inData.AppInfo.FuncGroup = (eAppInfoFuncGroup)appli.FunctionGroup;
             inData.AppInfo.ManuSetup = true;
             inData.CreateCondition = this.setSaveCondition(condi);
             // ChildScreen is tested before RootScreen. Any other or null PanelRootScreen gives
             // NONE.
             if (appli.PanelRootScreen is ChildScreen)
             {
-                inData.AppInfo.RootScrn = eAppInfoRootScrn.APP_ADDR_SCRN;
+                inData.AppInfo.RootScrn = eAppInfoRootScrn.ApplicationType1;
             }
             else if (appli.PanelRootScreen is RootScreen)
             {
-                inData.AppInfo.RootScrn = eAppInfoRootScrn.APP_ADDR_ROOT;
+                inData.AppInfo.RootScrn = eAppInfoRootScrn.ApplicationType2;
             }
             else
             {
-                inData.AppInfo.RootScrn = eAppInfoRootScrn.NONE;
+                inData.AppInfo.RootScrn = eAppInfoRootScrn.Device;
             }
             this.dev.setRootScreenToSdk(ref inData, appli.PanelRootScreen);
             this.dev.setFirstScreenToSdk(ref inData, appli);
@@ -748,12 +779,13 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             app.IsBlank = !outData.AppInfoMini.Entry;
             app.ApplicationId = outData.AppInfoMini.AppType;
             app.UseScanSetting = true;
-            app.CommunicationType = outData.CommType;
-            app.DataTransferType = outData.DataTransType;
-            app.DataControlFileType = outData.DataControlFile;
-            app.DataTerminateType = outData.DataTerminal;
-            app.FunctionGroup = outData.FuncGroup;
+            app.CommunicationType = (PanelApplicationShared.ApplicationCommunicationTypes)outData.CommType;
+            app.DataTransferType = (PanelApplicationShared.ApplicationLargeDataTransferTypes)outData.DataTransType;
+            app.DataControlFileType = (PanelApplicationShared.ApplicationControlFileTypes)outData.DataControlFile;
+            app.DataTerminateType = (PanelApplicationShared.ImageFileTransferTerminateTypes)outData.DataTerminal;
+            app.FunctionGroup = (PanelApplicationShared.PanelFunctionGroup)outData.FuncGroup;
             app.ServerSetting = this.setServerInfoToFramework(outData);
+            app.ApplicationAccess = this.setOpenApiInfoToFramework(outData);
             app.FaxSetting = this.setFaxInfoToFramework(outData.FaxSetup);
 
             this.setRootScreenToFramework(app, outData);
@@ -783,7 +815,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         private void setDevicePanelSetting(ApplicationList appList)
         {
             int errorCode = 0;
-            cDevPanelDeviceSettingOPData output = null;
+            cDevPanelDeviceSettingOPData output;
             int ret = 0;
             cDevPanelDeviceSettingIPData input = new cDevPanelDeviceSettingIPData();
 
@@ -825,7 +857,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
 
             switch (outData.FirstScreen)
             {
-                case eAppInfoFirstScreen.SETUP_SCRN:
+                case eAppInfoFirstScreen.SetupScreenType1:
                     setupScreen = new SetupChildScreen();
                     for (index = 0; index <= outData.SetupScrn.ItemNum - 1; index++)
                     {
@@ -887,21 +919,21 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                             // previous item, or null for the first item.
                             switch (outData.SetupScrn.SetUpItem[index].UI)
                             {
-                                case eSetupItemUI.UI_STRING:
+                                case eSetupItemUI.String:
                                     itemValue = this.setStringItemToFramework(outData.SetupScrn.SetUpItem[index]);
                                     break;
-                                case eSetupItemUI.UI_NUMBER:
+                                case eSetupItemUI.Numeric:
                                     itemValue = this.setNumberItemToFramework(outData.SetupScrn.SetUpItem[index]);
                                     break;
-                                case eSetupItemUI.UI_DATETIME:
+                                case eSetupItemUI.DateTime:
                                     itemValue = this.setDateTimeItemToFramework(outData.SetupScrn.SetUpItem[index]);
                                     break;
-                                case eSetupItemUI.UI_SELECT:
+                                case eSetupItemUI.Selection:
                                     itemValue = this.setSelectItemToFramework(outData.SetupScrn.SetUpItem[index]);
                                     break;
                             }
                             setupItem = new SetupItem();
-                            setupItem.OperationType = outData.SetupScrn.SetUpItem[index].Show;
+                            setupItem.OperationType = (SetupItemOperationType)outData.SetupScrn.SetUpItem[index].Show;
                             setupItem.Text = outData.SetupScrn.SetUpItem[index].Title;
                             setupItem.TagName = outData.SetupScrn.SetUpItem[index].ThisSchema;
                             setupItem.Enabled = true;
@@ -911,9 +943,9 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                     }
 
                     break;
-                case eAppInfoFirstScreen.ADDR_SCRN:
+                case eAppInfoFirstScreen.SetupScreenType2:
                     break;
-                case eAppInfoFirstScreen.NONE:
+                case eAppInfoFirstScreen.None:
                     break;
             }
 
@@ -945,8 +977,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             apiInfo.Password = outData.AppCommOpenAPI.Password;
             apiInfo.Port = outData.AppCommOpenAPI.Port;
             apiInfo.TargetAddress = outData.AppCommOpenAPI.IP;
-            apiInfo.LoginType = outData.AppCommOpenAPI.Certification;
-            if (outData.AppCommOpenAPI.CertificationType == eAppCommOpenAPICertificationType.PASSWORDONLY)
+            apiInfo.LoginType = (FromDeviceLoginTypes)outData.AppCommOpenAPI.Certification;
+            if (outData.AppCommOpenAPI.CertificationType == eAppCommOpenAPICertificationType.OnlyPassword)
                 apiInfo.UsePasswordOnly = true;
             else
             {
@@ -959,7 +991,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         {
             cAppCommOpenAPI ret = new cAppCommOpenAPI();
             ret.IP = apiInfo.TargetAddress;
-            ret.Certification = apiInfo.LoginType;
+            ret.Certification = (eAppCommOpenAPICertification)apiInfo.LoginType;
             // Only IP, Certification and Port are set. Port is always 1, and ID and Password keep
             // their defaults.
             ret.Port = 1;
@@ -979,24 +1011,21 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             ChildScreen setChildScreen;
             switch (outData.RootScrn)
             {
-                case eAppInfoRootScrn.APP_ADDR_SCRN:
+                case eAppInfoRootScrn.ApplicationType1:
                     childScreen = new ChildScreen();
-                    childScreen.Index = outData.AppAddrScrn.Index;
-                    childScreen.Name = outData.AppAddrScrn.ButtonName;
-                    childScreen.Title = outData.AppAddrScrn.Title;
+                    childScreen.Index = outData.AppAddrRoot.AppAddrScrn[0].Index;
+                    childScreen.Name = outData.AppAddrRoot.AppAddrScrn[0].ButtonName;
                     app.PanelRootScreen = childScreen;
                     break;
-                case eAppInfoRootScrn.APP_ADDR_ROOT:
+                case eAppInfoRootScrn.ApplicationType2:
                     rootScreen = new RootScreen();
                     rootScreen.ButtonCount = outData.AppAddrRoot.CategoryNum;
-                    rootScreen.Title = outData.AppAddrRoot.RootTitle;
                     for (index = 0; index <= outData.AppAddrRoot.AppAddrScrn.Length - 1; index++)
                     {
                         childScreen = new ChildScreen();
                         setChildScreen = childScreen;
                         setChildScreen.Index = outData.AppAddrRoot.AppAddrScrn[index].Index;
                         setChildScreen.Name = outData.AppAddrRoot.AppAddrScrn[index].ButtonName;
-                        setChildScreen.Title = outData.AppAddrRoot.AppAddrScrn[index].Title;
                         rootScreen.ChildScreens.Add(childScreen);
                     }
 
@@ -1020,11 +1049,11 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             ret.MaxLength = outData.StringInfo.MaximumLength;
             ret.MinLength = outData.StringInfo.MinimumLength;
             ret.Message = outData.StringInfo.Message;
-            ret.DisplayType = outData.StringInfo.ShowType;
-            ret.OutputType = outData.StringInfo.InvalidCondition;
-            ret.OutputFormat = outData.StringInfo.OutputType;
-            ret.KeyboardType = outData.StringInfo.KeyboardType;
-            ret.ItemType = outData.UI;
+            ret.DisplayType = (DisplayFormatTypes)outData.StringInfo.ShowType;
+            ret.OutputType = (StringOutputTypes)outData.StringInfo.InvalidCondition;
+            ret.OutputFormat = (OutputFormatTypes)outData.StringInfo.OutputType;
+            ret.KeyboardType = (Panel.PanelKeyboardTypes)outData.StringInfo.KeyboardType;
+            ret.ItemType = (ItemValueTypes)outData.UI;
             return ret;
         }
 
@@ -1036,10 +1065,10 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             ret.MinValue = outData.NumericInfo.MinimumNum;
             ret.InvalidValue = outData.NumericInfo.InvalidValue;
             ret.Message = outData.NumericInfo.Message;
-            ret.ItemType = outData.UI;
-            ret.DisplayType = outData.NumericInfo.ShowType;
-            ret.OutputFormat = outData.NumericInfo.OutputType;
-            ret.OutputType = outData.NumericInfo.InvalidCondition;
+            ret.ItemType = (ItemValueTypes)outData.UI;
+            ret.DisplayType = (DisplayFormatTypes)outData.NumericInfo.ShowType;
+            ret.OutputFormat = (OutputFormatTypes)outData.NumericInfo.OutputType;
+            ret.OutputType = (NumberOutputTypes)outData.NumericInfo.InvalidCondition;
             return ret;
         }
 
@@ -1048,19 +1077,19 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             DateTimeTypeItem ret = new DateTimeTypeItem();
             switch (outData.DateTimeInfo.Type)
             {
-                case eDateTimeInfoType.DATETIME:
+                case eDateTimeInfoType.DateTime1:
                     ret.DisplayType = DateTimeDisplayFormatTypes.DisplayDateAndTime;
                     break;
-                case eDateTimeInfoType.DATE:
+                case eDateTimeInfoType.Date:
                     ret.DisplayType = DateTimeDisplayFormatTypes.DisplayDateOnly;
                     break;
-                case eDateTimeInfoType.TIME:
+                case eDateTimeInfoType.Time1:
                     ret.DisplayType = DateTimeDisplayFormatTypes.DisplayTimeOnly;
                     break;
             }
-            ret.DefaultDisplayDeviceTime = outData.DateTimeInfo.Default == eDateTimeInfoDefault.NOW;
+            ret.DefaultDisplayDeviceTime = outData.DateTimeInfo.Default == eDateTimeInfoDefault.DeviceTime;
             ret.Message = outData.DateTimeInfo.Message;
-            ret.ItemType = outData.UI;
+            ret.ItemType = (ItemValueTypes)outData.UI;
             return ret;
         }
 
@@ -1068,19 +1097,19 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         {
             switch (resolution)
             {
-                case (long)ScanSetting.FaxSetupResolutionTypes.Standard:
+                case (long)ScanSetting.FaxSetupResolutionTypes.Normal:
                     {
-                        return ScanSetting.FaxSetupResolutionTypes.Standard;
+                        return ScanSetting.FaxSetupResolutionTypes.Normal;
                     }
 
-                case (long)ScanSetting.FaxSetupResolutionTypes.Clean:
+                case (long)ScanSetting.FaxSetupResolutionTypes.SuperFine:
                     {
-                        return ScanSetting.FaxSetupResolutionTypes.Clean;
+                        return ScanSetting.FaxSetupResolutionTypes.SuperFine;
                     }
 
-                case (long)ScanSetting.FaxSetupResolutionTypes.HighClean:
+                case (long)ScanSetting.FaxSetupResolutionTypes.UltraSuperFine:
                     {
-                        return ScanSetting.FaxSetupResolutionTypes.HighClean;
+                        return ScanSetting.FaxSetupResolutionTypes.UltraSuperFine;
                     }
 
                 case (long)ScanSetting.FaxSetupResolutionTypes.Fine:
@@ -1091,7 +1120,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                 // Unknown resolution values fall back to Standard without any notice.
                 default:
                     {
-                        return ScanSetting.FaxSetupResolutionTypes.Standard;
+                        return ScanSetting.FaxSetupResolutionTypes.Normal;
                     }
             }
         }
@@ -1111,7 +1140,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
 
             SelectTypeItem ret = new SelectTypeItem();
             ret.Message = outData.SelectInfo.Message;
-            ret.ItemType = outData.UI;
+            ret.ItemType = (ItemValueTypes)outData.UI;
             int index = 0;
 
             switch (outData.ThisSchema)
@@ -1134,7 +1163,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                         choice.Available = true;
                         choice.Name = outData.SelectInfo.Selection[index].Name;
                         choice.Schema = outData.SelectInfo.Selection[index].Schema;
-                        choice.OutputType = outData.SelectInfo.Selection[index].ValidItem;
+                        choice.OutputType = (ChoiceOutputTypes)outData.SelectInfo.Selection[index].ValidItem;
                         ret.Choices.Add(choice);
                     }
                     // Kept 1-based, as the SDK gives it, and not shifted to 0-based.
@@ -1171,14 +1200,14 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             ret.Port = getData.TransFTP.Port;
             ret.DataTxAddress = getData.TransFTP.DataTxAddress;
             ret.UseProxy = getData.TransFTP.Proxy;
-            ret.CertificationType = getData.TransFTP.Certification;
-            ret.CertificationMethod = getData.TransFTP.CertificationType1;
+            ret.CertificationType = (FromDeviceLoginTypes)getData.TransFTP.Certification;
+            ret.CertificationMethod = (FtpCertificationTypes)getData.TransFTP.CertificationType1;
             return ret;
         }
 
         private cTransFTP setServerInfoToSdk(FtpServerSetting getData)
         {
-            cTransFTP ret;
+            cTransFTP ret = new cTransFTP();
             ret.Anonymous = getData.AnonymouseAccess;
             ret.Passive = getData.IsPassiveMode;
             ret.ID = getData.LoginId;
@@ -1189,10 +1218,10 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             // The certification and host type fields are always sent as these fixed values. The
             // values read back into CertificationType and CertificationMethod are not written out
             // again.
-            ret.CertificationType = eTransFTPCertificationType.CERT_NONE;
-            ret.HostType = eTransFTPHostType.HOST_FQDN;
-            ret.Certification = eTransFTPCertification.DATA_USERAUTH;
-            ret.CertificationType1 = eTransFTPCertificationType1.TRANSFTPCERTIFICATIONTYPE_FTP_H;
+            ret.CertificationType = eTransFTPCertificationType.IDAndPassword;
+            ret.HostType = eTransFTPHostType.AutomaticDetect;
+            ret.Certification = eTransFTPCertification.UserDeviceAuth;
+            ret.CertificationType1 = eTransFTPCertificationType1.Basic;
             return ret;
         }
 
@@ -1202,9 +1231,9 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             switch (format)
             {
                 // PDF
-                case (long)ScanSetting.FileFormatTypes.Pdf:
+                case (long)ScanSetting.FileFormatTypes.PdfFormat:
                     {
-                        return ScanSetting.FileFormatTypes.Pdf;
+                        return ScanSetting.FileFormatTypes.PdfFormat;
                     }
 
                 // PDF high compression
@@ -1216,7 +1245,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             // Any value other than Pdf or PdfHighComp is written only to the debug output and
             // mapped to Pdf.
             Debug.WriteLine(SETTING_ERROR_MSG);
-            return ScanSetting.FileFormatTypes.Pdf;
+            return ScanSetting.FileFormatTypes.PdfFormat;
         }
 
         internal StandardModel TargetDevice

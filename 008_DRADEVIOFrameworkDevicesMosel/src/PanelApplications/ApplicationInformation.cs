@@ -37,10 +37,10 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications {
         private const string APPLICATION_ID = "RfAppV1.0.0";
         
         public ApplicationInformation() {
-            this.comm = ApplicationCommunicationTypes.UseTrayService;
-            this.transfer = ApplicationLargeDataTransferTypes.UsePIS;
-            this.cntrl = ApplicationControlFileTypes.BCT;
-            this.terminate = ImageFileTransferTerminateTypes.UsePIS;
+            this.comm = ApplicationCommunicationTypes.RightFaxType;
+            this.transfer = ApplicationLargeDataTransferTypes.FtpUsedType;
+            this.cntrl = ApplicationControlFileTypes.XmlFileType;
+            this.terminate = ImageFileTransferTerminateTypes.TerminaterNotUsed;
             this.file = FileItemTypes.Tiff;
             this.useScan = false;
             this.appLogin = new ApplicationLoginInformation();
@@ -70,7 +70,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications {
                 // A name must be 1 to 16 characters. Both an empty name and a 17-character name
                 // are errors.
                 if ((this.Name.Length == 0) || (this.Name.Length > 16)) {
-                    state = DataStatusTypes.Error;
+                    state = DataStatusTypes.ErrorDataExist;
                 }
             }
         }
@@ -336,10 +336,10 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications {
             this.ApplicationId = APPLICATION_ID;
             this.IsApplicationDynamic = false;
             this.IsAddressDynamic = false;
-            this.CommunicationType = ApplicationCommunicationTypes.UseTrayService;
-            this.DataTransferType = ApplicationLargeDataTransferTypes.UsePIS;
-            this.DataControlFileType = ApplicationControlFileTypes.BCT;
-            this.DataTerminateType = ImageFileTransferTerminateTypes.TIFFFile;
+            this.CommunicationType = ApplicationCommunicationTypes.RightFaxType;
+            this.DataTransferType = ApplicationLargeDataTransferTypes.FtpUsedType;
+            this.DataControlFileType = ApplicationControlFileTypes.XmlFileType;
+            this.DataTerminateType = ImageFileTransferTerminateTypes.StartEndUsed;
             this.FunctionGroup = new PanelFunctionGroup();
             this.UseScanSetting = true;
         }

@@ -9,8 +9,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications {
         private string name;
         
         public FtpServerSetting() {
-            this.type = FromDeviceLoginTypes.NoAuthReq;
-            this.method = FtpCertificationTypes.Raw;
+            this.type = FromDeviceLoginTypes.NoCertification;
+            this.method = FtpCertificationTypes.BasicMode;
             this.txAddr = "";
             this.name = "";
         }

@@ -74,7 +74,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         /// <summary>
         /// データの状態を表します
         /// </summary>
-        DataStatusTypes state = DataStatusTypes.Normal;
+        DataStatusTypes state = DataStatusTypes.NoUpdateData;
         /// <summary>
         /// データの状態を取得または設定します
         /// </summary>
@@ -95,13 +95,13 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             if (this.Text.Length == 0 || this.Text.Length > 16){
                 // This method only ever sets Invalid and never resets to Normal, so an item stays
                 // Invalid until DataStatus is assigned again.
-                this.DataStatus = DataStatusTypes.Invalid;
+                this.DataStatus = DataStatusTypes.ErrorDataExist;
             }
 
             // Value must be non-null. Both checks always run, and either one failing is enough to
             // mark the item Invalid.
             if (!this.Value.CheckDataStatus()){
-                this.DataStatus = DataStatusTypes.Invalid;
+                this.DataStatus = DataStatusTypes.ErrorDataExist;
             }
         }
         /// <summary>

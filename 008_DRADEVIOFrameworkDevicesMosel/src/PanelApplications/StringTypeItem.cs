@@ -52,7 +52,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             get { return max; }
             set { max = value; }
         }
-        PanelKeyboardTypes keyboard = PanelKeyboardTypes.Type0;
+        PanelKeyboardTypes keyboard = PanelKeyboardTypes.AsciiKeyboard;
         /// <summary>
         /// キーボードのパターンを取得または設定します
         /// </summary>

@@ -21,7 +21,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications
 
         private void init()
         {
-            this.logType = FromDeviceLoginTypes.BasicAuth;
+            this.logType = FromDeviceLoginTypes.UseDevice;
             this.logId = "";
             this.pass = "";
             this.addr = "";

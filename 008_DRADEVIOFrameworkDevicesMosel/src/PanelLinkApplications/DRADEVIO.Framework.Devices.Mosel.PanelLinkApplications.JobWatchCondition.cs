@@ -12,7 +12,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications
         public JobWatchCondition()
         {
 
-            this.enumjob = DRADEVIO.Framework.Devices.Job.JobTypes.Scan;
+            this.enumjob = DRADEVIO.Framework.Devices.Job.JobTypes.ScanJob;
 
             return;
         }

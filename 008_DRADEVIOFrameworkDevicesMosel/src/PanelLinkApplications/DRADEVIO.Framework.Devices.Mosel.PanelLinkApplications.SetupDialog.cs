@@ -17,7 +17,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications
         public SetupDialog()
         {
 
-            this.funcGroup = PanelApplicationShared.PanelFunctionGroup.ScanTo;
+            this.funcGroup = PanelApplicationShared.PanelFunctionGroup.ScanGroup;
             this.devDefault = false;
         }
 
@@ -66,9 +66,9 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications
         protected override DRADEVIO.Framework.Devices.SetupDialogs.DialogResult showDlg()
         {
 
-            DRADEVIO.OpenApiSDKv3.Outer.Struct.eComErrorCode eCode = new DRADEVIO.OpenApiSDKv3.Outer.Struct.eComErrorCode();
-            DRADEVIO.OpenApiSDKv3.Outer.Struct.cDevPanelEditManuSetupScanIPData iData = new DRADEVIO.OpenApiSDKv3.Outer.Struct.cDevPanelEditManuSetupScanIPData();
-            DRADEVIO.OpenApiSDKv3.Outer.Struct.cDevPanelEditManuSetupScanOPData oData = new DRADEVIO.OpenApiSDKv3.Outer.Struct.cDevPanelEditManuSetupScanOPData();
+            DRADEVIO.OpenApiSDKv2.Outer.Struct.eComErrorCode eCode = new DRADEVIO.OpenApiSDKv2.Outer.Struct.eComErrorCode();
+            DRADEVIO.OpenApiSDKv2.Outer.Struct.cDevPanelEditManuSetupScanIPData iData = new DRADEVIO.OpenApiSDKv2.Outer.Struct.cDevPanelEditManuSetupScanIPData();
+            DRADEVIO.OpenApiSDKv2.Outer.Struct.cDevPanelEditManuSetupScanOPData oData = new DRADEVIO.OpenApiSDKv2.Outer.Struct.cDevPanelEditManuSetupScanOPData();
             DRADEVIO.Framework.Devices.SetupDialogs.DialogResult retCode = new Framework.Devices.SetupDialogs.DialogResult();
 
 
@@ -81,8 +81,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications
 
                 // Only the device-connect case passes language and title to the screen; the other
                 // two cases leave them at their defaults.
-                iData.DevInfType = OpenApiSDKv3.Outer.Struct.eComGUIDevType.IMAGEPILOT;
-                iData.CommonGUIFlg.Language = this.Language;
+                iData.DevInfType = OpenApiSDKv2.Outer.Struct.eComGUIDevType.Connected;
+                iData.CommonGUIFlg.Language = (OpenApiSDKv2.Outer.Struct.eComGUILanguage)this.Language;
                 iData.CommonGUIFlg.Title = this.Title;
 
             }
@@ -96,6 +96,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications
                 // The configuration types are tested one after another, not as else-if. A null
                 // Configuration matches none of them, so the screen is called with an untouched
                 // iData.
+                iData.DevInfType = OpenApiSDKv2.Outer.Struct.eComGUIDevType.IPAddress;
                 iData.IPAddress = Config.DeviceAddress;
 
             }
@@ -106,24 +107,32 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications
 
                 ConfigFromApplication Config = (ConfigFromApplication)this.Configuration;
 
+                iData.DevInfType = OpenApiSDKv2.Outer.Struct.eComGUIDevType.AppFile;
                 iData.FileWSDL = Config.WsdlFilePath;
                 iData.FileXML = Config.XmlFilePath;
 
             }
 
 
+            // The dialog starts from the scan settings of SettingData.
+            if (this.setData is PanelShared.ScanSetupInformation)
+                this.dev.setScanInfoToSdk(ref iData, (PanelShared.ScanSetupInformation)this.setData);
+
             // 画面起動
             int result = (int)eCode;
             // On failure, the code returned through result goes to the device's error handler.
             if (this.dev.DevPanel_EditManuSetup_Scan(iData, ref oData, ref result) == false)
                 this.dev.errorHandler(result);
-
+            // The edited settings are kept as SettingData; a cancelled dialog changes nothing.
+            if (oData.GUICloseCode != OpenApiSDKv2.Outer.Struct.eComGUICloseCode.IDOK)
+                return Framework.Devices.SetupDialogs.DialogResult.ResultCancel;
+            this.dev.setScanInfoToFramework((PanelShared.ScanSetupInformation)this.setData, oData.ScanSetup);
 
 
             return retCode;
         }
 
-        internal DRADEVIO.Framework.Devices.Mosel.PanelLinkApplications.StandardModel TargetDevice
+        internal StandardModel TargetDevice
         {
             get
             {

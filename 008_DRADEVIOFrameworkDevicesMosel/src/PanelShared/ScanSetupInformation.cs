@@ -30,7 +30,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelShared
         /// </summary>
         public ScanSetupInformation()
         {
-            reso = ScanSetupResolutionTypes.Res200 ;
+            reso = ScanSetupResolutionTypes.Resolution200 ;
             color = ColorModeTypes.AutoColor ;
             colEnab = false ;
             resEnab = false ;

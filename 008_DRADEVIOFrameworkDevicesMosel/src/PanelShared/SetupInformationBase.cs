@@ -34,7 +34,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelShared
 			// Defaults are JPEG format, not custom set, and status None.
 			format = FileFormatTypes.Jpeg;
 			formEnable = false;
-			state = DataStatusTypes.None;
+			state = DataStatusTypes.NoUpdateData;
 		}
 
 		#endregion

@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 		/// <summary>Name space of the Outer structs.</summary>
 		protected string GetOuterStructNameSpace()
 		{
-			return SoapContainer.InStructNameSpace;
+			return SoapContainer.OutStructNameSpace;
 		}
 
 		/// <summary>

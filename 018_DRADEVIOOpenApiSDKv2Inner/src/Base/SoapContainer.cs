@@ -12,9 +12,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 	/// </summary>
 	public partial class SoapContainer
 	{
-		/// <summary>Name space of the Outer input structs.</summary>
-		public const string InStructNameSpace = "DRADEVIO.OpenApiSDKv2.Outer.Struct.";
-		/// <summary>Name space of the Outer output structs.</summary>
+		/// <summary>Name space of the Impl's own input structs (e.g. sTrackInfo), which a part switches to for a call.</summary>
+		public const string InStructNameSpace = "DRADEVIO.OpenApiSDKv2.Inner.Impl.";
+		/// <summary>Name space of the Outer structs.</summary>
 		public const string OutStructNameSpace = "DRADEVIO.OpenApiSDKv2.Outer.Struct.";
 
 		private static ArrayList commandTbl = new ArrayList();		// Command[]

@@ -147,12 +147,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
             Assembly asm = Assembly.LoadFrom(SdkInfo.GetOpenApiCodeBase() + "OpenApiSDKv2IF.dll");
 
             int i,j;
-            for (i=0; i<cmdTbl.Count; i++)
+            for (i=0; i<cmdTbl.Count && cmdForMake == null; i++)
             {
-                if ((((Command)cmdTbl[i]).cmd == strCommand) && (((Command)cmdTbl[i]).subNameSpace == strSubNameSpace))
+                foreach (Command c in (Command[])cmdTbl[i] ?? new Command[0])
                 {
-                    cmdForMake = (Command)cmdTbl[i];
-                    break;
+                    if ((c.cmd == strCommand) && (c.subNameSpace == strSubNameSpace))
+                    {
+                        cmdForMake = c;
+                        break;
+                    }
                 }
             }
             if (cmdForMake == null)

@@ -104,12 +104,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetApplicationAddressIndexInfo
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public short ArraySize;
-		/// <summary>
-		/// This field is declared as a single object, not an array, so at most one IndexInfo is
-		/// kept from the response.
-		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public IndexInfo IndexInfo;
+		public IndexInfo[] IndexInfo;
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]

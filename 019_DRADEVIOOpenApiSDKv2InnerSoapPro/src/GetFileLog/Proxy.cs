@@ -151,18 +151,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetFileLog {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class FileOperationLogList {
         
-        /// <summary>
-        /// Count reported by the device; the member below holds at most one entry.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public short ArraySize;
         
-        /// <summary>
-        /// A single object rather than an array, so when several FileOperationLog elements arrive,
-        /// only one of them is kept.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetFileLog.FileOperationLog FileOperationLog;
+        public DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetFileLog.FileOperationLog[] FileOperationLog;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]

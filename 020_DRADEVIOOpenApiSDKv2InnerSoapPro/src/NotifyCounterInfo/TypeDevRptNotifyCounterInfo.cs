@@ -4,6 +4,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
     /// <summary>
     /// Root of the counter report; the same counters GetCounterInfo (Total) answers.
     /// </summary>
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     [System.Xml.Serialization.XmlRootAttribute("DevRptNotifyCounterInfo", Namespace="http://www.dradevio.com/service/OpenAPI-2-0", IsNullable=false)]
     public class TypeDevRptNotifyCounterInfo {
@@ -11,6 +12,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public UserCounterInfo UserCounterInfo;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class UserCounterInfo {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -26,6 +28,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public ScanFaxCounterList ScanFaxCounterList;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TotalCounter {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -35,6 +38,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public long Count;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TotalCounterList {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -44,6 +48,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public TotalCounter[] TotalCounter;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class CopyCounter {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -53,6 +58,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public long Count;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class CopyCounterList {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -62,6 +68,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public CopyCounter[] CopyCounter;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class PrintCounter {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -71,6 +78,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public long Count;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class PrintCounterList {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -80,6 +88,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public PrintCounter[] PrintCounter;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class ScanFaxCounter {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -89,6 +98,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyCounterInfo {
         public long Count;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class ScanFaxCounterList {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -2,6 +2,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDeviceStatus2 {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public partial class PrinterStatus {
 

@@ -47,7 +47,7 @@ namespace BackEnd.Tests
             AppResponse stored = request.Request("AppReqSetFile", 0, 0,
                 Xml("<AppReqSetFile xmlns=\"" + Ns + "\"><FileName>a.txt</FileName><Description>d</Description></AppReqSetFile>"),
                 null, new MemoryStream(data), new Mime().CreateContentID(SnmpDevice.Address));
-            string id = stored.OpenAPIMessage.GetElementsByTagName("DownloadFileID")[0].InnerText;
+            string id = stored.OpenAPIMessage.GetElementsByTagName("DownloadFileID", Ns)[0].InnerText;
 
             AppResponse read = request.Request("AppReqGetFileData", 0, 0,
                 Xml("<AppReqGetFileData xmlns=\"" + Ns + "\"><DownloadFileID>" + id + "</DownloadFileID></AppReqGetFileData>"),

@@ -43,8 +43,8 @@ namespace BackEnd.Tests
             }
         }
 
-        // Without the dialog the given credentials are checked once; a wrong one is the device's
-        // refusal, and the login of the SDK object is kept.
+        // Without the dialog the given credentials (administrator, user, department) are checked
+        // once; a wrong one is the device's refusal, and the login of the SDK object is kept.
         [Fact]
         public void ConfirmationsCheckTheGivenCredentials()
         {
@@ -56,6 +56,10 @@ namespace BackEnd.Tests
             var user = new cConfirmAuthUserOPData();
             Assert.Equal(1, d.Sdk.ConfirmUserAuth(new cConfirmAuthUserIPData { UserName = "user1", Password = "user1pass" }, ref user, ref err));
             Assert.Equal((int)eComErrorCode.ERR_PROXY, d.Sdk.ConfirmUserAuth(new cConfirmAuthUserIPData { UserName = "user1", Password = "wrong" }, ref user, ref err));
+            var track = new cConfirmTrackOPData();
+            Assert.Equal(1, d.Sdk.ConfirmTrack(new cConfirmTrackIPData { TrackName = "sales", Password = "1234" }, ref track, ref err));
+            Assert.Equal(eComGUICloseCode.NOTOPENED, track.GUICloseCode);
+            Assert.Equal((int)eComErrorCode.ERR_PROXY, d.Sdk.ConfirmTrack(new cConfirmTrackIPData { TrackName = "sales", Password = "wrong" }, ref track, ref err));
             Assert.True(d.Sdk.Print_InfPage(new cPrintInfPageIPData(), ref err));
         }
     }

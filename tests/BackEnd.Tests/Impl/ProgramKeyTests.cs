@@ -9,7 +9,7 @@ namespace BackEnd.Tests
         readonly ImplDevice d;
         public ProgramKeyTests(ImplDevice d) { this.d = d; }
 
-        // A program key is registered and deleted again; an address book entry is registered.
+        // A program key is registered and deleted again (by its number); an address book entry is registered.
         [Fact]
         public void ProgramKeyAndAddressAreRegistered()
         {
@@ -20,6 +20,7 @@ namespace BackEnd.Tests
             Assert.Equal(1, d.Sdk.Regist_ProgramKey(key, ref keyOut, ref err));
             Assert.Contains("<Name>morning scan</Name>", d.Device.Control("state/ProgramKey?item=ProgramKey"));
             Assert.True(d.Sdk.Delete_ProgramKey(eComProgramKeyType.ProgramKey, new cComDeleteFlg { DeleteNo = keyOut.KeyNo }, ref err));
+            Assert.DoesNotContain("morning scan", d.Device.Control("state/ProgramKey?item=ProgramKey"));
 
             var abbr = new cRegistAbbrIPData { RegistPassword = true };
             abbr.Abbr.Name = "office";

@@ -207,7 +207,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
              withBlock.MaxLength = 32;
              withBlock.MinLength = 0;
              withBlock.DisplayType = DisplayFormatTypes.DefaultFormat;
-             withBlock.KeyboardType = PanelKeyboardTypes.QwertyKeyboard;
+             withBlock.KeyboardType = PanelKeyboardTypes.AsciiKeyboard;
              withBlock.OutputType = StringOutputTypes.AlwaysOutputTag;
           }
           return tmp;

@@ -35,7 +35,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 			// marked OutOfRangeData.
 			if ((ToAddress.Length == 0) | (ToAddress.Length > 32))
 			{
-				DataStatus = DataStatusTypes.OutOfRangeData;
+				DataStatus = DataStatusTypes.ErrorDataExist;
 			}
 		}
 		

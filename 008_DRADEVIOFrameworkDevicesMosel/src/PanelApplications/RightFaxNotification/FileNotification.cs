@@ -25,7 +25,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 			}
 		}
 
-		DataStatusTypes state = DataStatusTypes.Normal;
+		DataStatusTypes state = DataStatusTypes.NoUpdateData;
 
 		/// <summary>
 		/// Excluded from XML serialization, so a deserialized notification starts as Normal. The

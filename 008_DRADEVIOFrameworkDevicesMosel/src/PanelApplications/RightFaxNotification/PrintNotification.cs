@@ -72,7 +72,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 			// A valid port is 1 to 65535. For example, "0" or "70000" is marked OutOfRangeData.
 			if ((data <= 0) || (data > 65535))
 			{
-				DataStatus = DataStatusTypes.OutOfRangeData;
+				DataStatus = DataStatusTypes.ErrorDataExist;
 			}
 		}
 		
@@ -81,7 +81,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 			// A queue name must be 1 to 32 characters long.
 			if ((Parameter.Length == 0) || (Parameter.Length > 32))
 			{
-				DataStatus = DataStatusTypes.OutOfRangeData;
+				DataStatus = DataStatusTypes.ErrorDataExist;
 			}
 		}
 		

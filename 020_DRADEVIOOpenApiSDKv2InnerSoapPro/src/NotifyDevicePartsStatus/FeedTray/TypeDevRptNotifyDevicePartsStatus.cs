@@ -4,6 +4,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTra
     /// <summary>
     /// Root of the FeedTray parts report; RequestItem names the part, as in GetDevicePartsStatus.FeedTray.
     /// </summary>
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     [System.Xml.Serialization.XmlRootAttribute("DevRptNotifyDevicePartsStatus", Namespace="http://www.dradevio.com/service/OpenAPI-2-0", IsNullable=false)]
     public class TypeDevRptNotifyDevicePartsStatus {
@@ -15,6 +16,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTra
         public FeedTrayStatusList FeedTrayStatusList;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class FeedTrayStatusList {
         
@@ -25,6 +27,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTra
         public FeedTrayStatus[] FeedTrayStatus;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class FeedTrayStatus {
         
@@ -47,6 +50,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTra
         public short Remain;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class PaperSize {
         
@@ -60,6 +64,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTra
         public EnumFeedDirection FeedDirection;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class Dimension2 {
         

@@ -4,6 +4,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.KeyDevi
     /// <summary>
     /// Root of the KeyDevice parts report; RequestItem names the part, as in GetDevicePartsStatus.KeyDevice.
     /// </summary>
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     [System.Xml.Serialization.XmlRootAttribute("DevRptNotifyDevicePartsStatus", Namespace="http://www.dradevio.com/service/OpenAPI-2-0", IsNullable=false)]
     public class TypeDevRptNotifyDevicePartsStatus {
@@ -15,6 +16,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.KeyDevi
         public KeyDevice KeyDevice;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class KeyDevice {
         

@@ -4,6 +4,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.OutputT
     /// <summary>
     /// Root of the OutputTray parts report; RequestItem names the part, as in GetDevicePartsStatus.OutputTray.
     /// </summary>
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     [System.Xml.Serialization.XmlRootAttribute("DevRptNotifyDevicePartsStatus", Namespace="http://www.dradevio.com/service/OpenAPI-2-0", IsNullable=false)]
     public class TypeDevRptNotifyDevicePartsStatus {
@@ -15,6 +16,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.OutputT
         public OutputTrayStatusList OutputTrayStatusList;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class OutputTrayStatusList {
         
@@ -25,6 +27,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.OutputT
         public OutputTray[] OutputTray;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class OutputTray {
         

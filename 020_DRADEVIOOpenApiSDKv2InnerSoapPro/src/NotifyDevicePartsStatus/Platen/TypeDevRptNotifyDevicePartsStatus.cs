@@ -4,6 +4,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.Platen 
     /// <summary>
     /// Root of the Platen parts report; RequestItem names the part, as in GetDevicePartsStatus.Platen.
     /// </summary>
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     [System.Xml.Serialization.XmlRootAttribute("DevRptNotifyDevicePartsStatus", Namespace="http://www.dradevio.com/service/OpenAPI-2-0", IsNullable=false)]
     public class TypeDevRptNotifyDevicePartsStatus {
@@ -15,6 +16,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.NotifyDevicePartsStatus.Platen 
         public Platen Platen;
     }
 
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class Platen {
         

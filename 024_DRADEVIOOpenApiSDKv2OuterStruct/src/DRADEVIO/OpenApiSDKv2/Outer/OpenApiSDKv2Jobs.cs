@@ -4,6 +4,7 @@
 /// resource files, events, device panel, custom message and discovery
 
 using System;
+using DRADEVIO.OpenApiSDKv2.Inner.Base;
 using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 
 namespace DRADEVIO.OpenApiSDKv2.Outer
@@ -606,6 +607,134 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
             }
         }
 
+        /// @fn public int DevPanel_GetAppScreen(cDevPanelGetAppScreenIPData InputData, ref cDevPanelGetAppScreenOPData OutputData, ref Int32 errcode)
+        /// @brief Reads a panel application: its details, then its setup screen (the extension
+        /// setting) where the application shows one first, and its document settings where it has them.
+        public int DevPanel_GetAppScreen(cDevPanelGetAppScreenIPData InputData, ref cDevPanelGetAppScreenOPData OutputData, ref Int32 errcode)
+        {
+            object[] arrInput = { InputData };
+            object[] arrOutput = { new cAppInfoInner(), new cAppInfoInner() };
+            try
+            {
+                errcode = this.ProcessCommand("DevPanel_GetAppScreen_GetApplicationDetails", ref arrInput, ref arrOutput);
+                cAppInfoInner inner = (cAppInfoInner)arrOutput[0];
+                cAppInfoInner paraInf = (cAppInfoInner)arrOutput[1];
+                if ((errcode == (int)SoapException.ErrorCode.SOAPERR_OK) && inner.AppInfoProxy.FirstScreenFlag)
+                {
+                    object[] arrScreen = { inner.AppInfo, paraInf.AppInfo };
+                    errcode = this.ProcessCommand("DevPanel_GetAppScreen_GetApplicationExtensionSetting", ref arrInput, ref arrScreen);
+                    inner.AppInfo = (cAppInfo)arrScreen[0];
+                    paraInf.AppInfo = (cAppInfo)arrScreen[1];
+                }
+                if ((errcode == (int)SoapException.ErrorCode.SOAPERR_OK) && inner.AppInfo.ManuSetup)
+                {
+                    object[] arrDocument = { inner, paraInf };
+                    errcode = this.ProcessCommand("DevPanel_GetAppScreen_GetApplicationDocumentSetting", ref arrInput, ref arrDocument);
+                    inner = (cAppInfoInner)arrDocument[0];
+                    paraInf = (cAppInfoInner)arrDocument[1];
+                }
+                OutputData.AppInfo = AppInfoFromProxy(inner);
+                OutputData.AppInfoParaInf = AppInfoFromProxy(paraInf);
+                errcode = (int)ConvInnerErr2APPErr(errcode);
+                return this.DetectReturnIntCode(ref errcode);
+            }
+            catch (System.Exception e)
+            {
+                m_debugLog.OutputFormattedDebugString(e.StackTrace);
+                errcode = (int)eAPIResult.ERR_EXEC;
+                return this.DetectReturnIntCode(ref errcode);
+            }
+        }
+
+        /// @fn public int DevPanel_SetAppScreen(cDevPanelSetAppScreenIPData InputData, ref cDevPanelSetAppScreenOPData OutputData, ref Int32 errcode)
+        /// @brief Writes a panel application: its details (the device gives its number), then its
+        /// setup screen where it shows one first, and its document settings where it has them.
+        /// The parameter checkers see every part before anything is sent.
+        public int DevPanel_SetAppScreen(cDevPanelSetAppScreenIPData InputData, ref cDevPanelSetAppScreenOPData OutputData, ref Int32 errcode)
+        {
+            cDevPanelSetAppScreenIPDataForProxy proxyData = new cDevPanelSetAppScreenIPDataForProxy();
+            proxyData.CreateCondition = InputData.CreateCondition;
+            proxyData.AppInfoInner = AppInfoToProxy(InputData.AppInfo);
+            bool blScreen = proxyData.AppInfoInner.AppInfoProxy.FirstScreenFlag;
+            bool blDocument = InputData.AppInfo.ManuSetup;
+            string strDocumentCmd = "DevPanel_SetAppScreen_SetApplicationDocumentSetting"
+                + (InputData.AppInfo.FaxSetup.FileFormEnable ? "_FF" : "_XX") + (InputData.AppInfo.FaxSetup.ResolutionFaxEnable ? "_FR" : "_XX")
+                + (InputData.AppInfo.ScanSetup.FileFormEnable ? "_SF" : "_XX") + (InputData.AppInfo.ScanSetup.ResolutionScanEnable ? "_SR" : "_XX")
+                + (InputData.AppInfo.ScanSetup.ColorEnable ? "_SC" : "_XX");
+            object[] arrProxyInput = { proxyData };
+            object[] arrInput = { InputData };
+            object[] arrNone = new object[1];
+            try
+            {
+                errcode = this.ProcessEtcCommand("DevPanelParamChecker", "DevPanel_SetAppScreen_SetApplication", ref arrProxyInput, ref arrNone);
+                if ((errcode == (int)SoapException.ErrorCode.SOAPERR_OK) && blScreen)
+                {
+                    errcode = this.ProcessEtcCommand("DevPanel_SetupScreen_ExtensionSetting_ParamChecker", "DevPanel_SetAppScreen_SetApplicationExtensionSetting", ref arrInput, ref arrNone);
+                }
+                if ((errcode == (int)SoapException.ErrorCode.SOAPERR_OK) && blDocument)
+                {
+                    errcode = this.ProcessEtcCommand("DevPanelParamChecker", strDocumentCmd, ref arrProxyInput, ref arrNone);
+                }
+                object[] arrOutput = { 0 };
+                if (errcode == (int)SoapException.ErrorCode.SOAPERR_OK)
+                {
+                    errcode = this.ProcessCommand("DevPanel_SetAppScreen_SetApplication", ref arrProxyInput, ref arrOutput);
+                    OutputData.Index = (int)arrOutput[0];
+                    InputData.AppInfo.AppInfoMini.Index = (int)arrOutput[0];
+                    proxyData.AppInfoInner.AppInfo.AppInfoMini.Index = (int)arrOutput[0];
+                    arrInput[0] = InputData;
+                    arrProxyInput[0] = proxyData;
+                }
+                if ((errcode == (int)SoapException.ErrorCode.SOAPERR_OK) && blScreen)
+                {
+                    errcode = this.ProcessCommand("DevPanel_SetAppScreen_SetApplicationExtensionSetting", ref arrInput, ref arrNone);
+                }
+                if ((errcode == (int)SoapException.ErrorCode.SOAPERR_OK) && blDocument)
+                {
+                    errcode = this.ProcessCommand(strDocumentCmd, ref arrProxyInput, ref arrNone);
+                }
+                errcode = (int)ConvInnerErr2APPErr(errcode);
+                return this.DetectReturnIntCode(ref errcode);
+            }
+            catch (System.Exception e)
+            {
+                m_debugLog.OutputFormattedDebugString(e.StackTrace);
+                errcode = (int)eAPIResult.ERR_EXEC;
+                return this.DetectReturnIntCode(ref errcode);
+            }
+        }
+
+        /// @fn private static cAppInfo AppInfoFromProxy(cAppInfoInner inner)
+        /// @brief The application's form of the values the device gives in its own: the first
+        /// screen from the extension setting flag, the document setting defaults as mask values
+        /// (the device's enums carry the same bits).
+        private static cAppInfo AppInfoFromProxy(cAppInfoInner inner)
+        {
+            cAppInfo info = inner.AppInfo;
+            info.FirstScreen = inner.AppInfoProxy.FirstScreenFlag ? eAppInfoFirstScreen.SetupScreenType1 : eAppInfoFirstScreen.None;
+            info.FaxSetup.FileForm = (long)inner.AppInfoProxy.FaxSetup.FileFormEnum;
+            info.FaxSetup.ResolutionFax = (long)inner.AppInfoProxy.FaxSetup.ResolutionFaxEnum;
+            info.ScanSetup.FileForm = (long)inner.AppInfoProxy.ScanSetup.FileFormEnum;
+            info.ScanSetup.ResolutionScan = (long)inner.AppInfoProxy.ScanSetup.ResolutionScanEnum;
+            info.ScanSetup.Color = (long)inner.AppInfoProxy.ScanSetup.ColorEnum;
+            return info;
+        }
+
+        /// @fn private static cAppInfoInner AppInfoToProxy(cAppInfo info)
+        /// @brief The device's form of an application (the reverse of AppInfoFromProxy).
+        private static cAppInfoInner AppInfoToProxy(cAppInfo info)
+        {
+            cAppInfoInner inner = new cAppInfoInner();
+            inner.AppInfo = info;
+            inner.AppInfoProxy.FirstScreenFlag = (info.FirstScreen != eAppInfoFirstScreen.None);
+            inner.AppInfoProxy.FaxSetup.FileFormEnum = (eEnumFaxFileFormatDefault)info.FaxSetup.FileForm;
+            inner.AppInfoProxy.FaxSetup.ResolutionFaxEnum = (eEnumFaxDefault)info.FaxSetup.ResolutionFax;
+            inner.AppInfoProxy.ScanSetup.FileFormEnum = (eEnumFileFormatDefault)info.ScanSetup.FileForm;
+            inner.AppInfoProxy.ScanSetup.ResolutionScanEnum = (eEnumDefault)info.ScanSetup.ResolutionScan;
+            inner.AppInfoProxy.ScanSetup.ColorEnum = (eEnumColorModeDefault)info.ScanSetup.Color;
+            return inner;
+        }
+
         /// @fn public bool DevPanel_EditManuSetup_Fax(cDevPanelEditManuSetupFaxIPData InputData, ref cDevPanelEditManuSetupFaxOPData OutputData, ref Int32 errcode)
         /// @brief Edits the fax settings of a panel application in the common dialog.
         public bool DevPanel_EditManuSetup_Fax(cDevPanelEditManuSetupFaxIPData InputData, ref cDevPanelEditManuSetupFaxOPData OutputData, ref Int32 errcode)
@@ -655,11 +784,12 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
         /// @brief Reads a panel application from an XML file.
         public bool DevPanel_AppInfo_XML2Struct(cDevPanel_AppInfoXML2StructIPData InputData, ref cDevPanel_AppInfoXML2StructOPData OutputData, ref Int32 errcode)
         {
-            object[] arrOutput = { OutputData };
+            // The file holds the members of a cAppInfo (Struct2XML writes the AppInfo itself).
+            object[] arrOutput = { OutputData.AppInfo };
             try
             {
                 ExecEtcOut("DevPanel_AppInfo_XML2Struct", "DevPanel_AppInfo_XML2Struct", new object[] { InputData }, ref arrOutput, ref errcode);
-                OutputData = (cDevPanel_AppInfoXML2StructOPData)arrOutput[0];
+                OutputData.AppInfo = (cAppInfo)arrOutput[0];
                 return this.DetectReturnBlCode(errcode);
             }
             catch (System.Exception e)

@@ -1,0 +1,76 @@
+using DRADEVIO.OpenApiSDKv2.Outer;
+using DRADEVIO.OpenApiSDKv2.Outer.Struct;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    [Collection("Panel")]
+    public class PanelRequestTests
+    {
+        readonly PanelDevice d;
+        public PanelRequestTests(PanelDevice d) { this.d = d; }
+
+        string Request(int port, string name, string values)
+        {
+            return d.Control("devreq/" + name + "?port=" + port, "<v>" + values + "</v>");
+        }
+
+        // Each request of the device's panel reaches the application's callback with the
+        // request's values, and the answer the application sets goes back to the device.
+        [Fact]
+        public void PanelRequestsAreAnsweredByTheApplication()
+        {
+            int err = 0;
+            int port = StandInDevice.FreePort();
+            string seen = "";
+            DEVPANEL_REQUESTCONNECT_CALLBACK connect = (s, e) => { seen += "connect " + e.Index + " " + e.ID + ";"; e.loginTicket = "T-" + e.ID; e.errcode = 0; return 0; };
+            DEVPANEL_REQUESTDISCONNECT_CALLBACK disconnect = (s, e) => { seen += "disconnect " + e.loginTicket + ";"; return 0; };
+            DEVPANEL_REQUESTADDRLIST_CALLBACK addresses = (s, e) =>
+            {
+                seen += "addresses " + e.AddrScrnIndex + ";";
+                var list = new cAddressList { AddressNum = 1, AddressCell = new[] { new cAddressCell { Identify = 7, Name = "Sales" } } };
+                e.AddrLst = list;
+                return 0;
+            };
+            DEVPANEL_ADDRINDEXLIST_CALLBACK index = (s, e) =>
+            {
+                seen += "index " + e.loginTicket + ";";
+                e.IndexInfoList = new cAppAddrIndexList { ArraySize = 1, IndexInfo = new[] { new cAppAddrIndexInfo { CategoryNo = 2, Name = "Staff" } } };
+                e.errcode = 0;
+                return 0;
+            };
+            DEVPANEL_ADDRSETUPSCRN_CALLBACK screen = (s, e) =>
+            {
+                seen += "screen " + e.Index + ";";
+                var scrn = new cSetupScrn { Title = "Options", ItemNum = 0 };
+                e.SetupScrn = scrn;
+                e.errcode = 0;
+                return 0;
+            };
+            d.Sdk.PanelConnectCallback += connect;
+            d.Sdk.PanelDisconnectCallback += disconnect;
+            d.Sdk.PanelAddrCallback += addresses;
+            d.Sdk.PanelAddIndexCallback += index;
+            d.Sdk.PanelAddSetUpScnCallback += screen;
+            try
+            {
+                Assert.True(d.Sdk.DevPanel_Start(port, ref err));
+                Assert.Contains(">T-user1</SessionID>", Request(port, "ConnectApp", "<ApplicationNo>3</ApplicationNo><ID>user1</ID><Password>pw</Password>"));
+                Assert.Contains(">T-user1</SessionID>", Request(port, "DisconnectApp", "<SessionID>T-user1</SessionID>"));
+                Assert.Contains(">Sales</Name>", Request(port, "GetApplicationAddressInfo", "<SessionID>T-1</SessionID><CategoryNo>4</CategoryNo><BlockNo>1</BlockNo>"));
+                Assert.Contains(">Staff</Name>", Request(port, "GetApplicationAddressIndexInfo", "<SessionID>T-1</SessionID>"));
+                Assert.Contains(">Options</Title>", Request(port, "GetAddressExtensionSetting", "<SessionID>T-1</SessionID><ApplicationNo>5</ApplicationNo>"));
+                Assert.Equal("connect 3 user1;disconnect T-user1;addresses 4;index T-1;screen 5;", seen);
+                Assert.True(d.Sdk.DevPanel_End(ref err));
+            }
+            finally
+            {
+                d.Sdk.PanelConnectCallback -= connect;
+                d.Sdk.PanelDisconnectCallback -= disconnect;
+                d.Sdk.PanelAddrCallback -= addresses;
+                d.Sdk.PanelAddIndexCallback -= index;
+                d.Sdk.PanelAddSetUpScnCallback -= screen;
+            }
+        }
+    }
+}
