@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
-using DRADEVIO.OpenApiSDKv2.Inner.Base;
 using DRADEVIO.OpenApiSDKv2.Outer;
 using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 using Xunit;
@@ -30,15 +28,6 @@ namespace BackEnd.Tests
             this.device = device;
         }
 
-        // 024 has no public methods for the certificate jobs yet; they go through its dispatcher
-        // as such a method would. Returns the inner code (SoapException.ErrorCode).
-        static SoapException.ErrorCode Run(OpenApiSDKv2 sdk, string method, object input, object[] output)
-        {
-            object[] args = { method, method, new object[] { input }, output };
-            MethodInfo etc = typeof(OpenApiSDKv2).GetMethod("ProcessEtcCommand", BindingFlags.NonPublic | BindingFlags.Instance);
-            return (SoapException.ErrorCode)(int)etc.Invoke(sdk, args);
-        }
-
         static string TempFile(string text)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pem");
@@ -53,11 +42,13 @@ namespace BackEnd.Tests
             sdk.Initialize();
             string source = TempFile(Pem);
             string copy = source + ".copy.pem";
-            Assert.Equal(SoapException.ErrorCode.SOAPERR_OK, Run(sdk, "Set_AppSSLCertificate", new cSetAppSSLCertificateIPData { FileName = source }, new object[1]));
-            Assert.Equal(SoapException.ErrorCode.SOAPERR_OK, Run(sdk, "Get_AppSSLCertificate", new cGetAppSSLCertificateIPData { FileName = copy }, new object[1]));
+            int err = 0;
+            Assert.True(sdk.Set_AppSSLCertificate(new cSetAppSSLCertificateIPData { FileName = source }, ref err));
+            Assert.True(sdk.Get_AppSSLCertificate(new cGetAppSSLCertificateIPData { FileName = copy }, ref err));
             Assert.Equal(Pem, File.ReadAllText(copy));
-            Assert.Equal(SoapException.ErrorCode.SOAPERR_OK, Run(sdk, "Delete_AppSSLCertificate", null, new object[1]));
-            Assert.Equal(SoapException.ErrorCode.ERR_SSLCERT, Run(sdk, "Get_AppSSLCertificate", new cGetAppSSLCertificateIPData { FileName = copy }, new object[1]));
+            Assert.True(sdk.Delete_AppSSLCertificate(ref err));
+            Assert.False(sdk.Get_AppSSLCertificate(new cGetAppSSLCertificateIPData { FileName = copy }, ref err));
+            Assert.Equal((int)eComErrorCode.ERR_INVALID_SSL, err);
         }
 
         [Fact]
@@ -66,7 +57,9 @@ namespace BackEnd.Tests
             var sdk = new OpenApiSDKv2();
             sdk.Initialize();
             string bad = TempFile(Pem.Replace("MIIB", "####"));
-            Assert.Equal(SoapException.ErrorCode.ERR_SSLCERT, Run(sdk, "Set_AppSSLCertificate", new cSetAppSSLCertificateIPData { FileName = bad }, new object[1]));
+            int err = 0;
+            Assert.False(sdk.Set_AppSSLCertificate(new cSetAppSSLCertificateIPData { FileName = bad }, ref err));
+            Assert.Equal((int)eComErrorCode.ERR_INVALID_SSL, err);
         }
 
         [Fact]
@@ -76,8 +69,9 @@ namespace BackEnd.Tests
             OpenApiSDKv2 sdk = device.Connect(ref connected);
             int err = 0;
             Assert.False(connected.ComInf.Ssl);
-            object[] output = { new cTbsCertificateInf(), new cTbsCertificateInf() };
-            Assert.Equal(SoapException.ErrorCode.ERR_SSLCERT, Run(sdk, "Get_DevSSLCertificate", null, output));
+            var certificate = new cTbsCertificateInf();
+            var valid = new cTbsCertificateInf();
+            Assert.Equal((int)eComErrorCode.ERR_INVALID_SSL, sdk.Get_DevSSLCertificate(ref certificate, ref valid, ref err));
             sdk.DisConnect(ref err);
         }
     }

@@ -134,6 +134,46 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                 return this.DetectReturnIntCode(ref errcode);
             }
         }
+
+        /// @fn public bool Set_AppSSLCertificate(cSetAppSSLCertificateIPData InputData, ref Int32 errcode)
+        /// @brief Stores the application's certificate (PEM file InputData.FileName) in the code base's pem folder.
+        public bool Set_AppSSLCertificate(cSetAppSSLCertificateIPData InputData, ref Int32 errcode)
+        {
+            return ExecEtcBool("Set_AppSSLCertificate", "Set_AppSSLCertificate", new object[] { InputData }, ref errcode);
+        }
+
+        /// @fn public bool Get_AppSSLCertificate(cGetAppSSLCertificateIPData InputData, ref Int32 errcode)
+        /// @brief Copies the stored application certificate to InputData.FileName.
+        public bool Get_AppSSLCertificate(cGetAppSSLCertificateIPData InputData, ref Int32 errcode)
+        {
+            return ExecEtcBool("Get_AppSSLCertificate", "Get_AppSSLCertificate", new object[] { InputData }, ref errcode);
+        }
+
+        /// @fn public bool Delete_AppSSLCertificate(ref Int32 errcode)
+        public bool Delete_AppSSLCertificate(ref Int32 errcode)
+        {
+            return ExecEtcBool("Delete_AppSSLCertificate", "Delete_AppSSLCertificate", new object[1], ref errcode);
+        }
+
+        /// @fn public int Get_DevSSLCertificate(ref cTbsCertificateInf OutputData, ref cTbsCertificateInf ParaInf, ref Int32 errcode)
+        /// @brief The certificate the device presented on an SSL connection.
+        public int Get_DevSSLCertificate(ref cTbsCertificateInf OutputData, ref cTbsCertificateInf ParaInf, ref Int32 errcode)
+        {
+            object[] arrOutput = { OutputData, ParaInf };
+            try
+            {
+                ExecEtcOut("Get_DevSSLCertificate", "Get_DevSSLCertificate", new object[1], ref arrOutput, ref errcode);
+                OutputData = (cTbsCertificateInf)arrOutput[0];
+                ParaInf = (cTbsCertificateInf)arrOutput[1];
+                return this.DetectReturnIntCode(ref errcode);
+            }
+            catch (System.Exception e)
+            {
+                m_debugLog.OutputFormattedDebugString(e.StackTrace);
+                errcode = (int)eAPIResult.ERR_EXEC;
+                return this.DetectReturnIntCode(ref errcode);
+            }
+        }
         #endregion
 
         #region Device
