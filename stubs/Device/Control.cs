@@ -15,6 +15,7 @@ namespace DeviceStandIn
 	///   POST /control/job[?id=]&amp;Field=value...        sets job fields (e.g. Status) and reports the job.
 	///   GET  /control/jobs, GET /control/print[?id=]   the job list; the bytes a print job received.
 	///   POST /control/ssdp/alive|byebye[?target=127.0.0.1:port]   sends an SSDP NOTIFY.
+	///   POST /control/ssl?on=true|false               sets the Ssl the device description announces.
 	///   POST /control/stop                            ends the stand-in.
 	/// Answers are plain text: one line per call the device made ("address:port first-line-of-answer").
 	/// </summary>
@@ -93,6 +94,12 @@ namespace DeviceStandIn
 						return HttpResponseData.Text(404, "Not Found", "SSDP is off");
 					}
 					return HttpResponseData.Text(200, "OK", ssdp.Notify(name == "byebye" ? "ssdp:byebye" : "ssdp:alive", req.QueryValue("target")));
+				case "ssl":
+					lock (device)
+					{
+						SoapRequest.Child(device.Seed, "DeviceDescription/DeviceDescription/Configuration/OpenApiConfiguration/Ssl").InnerText = req.QueryValue("on");
+					}
+					return HttpResponseData.Text(200, "OK", "ssl " + req.QueryValue("on"));
 				case "stop":
 					Environment.Exit(0);
 					break;

@@ -3,7 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 
@@ -55,12 +57,14 @@ namespace DeviceStandIn
 
 	/// <summary>
 	/// Listens on one loopback port and hands every request to the handler. The answer closes the
-	/// connection, as the SDK's requests turn keep-alive off.
+	/// connection, as the SDK's requests turn keep-alive off. With a certificate, a connection that
+	/// opens with a TLS handshake is served as HTTPS, any other as plain HTTP.
 	/// </summary>
 	public class HttpServer
 	{
 		private readonly TcpListener listener;
 		private readonly Func<HttpRequestData, HttpResponseData> handler;
+		public X509Certificate Certificate;
 
 		public HttpServer(IPAddress address, int port, Func<HttpRequestData, HttpResponseData> handler)
 		{
@@ -91,7 +95,14 @@ namespace DeviceStandIn
 			{
 				using (client)
 				{
-					NetworkStream stream = client.GetStream();
+					Stream stream = client.GetStream();
+					byte[] first = new byte[1];
+					if (Certificate != null && client.Client.Receive(first, 1, SocketFlags.Peek) == 1 && first[0] == 0x16)
+					{
+						SslStream ssl = new SslStream(stream);
+						ssl.AuthenticateAsServer(Certificate);
+						stream = ssl;
+					}
 					HttpRequestData req = Read(stream);
 					if (req == null)
 					{
@@ -124,7 +135,7 @@ namespace DeviceStandIn
 			}
 		}
 
-		private static HttpRequestData Read(NetworkStream stream)
+		private static HttpRequestData Read(Stream stream)
 		{
 			string line = ReadLine(stream);
 			if (string.IsNullOrEmpty(line))

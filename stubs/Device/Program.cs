@@ -1,9 +1,11 @@
 // Stand-in for a printer: a plain multi-function device on 127.0.0.1 that the SDK's jobs can talk to.
-// It is not a printer: it answers the SDK's OpenAPI (SOAP) requests from a stored state, serves the
+// It is not a printer: it answers the SDK's OpenAPI (SOAP) requests from a stored state (over HTTP, or
+// HTTPS with the test certificate device.pfx, a self-signed "CN=Printer stand-in"), serves the
 // device description, takes raw print data, answers SNMP and SSDP, and makes the device's own calls
 // to the PC when a test asks through a control request. Start:
 //   mono build/device/DeviceStandIn.exe --soap-port 50001 --description-port 80 --print-port 9100 --snmp-port 161 --ssdp-port 1900
 using System;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 
@@ -18,7 +20,7 @@ namespace DeviceStandIn
 			SsdpResponder ssdp = settings.SsdpPort > 0 ? new SsdpResponder(settings) : null;
 			Control control = new Control(device, ssdp);
 			Func<HttpRequestData, HttpResponseData> route = delegate (HttpRequestData req) { return Route(device, control, req); };
-			new HttpServer(settings.Bind, settings.SoapPort, route).Start();
+			new HttpServer(settings.Bind, settings.SoapPort, route) { Certificate = new X509Certificate2(settings.CertificateFile) }.Start();
 			if (settings.DescriptionPort > 0 && settings.DescriptionPort != settings.SoapPort)
 			{
 				new HttpServer(settings.Bind, settings.DescriptionPort, route).Start();

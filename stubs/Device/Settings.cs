@@ -20,6 +20,7 @@ namespace DeviceStandIn
 		public bool SsdpMulticast = false;
 		public string StateFile;
 		public string ConflictFile;
+		public string CertificateFile;
 		public string[] ProxyFiles;
 		public string[] WsdlOperations = { "SetApplicationDocumentSetting" };
 		public int MaxClients = 10;
@@ -33,6 +34,7 @@ namespace DeviceStandIn
 			string dir = AppDomain.CurrentDomain.BaseDirectory;
 			s.StateFile = Path.Combine(dir, "device.xml");
 			s.ConflictFile = Path.Combine(dir, "Conflict.xml");
+			s.CertificateFile = Path.Combine(dir, "device.pfx");
 			string codeBase = Path.GetFullPath(Path.Combine(dir, ".."));
 			s.ProxyFiles = new string[] {
 				Path.Combine(codeBase, "DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.dll"),
@@ -54,6 +56,7 @@ namespace DeviceStandIn
 					case "--ssdp-multicast": s.SsdpMulticast = bool.Parse(v); break;
 					case "--state": s.StateFile = v; break;
 					case "--conflict": s.ConflictFile = v; break;
+					case "--certificate": s.CertificateFile = v; break;
 					case "--proxy": s.ProxyFiles = v.Split(';'); break;
 					case "--wsdl": s.WsdlOperations = v.Split(','); break;
 					case "--max-clients": s.MaxClients = int.Parse(v); break;

@@ -74,5 +74,28 @@ namespace BackEnd.Tests
             Assert.Equal((int)eComErrorCode.ERR_INVALID_SSL, sdk.Get_DevSSLCertificate(ref certificate, ref valid, ref err));
             sdk.DisConnect(ref err);
         }
+
+        [Fact]
+        public void DeviceCertificateIsTheOneTheDevicePresented()
+        {
+            device.Control("ssl?on=true", "");
+            try
+            {
+                var connected = new cConnectOPData();
+                OpenApiSDKv2 sdk = device.Connect(ref connected);
+                int err = 0;
+                Assert.True(connected.ComInf.Ssl);
+                var certificate = new cTbsCertificateInf();
+                var valid = new cTbsCertificateInf();
+                Assert.Equal(1, sdk.Get_DevSSLCertificate(ref certificate, ref valid, ref err));
+                Assert.Equal("CN=Printer stand-in", certificate.Issuer);
+                Assert.Equal("5A17", certificate.SerialNumber);
+                sdk.DisConnect(ref err);
+            }
+            finally
+            {
+                device.Control("ssl?on=false", "");
+            }
+        }
     }
 }
