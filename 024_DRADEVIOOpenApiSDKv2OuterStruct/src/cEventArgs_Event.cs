@@ -16,6 +16,12 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
         private IntPtr pcStatusInf = IntPtr.Zero;
 
         /// <summary>
+        /// The value last set. Under Mono a struct holding an array cannot be marshalled; the
+        /// value set is then kept as it is.
+        /// </summary>
+        private Object tmpEventStatus = null;
+
+        /// <summary>
         /// Status type
         /// </summary>
         public eStatusType StatusType;
@@ -73,12 +79,14 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
 				    // Errors are logged with the stack trace, and null is returned.
 				    Logger.OutputFormattedDebugString("!!!!!!!!!!GET!!!!!!!!!!!!\n");
 				    Logger.OutputFormattedDebugString(e.StackTrace);
+				    lret = tmpEventStatus;
 			    }
 
                 return lret;
             }
             set
             {
+                tmpEventStatus = value;
                 try
                 {
                     if (pcStatusInf != IntPtr.Zero)

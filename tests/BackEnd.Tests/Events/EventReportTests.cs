@@ -15,7 +15,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ReservedReportsReachTheEventCallback()
         {
-            Assert.Equal("1|Error1 True False|7 End|1", NetNs.Run("BackEnd.Tests.EventReportTests.ReportsInside"));
+            Assert.Equal("1|Error1 True False|7 End|1234", NetNs.Run("BackEnd.Tests.EventReportTests.ReportsInside"));
         }
 
         public static string ReportsInside()
@@ -31,10 +31,9 @@ namespace BackEnd.Tests
                 d.Control("notify/NotifyJobStatus", "");
                 var job = (cJobStatusInf)EventDevice.Next(events, eStatusType.JobStatus).EventStatus;
                 result += "|" + job.JobID + " " + job.JobStatus.Status;
-                // (Under Mono EventStatus cannot carry the counter lists: it goes through unmanaged
-                // memory, and Mono does not marshal the structs' array fields.)
                 d.Control("state/CounterInfo", "<v><UserCounterInfo><TotalCounterList><ArraySize>1</ArraySize><TotalCounter><Type>Total</Type><Count>1234</Count></TotalCounter></TotalCounterList></UserCounterInfo></v>");
-                return result + "|" + EventDevice.Next(events, eStatusType.CounterInf).errcode;
+                var counters = (cTotalCounterInf)EventDevice.Next(events, eStatusType.CounterInf).EventStatus;
+                return result + "|" + counters.TotalCounterList.TotalCounter[0].Count;
             }
         }
 
