@@ -274,7 +274,8 @@ namespace DeviceStandIn
 
 		/// <summary>
 		/// Get/Set/Delete of a family of settings: SetX stores its values under X (with its
-		/// RequestItem and its ...No value), GetX answers them, DeleteX removes them.
+		/// RequestItem and its ...No value, given at the top or inside its values), GetX answers
+		/// them, DeleteX removes them (all items of X with AllItem true).
 		/// </summary>
 		private SoapReply Generic(SoapRequest r)
 		{
@@ -287,6 +288,10 @@ namespace DeviceStandIn
 				{
 					no = no ?? c.InnerText;
 				}
+			}
+			if (no == null && op.StartsWith("Set"))
+			{
+				no = Number(answer, r.Body);
 			}
 			if (op.StartsWith("Get"))
 			{
@@ -318,34 +323,37 @@ namespace DeviceStandIn
 			}
 			else if (op.StartsWith("Delete"))
 			{
-				// Set keeps an item whose number is inside its values (e.g. ProgramKey/KeyNo) under no number.
-				XmlElement whole;
-				if (!store.Remove(Key(op.Substring(6), r.RequestItem, no)) && store.TryGetValue(Key(op.Substring(6), r.RequestItem, null), out whole)
-					&& Carries(whole, r.Body, no))
+				string family = Key(op.Substring(6), r.RequestItem, null);
+				foreach (string key in new List<string>(store.Keys))
 				{
-					store.Remove(Key(op.Substring(6), r.RequestItem, null));
+					if (key == family + no || r.Leaf("AllItem") == "true" && key.StartsWith(family))
+					{
+						store.Remove(key);
+					}
 				}
 			}
 			return Done(answer);
 		}
 
-		/// <summary>Whether stored values hold a number of the request (e.g. KeyNo) with its value.</summary>
-		private static bool Carries(XmlElement stored, XmlElement request, string no)
+		/// <summary>
+		/// The number of an item that the request carries inside its values (e.g. ProgramKey/KeyNo,
+		/// Abbr/AbbrNo) where the answer has that number at its top level; the answer gets it.
+		/// </summary>
+		private static string Number(XmlElement answer, XmlElement request)
 		{
-			foreach (XmlElement c in SoapRequest.Elements(request))
+			foreach (XmlElement a in SoapRequest.Elements(answer))
 			{
-				if (c.LocalName.EndsWith("No") && c.InnerText == no)
+				foreach (XmlElement c in SoapRequest.Elements(request))
 				{
-					foreach (XmlElement v in stored.GetElementsByTagName(c.LocalName))
+					XmlElement n = SoapRequest.Child(c, a.LocalName);
+					if (a.LocalName.EndsWith("No") && n != null && SoapRequest.Elements(n).Count == 0)
 					{
-						if (v.InnerText == no)
-						{
-							return true;
-						}
+						a.InnerText = n.InnerText;
+						return n.InnerText;
 					}
 				}
 			}
-			return false;
+			return null;
 		}
 
 		/// <summary>Stores values as a control request does (body children), and reports the change.</summary>

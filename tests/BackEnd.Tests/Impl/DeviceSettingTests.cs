@@ -105,7 +105,7 @@ namespace BackEnd.Tests
             input.UserAuthSetting.TargetTrackType = eTargetTrackType.TrackName;
             var output = new cSetUserAuthSettingOPData();
             Assert.Equal(1, d.Sdk.Set_UserAuth_Setting(input, ref output, ref err));
-            string stored = d.Device.Control("state/UserAuthSetting");
+            string stored = d.Device.Control("state/UserAuthSetting?no=0");
             Assert.Contains("<TrackName>sales</TrackName>", stored);
             Assert.DoesNotContain("secret", stored);
             Assert.DoesNotContain("<TrackID>", stored);

@@ -9,26 +9,42 @@ namespace BackEnd.Tests
         readonly ImplDevice d;
         public ProgramKeyTests(ImplDevice d) { this.d = d; }
 
-        // A program key is registered and deleted again (by its number); an address book entry is registered.
+        // Two program keys are kept under their numbers, one is deleted by its number and then all;
+        // two address book entries are kept under theirs. Each answer carries the stored number.
         [Fact]
-        public void ProgramKeyAndAddressAreRegistered()
+        public void ProgramKeysAndAddressesAreKeptPerNumber()
         {
             int err = 0;
-            var key = new cRegistProgramKeyIPData { KeyType = eComProgramKeyType.ProgramKey, RegistPassword = true };
-            key.ProgramKey.Name = "morning scan";
-            var keyOut = new cRegistProgramKeyOPData();
-            Assert.Equal(1, d.Sdk.Regist_ProgramKey(key, ref keyOut, ref err));
-            Assert.Contains("<Name>morning scan</Name>", d.Device.Control("state/ProgramKey?item=ProgramKey"));
-            Assert.True(d.Sdk.Delete_ProgramKey(eComProgramKeyType.ProgramKey, new cComDeleteFlg { DeleteNo = keyOut.KeyNo }, ref err));
-            Assert.DoesNotContain("morning scan", d.Device.Control("state/ProgramKey?item=ProgramKey"));
+            foreach (short no in new short[] { 1, 2 })
+            {
+                var key = new cRegistProgramKeyIPData { KeyType = eComProgramKeyType.ProgramKey, RegistPassword = true };
+                key.ProgramKey.KeyNo = no;
+                key.ProgramKey.Name = "scan " + no;
+                var keyOut = new cRegistProgramKeyOPData();
+                Assert.Equal(1, d.Sdk.Regist_ProgramKey(key, ref keyOut, ref err));
+                Assert.Equal(no, keyOut.KeyNo);
+            }
+            Assert.Contains("<Name>scan 1</Name>", d.Device.Control("state/ProgramKey?item=ProgramKey&no=1"));
+            Assert.Contains("<Name>scan 2</Name>", d.Device.Control("state/ProgramKey?item=ProgramKey&no=2"));
+            Assert.True(d.Sdk.Delete_ProgramKey(eComProgramKeyType.ProgramKey, new cComDeleteFlg { DeleteNo = 1 }, ref err));
+            Assert.DoesNotContain("scan 1", d.Device.Control("state/ProgramKey?item=ProgramKey&no=1"));
+            Assert.Contains("scan 2", d.Device.Control("state/ProgramKey?item=ProgramKey&no=2"));
+            Assert.True(d.Sdk.Delete_ProgramKey(eComProgramKeyType.ProgramKey, new cComDeleteFlg { DeleteAll = true }, ref err));
+            Assert.DoesNotContain("scan 2", d.Device.Control("state/ProgramKey?item=ProgramKey&no=2"));
 
-            var abbr = new cRegistAbbrIPData { RegistPassword = true };
-            abbr.Abbr.Name = "office";
-            abbr.Abbr.SearchKey = eComSearchKey.Aa;
-            abbr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = "office@example.com";
-            var abbrOut = new cRegistAbbrOPData();
-            Assert.Equal(1, d.Sdk.Regist_Abbr(abbr, ref abbrOut, ref err));
-            Assert.Contains("office@example.com", d.Device.Control("state/Abbr"));
+            foreach (short no in new short[] { 21, 22 })
+            {
+                var abbr = new cRegistAbbrIPData { RegistPassword = true };
+                abbr.Abbr.AbbrNo = no;
+                abbr.Abbr.Name = "office " + no;
+                abbr.Abbr.SearchKey = eComSearchKey.Aa;
+                abbr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = "office" + no + "@example.com";
+                var abbrOut = new cRegistAbbrOPData();
+                Assert.Equal(1, d.Sdk.Regist_Abbr(abbr, ref abbrOut, ref err));
+                Assert.Equal(no, abbrOut.AbbrNo);
+            }
+            Assert.Contains("office21@example.com", d.Device.Control("state/Abbr?no=21"));
+            Assert.Contains("office22@example.com", d.Device.Control("state/Abbr?no=22"));
         }
 
         // The send settings go only with communication settings on, and the fax settings only
@@ -41,12 +57,12 @@ namespace BackEnd.Tests
             key.ProgramKey.Name = "temporary";
             var output = new cRegistProgramKeyOPData();
             Assert.Equal(1, d.Sdk.Regist_ProgramKey(key, ref output, ref err));
-            Assert.DoesNotContain("<SendConfiguration>", d.Device.Control("state/ProgramKey?item=SendTemporary"));
+            Assert.DoesNotContain("<SendConfiguration>", d.Device.Control("state/ProgramKey?item=SendTemporary&no=0"));
 
             key.ProgramKey.EnableCommunicationSetting = true;
             key.ProgramKey.SendConfiguration.SendGroup = eComSendGroup.Scan;
             Assert.Equal(1, d.Sdk.Regist_ProgramKey(key, ref output, ref err));
-            string stored = d.Device.Control("state/ProgramKey?item=SendTemporary");
+            string stored = d.Device.Control("state/ProgramKey?item=SendTemporary&no=0");
             Assert.Contains("<SendConfiguration>", stored);
             Assert.DoesNotContain("<FaxConfiguration>", stored);
         }

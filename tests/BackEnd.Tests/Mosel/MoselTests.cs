@@ -104,7 +104,7 @@ namespace BackEnd.Tests
             var list = new AddressInformationBaseList();
             list.Add(new AddressInformation { AddressType = AddressTypes.FaxType, Index = 5, Name = "Sales", Address = "0123" });
             Assert.Null(dev.GetApplicationEditor(MoselDevice.Admin).AddressRegistration(list));
-            string stored = d.Control("state/Abbr");
+            string stored = d.Control("state/Abbr?no=5");
             Assert.Contains("<AbbrNo>5</AbbrNo>", stored);
             Assert.Contains(">Sales<", stored);
             Assert.Contains(">0123<", stored);
