@@ -356,7 +356,7 @@ namespace DeviceStandIn
 			return null;
 		}
 
-		/// <summary>Stores values as a control request does (body children), and reports the change.</summary>
+		/// <summary>Stores values as a control request does (body children); without values (a GET) it returns what is stored and stores nothing.</summary>
 		public XmlElement SetState(string family, string item, string no, XmlElement values)
 		{
 			lock (this)
@@ -366,6 +366,10 @@ namespace DeviceStandIn
 				if (!store.TryGetValue(key, out stored))
 				{
 					stored = doc.CreateElement(family);
+					if (values == null)
+					{
+						return stored;
+					}
 					store[key] = stored;
 				}
 				if (values != null)

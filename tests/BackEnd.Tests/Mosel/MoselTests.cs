@@ -67,7 +67,7 @@ namespace BackEnd.Tests
 
         // The editor saves an application (the device numbers it), lists it beside blank slots,
         // reads it back with its server and its setup items (whose choices are the setup tool's
-        // texts), and deletes it.
+        // texts), and deletes it; reading the device's state of the deleted one leaves it deleted.
         [Fact]
         public void EditorSavesListsReadsAndDeletesAnApplication()
         {
@@ -92,6 +92,7 @@ namespace BackEnd.Tests
             Assert.Equal(1, delivery.DefaultIndex);
 
             editor.Delete(1);
+            Assert.DoesNotContain("RightFax", d.Control("state/ApplicationDetails?no=1"));
             Assert.True(((ApplicationList)editor.GetApplicationList(1, 1))[0].IsBlank);
             d.Factory.DisposeDevice(dev);
         }
