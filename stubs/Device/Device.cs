@@ -116,6 +116,7 @@ namespace DeviceStandIn
 					case "ExitDeviceLock": lockKey = null; return Answer(r);
 					case "SetAdminPassword": return SetAdminPassword(r);
 					case "ConfirmTrack": return ConfirmTrack(r);
+					case "ConfirmBoxPassword": return ConfirmBoxPassword(r);
 					case "SetJob": return SetJob(r);
 					case "GetJobList": return JobList(r);
 					case "GetJobStatus":
@@ -477,6 +478,19 @@ namespace DeviceStandIn
 				}
 			}
 			return SoapReply.Nack("AuthIllegalTrackName", "No such track.");
+		}
+
+		/// <summary>Checks the password of the box (Boxes in device.xml) of that BoxID and category.</summary>
+		private SoapReply ConfirmBoxPassword(SoapRequest r)
+		{
+			foreach (XmlElement b in SoapRequest.Elements(SoapRequest.Child(Seed, "Boxes")))
+			{
+				if (SoapRequest.Child(b, "BoxID").InnerText == r.Leaf("BoxInfo/BoxID") && SoapRequest.Child(b, "Category").InnerText == r.Leaf("BoxInfo/BoxAttribute/Category"))
+				{
+					return SoapRequest.Child(b, "Password").InnerText == (r.Leaf("BoxInfo/Password") ?? "") ? Answer(r) : SoapReply.Nack("BoxIllegalPassword", "Wrong box password.");
+				}
+			}
+			return SoapReply.Nack("BoxNotFoundBox", "No such box.");
 		}
 
 		// ---------------------------------------------------------------- attachments

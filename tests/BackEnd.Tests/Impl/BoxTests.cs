@@ -9,8 +9,9 @@ namespace BackEnd.Tests
         readonly ImplDevice d;
         public BoxTests(ImplDevice d) { this.d = d; }
 
-        // The password check of a system and of a functional box, the owner change of a user box
-        // and the forwarding of a box job and of a system box job by fax are accepted by the device.
+        // The device checks the passwords of a system box (right) and of a functional box (wrong: a
+        // Nack whose reason the SDK keeps); the owner change of a user box and the forwarding of a
+        // box job and of a system box job by fax are accepted by the device.
         [Fact]
         public void BoxCommandsReachTheDevice()
         {
@@ -21,7 +22,10 @@ namespace BackEnd.Tests
             access.BoxAttribute.Category = eComBoxCategory.System;
             Assert.True(d.Sdk.Confirm_Box_Password(access, ref err));
             access.BoxAttribute.Category = eComBoxCategory.Functional;
-            Assert.True(d.Sdk.Confirm_Box_Password(access, ref err));
+            Assert.False(d.Sdk.Confirm_Box_Password(access, ref err));
+            var last = new cLastOpenAPIError();
+            d.Sdk.Get_LastOpenAPIError(ref last, ref err);
+            Assert.Equal("BoxIllegalPassword", last.ErrorDetails);
 
             var owner = new cChangeBoxOwnerIPData { BoxType = eComBoxType.User, BoxID = 1 };
             owner.NewOwnerInf.UserType = eComUserType.User;
