@@ -8,10 +8,10 @@ using System.Threading;
 namespace DeviceStandIn
 {
 	/// <summary>
-	/// Answers M-SEARCH from a loopback sender by unicast, with the USN "uuid:" + the MAC's 12 hex digits.
-	/// By default it listens on the loopback address only. With --ssdp-multicast true (only inside
-	/// a network namespace that a test made with unshare -n) it listens on 0.0.0.0, joins
-	/// 239.255.255.250 and sends NOTIFY to the group.
+	/// Answers M-SEARCH from a loopback sender by unicast from its own address (--bind), with the USN
+	/// "uuid:" + the MAC's 12 hex digits. By default it listens on the loopback address only. With
+	/// --ssdp-multicast true (only inside a network namespace that a test made with unshare -n) it
+	/// listens on 0.0.0.0, joins 239.255.255.250 and sends NOTIFY to the group.
 	/// </summary>
 	public class SsdpResponder
 	{
@@ -42,12 +42,14 @@ namespace DeviceStandIn
 		{
 			udp = new UdpClient(AddressFamily.InterNetwork);
 			udp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+			UdpClient answers = udp;
 			if (settings.SsdpMulticast)
 			{
 				udp.Client.Bind(new IPEndPoint(IPAddress.Any, settings.SsdpPort));
 				udp.JoinMulticastGroup(Group, settings.Bind);
 				udp.Client.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastInterface, settings.Bind.GetAddressBytes());
 				udp.MulticastLoopback = true;
+				answers = new UdpClient(new IPEndPoint(settings.Bind, 0));
 			}
 			else
 			{
@@ -70,7 +72,7 @@ namespace DeviceStandIn
 					}
 					byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nCACHE-CONTROL: max-age=1800\r\nEXT:\r\nLOCATION: " + Location
 						+ "\r\nSERVER: DeviceStandIn/1.0 UPnP/1.0\r\nST: " + st + "\r\nUSN: " + Usn(st) + "\r\n\r\n");
-					udp.Send(answer, answer.Length, from);
+					answers.Send(answer, answer.Length, from);
 				}
 			});
 			t.IsBackground = true;

@@ -125,7 +125,7 @@ namespace BackEnd.Tests
         [Fact]
         public void UpnpSearchReportsTheDeviceFromItsDescription()
         {
-            Assert.Equal("127.0.0.1  standin soap|end 1", NetNs.Run("BackEnd.Tests.DiscoveryTests.UpnpSearchInside"));
+            Assert.Equal("127.0.0.2  standin soap|127.0.0.3  standin other|end 1", NetNs.Run("BackEnd.Tests.DiscoveryTests.UpnpSearchInside"));
         }
 
         [Fact]
@@ -136,34 +136,39 @@ namespace BackEnd.Tests
         }
 
         /// <summary>
-        /// Runs job with the stand-in started in the namespace on the fixed ports of the code,
-        /// description 80 and SNMP 161, SOAP on 50001 and these SSDP options. (NetNs runs csharp,
-        /// whose base directory is not this assembly's, so the stand-in is found from here.)
+        /// Runs job with the stand-in (and one more per others) started in the namespace on the fixed
+        /// ports of the code, description 80 and SNMP 161, SOAP on 50001 and these options. (NetNs
+        /// runs csharp, whose base directory is not this assembly's, so the stand-in is found from here.)
         /// </summary>
-        public static string WithDevice(string ssdp, Func<string> job)
+        public static string WithDevice(string ssdp, Func<string> job, params string[] others)
         {
             string exe = Path.Combine(Path.GetDirectoryName(typeof(DiscoveryTests).Assembly.Location), "device", "DeviceStandIn.exe");
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\" --soap-port 50001 --description-port 80 --print-port 0 --snmp-port 161 " + ssdp);
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            using (Process device = Process.Start(start))
+            List<Process> devices = new List<Process>();
+            try
             {
-                try
+                foreach (string o in new List<string>(others) { ssdp })
                 {
-                    device.StandardOutput.ReadLine();
-                    return job();
+                    ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\" --soap-port 50001 --description-port 80 --print-port 0 --snmp-port 161 " + o);
+                    start.UseShellExecute = false;
+                    start.RedirectStandardOutput = true;
+                    devices.Add(Process.Start(start));
+                    devices[devices.Count - 1].StandardOutput.ReadLine();
                 }
-                finally
-                {
-                    device.Kill();
-                }
+                return job();
+            }
+            finally
+            {
+                devices.ForEach(d => d.Kill());
             }
         }
 
-        /// <summary>In the namespace: a UPnP search; the device answers the M-SEARCH and serves its description.</summary>
+        /// <summary>
+        /// In the namespace: a UPnP search; two devices (the second with its own SOAP port) answer
+        /// the M-SEARCH from their own addresses and serve their descriptions.
+        /// </summary>
         public static string UpnpSearchInside()
         {
-            return WithDevice("--ssdp-port 1900 --ssdp-multicast true", () =>
+            return WithDevice("--bind 127.0.0.2 --ssdp-port 1900 --ssdp-multicast true", () =>
             {
                 OpenApiSDKv2 sdk = new OpenApiSDKv2();
                 sdk.Initialize();
@@ -176,8 +181,9 @@ namespace BackEnd.Tests
                 int err = 0;
                 sdk.Discovery_Device_Inf(data, ref err);
                 end.WaitOne(30000);
+                reports.Sort(StringComparer.Ordinal);
                 return string.Join("|", reports);
-            });
+            }, "--bind 127.0.0.3 --soap-port 50002 --ssdp-port 1900 --ssdp-multicast true");
         }
 
         /// <summary>
