@@ -67,7 +67,7 @@ namespace BackEnd.Tests
 
         // The editor saves an application (the device numbers it), lists it beside blank slots,
         // reads it back with its server and its setup items (whose choices are the setup tool's
-        // texts), and deletes it.
+        // texts), and deletes it; reading the device's state of the deleted one leaves it deleted.
         [Fact]
         public void EditorSavesListsReadsAndDeletesAnApplication()
         {
@@ -92,6 +92,7 @@ namespace BackEnd.Tests
             Assert.Equal(1, delivery.DefaultIndex);
 
             editor.Delete(1);
+            Assert.DoesNotContain("RightFax", d.Control("state/ApplicationDetails?no=1"));
             Assert.True(((ApplicationList)editor.GetApplicationList(1, 1))[0].IsBlank);
             d.Factory.DisposeDevice(dev);
         }
@@ -104,7 +105,7 @@ namespace BackEnd.Tests
             var list = new AddressInformationBaseList();
             list.Add(new AddressInformation { AddressType = AddressTypes.FaxType, Index = 5, Name = "Sales", Address = "0123" });
             Assert.Null(dev.GetApplicationEditor(MoselDevice.Admin).AddressRegistration(list));
-            string stored = d.Control("state/Abbr");
+            string stored = d.Control("state/Abbr?no=5");
             Assert.Contains("<AbbrNo>5</AbbrNo>", stored);
             Assert.Contains(">Sales<", stored);
             Assert.Contains(">0123<", stored);
