@@ -311,7 +311,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
 				// Output structs for this call must resolve to sGetFileDataInfo in Inner.Impl
 				// rather than to an Outer.Struct type. The namespace is switched only around this
-				// one ProcessCommand call and is restored right after it.
+				// one ProcessCommand call and is restored after it, in the catch below when it throws.
 				strOutStructNameSpace = "DRADEVIO.OpenApiSDKv2.Inner.Impl.";
 				ProcessCommand("GetFileData", objIn, wkobjOut);
 				strOutStructNameSpace = "DRADEVIO.OpenApiSDKv2.Outer.Struct.";
@@ -347,6 +347,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			}
 			catch (Exception ex)
 			{
+				strOutStructNameSpace = "DRADEVIO.OpenApiSDKv2.Outer.Struct.";
 				m_debugLog.OutputFormattedDebugString(ex.StackTrace);
 				//Web側で処理しているため、throwで返したい
 				throw;

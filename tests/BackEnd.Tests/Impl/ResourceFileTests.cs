@@ -10,7 +10,7 @@ namespace BackEnd.Tests
         readonly ImplDevice d;
         public ResourceFileTests(ImplDevice d) { this.d = d; }
 
-        // A tint block file is uploaded, listed, downloaded to the caller's path and deleted; the
+        // A tint block file is uploaded, listed (also after a refused download), downloaded to the caller's path and deleted; the
         // file operation log (which logs font and macro files only, see FileLogTests) is cleared.
         [Fact]
         public void FileIsUploadedListedDownloadedAndDeleted()
@@ -27,6 +27,7 @@ namespace BackEnd.Tests
                 regist.RegistFile.TintBlock.Name = "stamp";
                 var registOut = new cRegistFileOPData();
                 Assert.Equal(1, d.Sdk.Regist_File(regist, ref registOut, ref err));
+                Assert.False(d.Sdk.GetFileData(new cGetFileDataIPData { FileType = eComDownloadFileType.TintBlock, DownloadFileID = registOut.DownloadFileID + 1000, FileName = target }, ref err));
 
                 var list = new cGetFileInfTintBlockIPData();
                 list.ObtainCondition.Type = eComObtainType.OffsetList;
