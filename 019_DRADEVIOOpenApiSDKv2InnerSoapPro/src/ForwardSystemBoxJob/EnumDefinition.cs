@@ -100,6 +100,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.ForwardSystemBoxJob {
     public enum EnumJobType {
         
         Scan,
+        
+        FaxSend,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]

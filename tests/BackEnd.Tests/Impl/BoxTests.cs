@@ -10,7 +10,8 @@ namespace BackEnd.Tests
         public BoxTests(ImplDevice d) { this.d = d; }
 
         // The password check of a system and of a functional box, the owner change of a user box
-        // and the forwarding of a box job and of a system box job by fax are accepted by the device.
+        // and the forwarding of a box job by e-mail and by fax and of a system box job by fax are accepted
+        // by the device.
         [Fact]
         public void BoxCommandsReachTheDevice()
         {
@@ -35,10 +36,13 @@ namespace BackEnd.Tests
             forward.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
             forward.SendMode.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email;
             Assert.True(d.Sdk.Forward_Box_Job(forward, ref err));
+            forward.SendMode.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.FaxSend;
+            forward.SendMode.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
+            Assert.True(d.Sdk.Forward_Box_Job(forward, ref err));
 
             var system = new cForwardSystemBoxJobIPData();
             system.AccessInf.AccessBoxJob2.BoxJobID = 3;
-            system.SendMode.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Scan;
+            system.SendMode.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.FaxSend;
             system.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
             system.SendMode.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
             Assert.True(d.Sdk.Forward_SystemBox_Job(system, ref err));

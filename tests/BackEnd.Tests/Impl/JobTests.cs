@@ -35,7 +35,7 @@ namespace BackEnd.Tests
         {
             int err = 0;
             var copy = new cRegistJobCopyIPData();
-            copy.CopyJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Scan;
+            copy.CopyJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Copy;
             copy.CopyJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
             var copyOut = new cRegistJobCopyOPData();
             Assert.Equal(1, d.Sdk.Regist_Job_Copy(copy, ref copyOut, ref err));

@@ -244,6 +244,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetJob.Copy {
     public enum EnumJobType {
         
         Scan,
+        
+        Copy,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
