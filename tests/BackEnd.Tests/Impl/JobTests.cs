@@ -29,6 +29,15 @@ namespace BackEnd.Tests
             Assert.True(d.Sdk.Delete_Job(delete, ref err));
         }
 
+        static cRegistJobFAXIPData FaxJob()
+        {
+            var fax = new cRegistJobFAXIPData();
+            fax.FAXJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.FaxSend;
+            fax.FAXJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
+            fax.FAXJob.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
+            return fax;
+        }
+
         // Copy and fax jobs get their IDs from the device.
         [Fact]
         public void CopyAndFaxJobsAreRegistered()
@@ -39,26 +48,23 @@ namespace BackEnd.Tests
             copy.CopyJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
             var copyOut = new cRegistJobCopyOPData();
             Assert.Equal(1, d.Sdk.Regist_Job_Copy(copy, ref copyOut, ref err));
-            var fax = new cRegistJobFAXIPData();
-            fax.FAXJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.FaxSend;
-            fax.FAXJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
-            fax.FAXJob.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
             var faxOut = new cRegistJobFAXOPData();
-            Assert.Equal(1, d.Sdk.Regist_Job_FAX(fax, ref faxOut, ref err));
+            Assert.Equal(1, d.Sdk.Regist_Job_FAX(FaxJob(), ref faxOut, ref err));
             string jobs = d.Device.Control("jobs");
             Assert.Contains(copyOut.JobID + " Copy", jobs);
             Assert.Contains(faxOut.JobID + " Fax", jobs);
         }
 
         // With the job ID report on, the device reports a new job to the SDK's listener, which
-        // raises JobIDCallback.
+        // raises JobIDCallback with the job's type.
         [Fact]
         public void JobIDReportRaisesTheCallback()
         {
             int err = 0;
             var reported = new ManualResetEvent(false);
             long jobID = 0;
-            JOBID_CALLBACK callback = (sender, e) => { jobID = e.JobIDStatus.JobID; reported.Set(); return 0; };
+            eComJobType jobType = eComJobType.Unknown;
+            JOBID_CALLBACK callback = (sender, e) => { jobID = e.JobIDStatus.JobID; jobType = e.JobIDStatus.KindOfJob.JobType; reported.Set(); return 0; };
             d.Sdk.JobIDCallback += callback;
             string file = Path.GetTempFileName();
             try
@@ -68,6 +74,12 @@ namespace BackEnd.Tests
                 Assert.True(d.Sdk.Print_File(new cPrintFileIPData { IPAddress = "127.0.0.1", Port = d.PrintPort, FileName = file }, ref err));
                 Assert.True(reported.WaitOne(10000));
                 Assert.Contains(jobID + " Print", d.Device.Control("jobs"));
+                Assert.Equal(eComJobType.Print, jobType);
+                reported.Reset();
+                var faxOut = new cRegistJobFAXOPData();
+                Assert.Equal(1, d.Sdk.Regist_Job_FAX(FaxJob(), ref faxOut, ref err));
+                Assert.True(reported.WaitOne(10000));
+                Assert.Equal(eComJobType.FaxSend, jobType);
             }
             finally
             {

@@ -462,6 +462,13 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
             cEventArgs_JobID e = new cEventArgs_JobID();
             e.JobIDStatus.JobID = Convert.ToInt64(objIn[0]);
             string jobType = Convert.ToString(objIn[1]);
+            // A fax job is reported under its SetJob request item "Fax"; a type that eComJobType
+            // has no name for (EmailReceive) stays Unknown.
+            if (jobType == "Fax")
+            {
+                jobType = "FaxSend";
+            }
+            e.JobIDStatus.KindOfJob.JobType = eComJobType.Unknown;
             if (Enum.IsDefined(typeof(eComJobType), jobType))
             {
                 e.JobIDStatus.KindOfJob.JobType = (eComJobType)Enum.Parse(typeof(eComJobType), jobType);
