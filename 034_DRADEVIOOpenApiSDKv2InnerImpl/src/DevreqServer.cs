@@ -1,9 +1,16 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.OpenSsl;
+using Org.BouncyCastle.Security;
 
 using DRADEVIO.OpenApiSDKv2.Inner.Base;
 
@@ -13,8 +20,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 	/// The PC-side listener for the requests the device sends to the SDK (device panel). Each HTTP
 	/// request is read whole (header and CONTENT-LENGTH body) and handed as text to the receive
 	/// callback; the text the callback returns is the complete HTTP reply. An empty reply means the
-	/// request could not be answered, and the device gets "500". Plain HTTP only: the SSL library
-	/// and certificate paths are kept, but a start with SSL is refused through the error callback.
+	/// request could not be answered, and the device gets "500". A start with SSL serves HTTPS with
+	/// the certificate and RSA private key of the certificate file (PEM); the SSL library path is kept.
 	/// </summary>
 	public class DevreqServer
 	{
@@ -25,6 +32,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 		private DebugOut_CallBack m_cbDebugOut;
 		private ErrorOut_CallBack m_cbErrorOut;
 		private TcpListener m_listener;
+		private X509Certificate2 m_certificate;
 		private Thread m_thread;
 		private int m_iBusy;
 
@@ -67,10 +75,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			end(true);
 			try
 			{
-				if (ssl)
-				{
-					throw new NotSupportedException("SSL listener (" + m_strSslDllPath + ", " + m_strCertificateFilePath + ")");
-				}
+				m_certificate = ssl ? LoadCertificate(m_strCertificateFilePath) : null;
 				TcpListener listener = new TcpListener(IPAddress.Any, (int)port);
 				listener.Start();
 				m_listener = listener;
@@ -137,11 +142,17 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			TcpClient client = (TcpClient)state;
 			try
 			{
-				NetworkStream stream = client.GetStream();
+				Stream stream = client.GetStream();
 				stream.ReadTimeout = 30000;
 				string strReply = "";
 				try
 				{
+					if (m_certificate != null)
+					{
+						SslStream sslStream = new SslStream(stream);
+						sslStream.AuthenticateAsServer(m_certificate);
+						stream = sslStream;
+					}
 					string strRequest = ReadRequest(stream);
 					Log("DevreqServer request: " + strRequest.Length + " chars");
 					if (m_cbReceive != null)
@@ -181,7 +192,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 		}
 
 		/// <summary>The header up to the empty line, then as many body bytes as CONTENT-LENGTH says.</summary>
-		private static string ReadRequest(NetworkStream stream)
+		private static string ReadRequest(Stream stream)
 		{
 			MemoryStream ms = new MemoryStream();
 			int iHeaderEnd = -1;
@@ -214,6 +225,32 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				}
 			}
 			return Encoding.UTF8.GetString(ms.GetBuffer(), 0, (int)ms.Length);
+		}
+
+		/// <summary>The certificate and the RSA private key that the PEM file holds.</summary>
+		private static X509Certificate2 LoadCertificate(string path)
+		{
+			X509Certificate2 cert = null;
+			RSA key = RSA.Create();
+			using (StreamReader reader = File.OpenText(path))
+			{
+				PemReader pem = new PemReader(reader);
+				for (object o = pem.ReadObject(); o != null; o = pem.ReadObject())
+				{
+					// "RSA PRIVATE KEY" comes as a key pair, "PRIVATE KEY" as the private key alone.
+					AsymmetricCipherKeyPair pair = o as AsymmetricCipherKeyPair;
+					RsaPrivateCrtKeyParameters rsa = (pair != null ? pair.Private : o) as RsaPrivateCrtKeyParameters;
+					if (o is Org.BouncyCastle.X509.X509Certificate)
+					{
+						cert = new X509Certificate2(((Org.BouncyCastle.X509.X509Certificate)o).GetEncoded());
+					}
+					else if (rsa != null)
+					{
+						key.ImportParameters(DotNetUtilities.ToRSAParameters(rsa));
+					}
+				}
+			}
+			return cert.CopyWithPrivateKey(key);
 		}
 
 		private void ErrorOut(SoapException.ErrorCode code, Exception e)

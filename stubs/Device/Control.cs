@@ -15,7 +15,7 @@ namespace DeviceStandIn
 	///   POST /control/job[?id=]&amp;Field=value...        sets job fields (e.g. Status) and reports the job.
 	///   GET  /control/jobs, GET /control/print[?id=]   the job list; the bytes a print job received.
 	///   POST /control/ssdp/alive|byebye[?target=127.0.0.1:port]   sends an SSDP NOTIFY.
-	///   POST /control/ssl?on=true|false               sets the Ssl the device description announces.
+	///   POST /control/ssl?on=true|false               sets the Ssl the device description announces (on: panel requests go over HTTPS).
 	///   POST /control/stop                            ends the stand-in.
 	/// Answers are plain text: one line per call the device made ("address:port first-line-of-answer").
 	/// </summary>

@@ -850,12 +850,15 @@ namespace DeviceStandIn
 			return true;
 		}
 
-		/// <summary>Sends a panel request DevReq&lt;name&gt; with the given values to the SDK's panel server and returns its answer.</summary>
+		/// <summary>Sends a panel request DevReq&lt;name&gt; with the given values to the SDK's panel server (over HTTPS while the
+		/// description announces SSL) and returns its answer.</summary>
 		public string PanelRequest(string name, string address, int port, string ns, XmlElement values)
 		{
 			string body;
+			bool ssl;
 			lock (this)
 			{
+				ssl = SeedText("DeviceDescription/DeviceDescription/Configuration/OpenApiConfiguration/Ssl") == "true";
 				XmlElement req = Shapes.Template("DevReq" + name, ns, "TypeDevReq" + name, name, null);
 				if (values != null)
 				{
@@ -866,7 +869,7 @@ namespace DeviceStandIn
 			}
 			string header = "<h:DevReqHeader xmlns:h=\"" + ns.Replace("/service/", "/Header/") + "\"><ApplicationID>0</ApplicationID><Version><Major>2</Major><Minor>0</Minor></Version><DevManagementID>"
 				+ Interlocked.Increment(ref reportId) + "</DevManagementID></h:DevReqHeader>";
-			return Reporter.Send(address, port, ns, "DevReq" + name, Reporter.Envelope(header, body));
+			return Reporter.Send(address, port, ns, "DevReq" + name, Reporter.Envelope(header, body), ssl);
 		}
 	}
 }

@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Text;
 
@@ -21,8 +22,8 @@ namespace DeviceStandIn
 				+ "</e:Header><e:Body>" + body + "</e:Body></e:Envelope>";
 		}
 
-		/// <summary>Posts the envelope and returns what the listener answered (up to its close).</summary>
-		public static string Send(string address, int port, string ns, string action, string envelope)
+		/// <summary>Posts the envelope (over TLS with ssl, taking any certificate) and returns what the listener answered (up to its close).</summary>
+		public static string Send(string address, int port, string ns, string action, string envelope, bool ssl = false)
 		{
 			IPAddress ip;
 			if (!IPAddress.TryParse(address, out ip) || !IPAddress.IsLoopback(ip))
@@ -40,7 +41,13 @@ namespace DeviceStandIn
 			{
 				client.ReceiveTimeout = 30000;
 				client.Connect(ip, port);
-				NetworkStream s = client.GetStream();
+				Stream s = client.GetStream();
+				if (ssl)
+				{
+					SslStream tls = new SslStream(s, false, delegate { return true; });
+					tls.AuthenticateAsClient(address);
+					s = tls;
+				}
 				// One write: the SDK's job-id listener parses what its first read returns.
 				s.Write(all, 0, all.Length);
 				MemoryStream answer = new MemoryStream();

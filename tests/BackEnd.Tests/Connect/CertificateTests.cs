@@ -7,8 +7,12 @@ using Xunit;
 namespace BackEnd.Tests
 {
     [Collection("Connect")]
-    public class CertificateTests
+    public class CertificateTests : IDisposable
     {
+        // The SDK's certificate in the code base, which the application certificate jobs replace or delete.
+        static readonly string Shipped = Path.Combine(DRADEVIO.OpenApiSDKv2.util.SdkInfo.GetOpenApiCodeBase(), "pem", "syoumei.pem");
+        readonly byte[] shipped = File.ReadAllBytes(Shipped);
+
         const string Pem = "-----BEGIN CERTIFICATE-----\n"
             + "MIIBnjCCAUOgAwIBAgIUJ1q+bCF0GMGwGQuk9RuhrMVGh0cwCgYIKoZIzj0EAwIw\n"
             + "IzEhMB8GA1UEAwwYQ29ubmVjdCB0ZXN0IGFwcGxpY2F0aW9uMCAXDTI2MTIxNDA1\n"
@@ -26,6 +30,11 @@ namespace BackEnd.Tests
         public CertificateTests(ConnectDevice device)
         {
             this.device = device;
+        }
+
+        public void Dispose()
+        {
+            File.WriteAllBytes(Shipped, shipped);
         }
 
         static string TempFile(string text)

@@ -16,7 +16,8 @@ namespace BackEnd.Tests
         }
 
         // Each request of the device's panel reaches the application's callback with the
-        // request's values, and the answer the application sets goes back to the device.
+        // request's values, and the answer the application sets goes back to the device; on an
+        // SSL connection the request comes over HTTPS (the SDK's certificate pem/syoumei.pem).
         [Fact]
         public void PanelRequestsAreAnsweredByTheApplication()
         {
@@ -62,9 +63,22 @@ namespace BackEnd.Tests
                 Assert.Contains(">Options</Title>", Request(port, "GetAddressExtensionSetting", "<SessionID>T-1</SessionID><ApplicationNo>5</ApplicationNo>"));
                 Assert.Equal("connect 3 user1;disconnect T-user1;addresses 4;index T-1;screen 5;", seen);
                 Assert.True(d.Sdk.DevPanel_End(ref err));
+
+                d.Control("ssl?on=true", "");
+                var ssl = new OpenApiSDKv2();
+                ssl.Initialize();
+                var connected = new cConnectOPData();
+                Assert.Equal(1, ssl.Connect(new cConnectionInf { IPAddress = d.Address }, ref connected, ref err));
+                Assert.True(connected.ComInf.Ssl);
+                ssl.PanelConnectCallback += connect;
+                Assert.True(ssl.DevPanel_Start(port, ref err));
+                Assert.Contains(">T-user2</SessionID>", Request(port, "ConnectApp", "<ApplicationNo>3</ApplicationNo><ID>user2</ID><Password>pw</Password>"));
+                Assert.True(ssl.DevPanel_End(ref err));
+                ssl.DisConnect(ref err);
             }
             finally
             {
+                d.Control("ssl?on=false", "");
                 d.Sdk.PanelConnectCallback -= connect;
                 d.Sdk.PanelDisconnectCallback -= disconnect;
                 d.Sdk.PanelAddrCallback -= addresses;
