@@ -11,7 +11,7 @@ namespace BackEnd.Tests
 
         // The device checks the passwords of a system box (right) and of a functional box (wrong: a
         // Nack whose reason the SDK keeps); the owner change of a user box and the forwarding of a
-        // box job and of a system box job by fax are accepted by the device.
+        // box job by e-mail and by fax and of a system box job by fax are accepted by the device.
         [Fact]
         public void BoxCommandsReachTheDevice()
         {
@@ -39,10 +39,13 @@ namespace BackEnd.Tests
             forward.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
             forward.SendMode.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email;
             Assert.True(d.Sdk.Forward_Box_Job(forward, ref err));
+            forward.SendMode.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.FaxSend;
+            forward.SendMode.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
+            Assert.True(d.Sdk.Forward_Box_Job(forward, ref err));
 
             var system = new cForwardSystemBoxJobIPData();
             system.AccessInf.AccessBoxJob2.BoxJobID = 3;
-            system.SendMode.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Scan;
+            system.SendMode.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.FaxSend;
             system.SendMode.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
             system.SendMode.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
             Assert.True(d.Sdk.Forward_SystemBox_Job(system, ref err));
