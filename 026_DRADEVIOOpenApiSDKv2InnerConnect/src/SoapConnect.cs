@@ -425,6 +425,19 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 			SoapContainer.RegiestCommandTbl(ref tbl, this);
 		}
 
+		/// <summary>
+		/// The newest OpenAPI version the caller's SDK speaks: Connect ends at the newest version the
+		/// device supports up to it. The v2 SDK's by default; the OpenAPI-3.x Outer gives its own.
+		/// </summary>
+		private short m_MaxMajor = SdkInfo.Version_Major;
+		private short m_MaxMinor = SdkInfo.Version_Minor;
+
+		public SoapConnect(short maxMajor, short maxMinor) : this()
+		{
+			m_MaxMajor = maxMajor;
+			m_MaxMinor = maxMinor;
+		}
+
 		protected int Connect(string cmd, object[] objIn, object[] objOut)
 		{
 			#region 入力引数チェック
@@ -787,7 +800,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 								if (GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cOpenApiVersion.ProtocolVersion.Minor", objSupportVersionID, ref objSupportVersionIDCnt))
 								{
 									tmpMaxMinor = Convert.ToInt16(objSupportVersionIDCnt);
-									if ((SdkInfo.Version_Major >= tmpMaxMajor) && (SdkInfo.Version_Minor >= tmpMaxMinor) )
+									if ((m_MaxMajor >= tmpMaxMajor) && (m_MaxMinor >= tmpMaxMinor) )
 									{
 										if ( tmpMaxCore < tmpMaxMajor )
 										{

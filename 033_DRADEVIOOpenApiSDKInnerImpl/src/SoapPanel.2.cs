@@ -409,6 +409,10 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 			{
 				throw new SoapException(SoapException.ErrorCode.ERR_PORTNO, null);
 			}
+			// The requests are read into (and answered from) the Outer's event arguments, which
+			// ProcessDevReq takes from the Outer's assembly: their name space is the Outer's too.
+			strInStructNameSpace = outerImpl.GetType().Namespace + ".Struct.";
+			strOutStructNameSpace = strInStructNameSpace;
 			m_lPortNo = lPortNo;
 			return objDevReqServer.start(m_lPortNo, SdkSoapBase.connectionInfo.GetIsSSL(m_iRootObjHash));
 		}

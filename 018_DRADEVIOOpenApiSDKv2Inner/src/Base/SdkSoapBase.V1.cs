@@ -13,10 +13,17 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 		/// <summary>Assembly of the Outer structs of the command being run (taken from its input).</summary>
 		protected Assembly m_ifLoader = null;
 
-		/// <summary>Name space of the Outer structs.</summary>
+		/// <summary>
+		/// Name space of the Outer structs of the command being run: that of the struct its caller
+		/// handed in, taken when the command starts (DRADEVIO.OpenApiSDK.Inner.Base.SdkSoapBase); the
+		/// v2 Outer's before any.
+		/// </summary>
+		protected string m_OuterStructNameSpace = SoapContainer.OutStructNameSpace;
+
+		/// <summary>Name space of the Outer structs of the command being run.</summary>
 		protected string GetOuterStructNameSpace()
 		{
-			return SoapContainer.OutStructNameSpace;
+			return m_OuterStructNameSpace;
 		}
 
 		/// <summary>

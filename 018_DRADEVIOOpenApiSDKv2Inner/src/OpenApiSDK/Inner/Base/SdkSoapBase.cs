@@ -63,8 +63,50 @@ namespace DRADEVIO.OpenApiSDK.Inner.Base
 			return strProxyNameSpace;
 		}
 
+		/// <summary>
+		/// Name space ("A.B.") of the first struct handed in (an Outer's or an inner one); null when
+		/// that is a value (long, bool, string) or there is none.
+		/// </summary>
+		private static string StructNameSpaceOf(object[] objs)
+		{
+			object obj = ((objs == null) || (objs.Length == 0)) ? null : objs[0];
+			if ((obj == null) || obj.GetType().IsPrimitive || (obj is string))
+			{
+				return null;
+			}
+			return obj.GetType().Namespace + ".";
+		}
+
+		/// <summary>
+		/// A command run by a method of this object: its Outer structs are in the name space of the
+		/// struct the caller hands in first (the 3.x Outer's, or the v2 Outer's where those fit).
+		/// </summary>
+		public override int ProcessEtcCommand(string method, string cmd, object[] objIn, object[] objOut)
+		{
+			string ns = StructNameSpaceOf(objIn);
+			if (ns != null)
+			{
+				m_OuterStructNameSpace = ns;
+			}
+			return base.ProcessEtcCommand(method, cmd, objIn, objOut);
+		}
+
+		/// <summary>
+		/// Runs a table command with the proxy of the connected version; the input and output
+		/// members are found in the name spaces of the structs handed in.
+		/// </summary>
 		protected override void ProcessCommand(string cmd, object[] objIn, object[] objOut, bool blCreateOpeInfoTag)
 		{
+			string ns = StructNameSpaceOf(objIn);
+			if (ns != null)
+			{
+				strInStructNameSpace = ns;
+			}
+			ns = StructNameSpaceOf(objOut);
+			if (ns != null)
+			{
+				strOutStructNameSpace = ns;
+			}
 			if (asmProxyLoader == null)
 			{
 				try

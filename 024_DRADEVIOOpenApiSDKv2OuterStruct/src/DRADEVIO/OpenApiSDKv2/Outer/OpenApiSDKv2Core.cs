@@ -13,6 +13,9 @@ using DRADEVIO.OpenApiSDKv2.Inner.Connect;
 using DRADEVIO.OpenApiSDKv2.Inner.Impl;
 using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 
+// The OpenAPI-3.x Outer converts its inner codes with ConvInnerErr2APPErr.
+[assembly: InternalsVisibleTo("OpenApiSDKv3IF")]
+
 namespace DRADEVIO.OpenApiSDKv2.Outer
 {
     /// @class OpenApiSDKv2
@@ -194,9 +197,9 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
         #endregion
 
         #region Error code
-        /// @fn private eComErrorCode ConvInnerErr2APPErr(int errcode)
+        /// @fn internal static eComErrorCode ConvInnerErr2APPErr(int errcode)
         /// @brief Converts an inner code (SoapException.ErrorCode) to the application's code.
-        private eComErrorCode ConvInnerErr2APPErr(int errcode)
+        internal static eComErrorCode ConvInnerErr2APPErr(int errcode)
         {
             switch ((SoapException.ErrorCode)errcode)
             {
