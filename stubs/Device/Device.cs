@@ -111,6 +111,7 @@ namespace DeviceStandIn
 					case "CancelEventNotification": return Subscribe(r, false);
 					case "SetJobTrace": return Subscribe(r, true);
 					case "SetJobIdNotification": return SetJobIdNotification(r);
+					case "SetProgramPageName": return SetListItem(r, "ProgramPageName", "ProgramPageNameList", "ProgramPageName", "Index");
 					case "CancelJobIdNotification": jobIdTarget = null; return Answer(r);
 					case "EnterDeviceLock": return EnterDeviceLock(r);
 					case "ExitDeviceLock": lockKey = null; return Answer(r);
@@ -346,6 +347,38 @@ namespace DeviceStandIn
 				}
 			}
 			return false;
+		}
+
+		/// <summary>
+		/// Stores the request's values as an item of a list of the family the matching Get answers
+		/// (e.g. ProgramPageNameList/ProgramPageName of ProgramPageName), in place of the item with the
+		/// same key value (e.g. Index).
+		/// </summary>
+		private SoapReply SetListItem(SoapRequest r, string family, string list, string item, string key)
+		{
+			XmlElement stored;
+			if (!store.TryGetValue(Key(family, null, null), out stored))
+			{
+				stored = doc.CreateElement(family);
+				store[Key(family, null, null)] = stored;
+			}
+			XmlElement items = SoapRequest.Child(stored, list) ?? (XmlElement)stored.AppendChild(doc.CreateElement(list));
+			foreach (XmlElement old in SoapRequest.Elements(items))
+			{
+				if (SoapRequest.Child(old, key).InnerText == r.Leaf(key))
+				{
+					items.RemoveChild(old);
+				}
+			}
+			XmlElement e = (XmlElement)items.AppendChild(doc.CreateElement(item));
+			foreach (XmlElement c in SoapRequest.Elements(r.Body))
+			{
+				if (c.LocalName != "OperatorInfo" && c.LocalName != "LockKey")
+				{
+					e.AppendChild(doc.ImportNode(c, true));
+				}
+			}
+			return Answer(r);
 		}
 
 		/// <summary>Stores values as a control request does (body children), and reports the change.</summary>

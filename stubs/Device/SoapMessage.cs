@@ -74,7 +74,8 @@ namespace DeviceStandIn
 			int req = name.IndexOf("Req", StringComparison.Ordinal);
 			r.Prefix = req < 0 ? "" : name.Substring(0, req + 3);
 			r.Operation = name.Substring(r.Prefix.Length);
-			r.Ns = r.Body.NamespaceURI;
+			// A body in the header name space (the 3.x SetSMime request's) is read as in the service one, where its answer goes.
+			r.Ns = r.Body.NamespaceURI.Replace("/Header/", "/service/");
 			return r;
 		}
 
