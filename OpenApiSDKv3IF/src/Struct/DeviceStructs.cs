@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer.Struct
     }
 
     /// <summary>
-    /// SetAuthDeviceSettingIPData as Set_AuthDevice_Setting maps it.
+    /// The authentication device settings Set_AuthDevice_Setting stores.
     /// </summary>
     [Serializable]
     public struct cSetAuthDeviceSettingIPData
@@ -119,7 +119,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer.Struct
     }
 
     /// <summary>
-    /// SetAuthServerSettingIPData as Set_AuthServer_Setting maps it.
+    /// The authentication server settings Set_AuthServer_Setting stores.
     /// </summary>
     [Serializable]
     public struct cSetAuthServerSettingIPData
@@ -448,7 +448,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer.Struct
     }
 
     /// <summary>
-    /// SetProgramPageNameIPData as Set_Program_PageName maps it.
+    /// The name Set_Program_PageName gives to the page Index of the program keys.
     /// </summary>
     [Serializable]
     public struct cSetProgramPageNameIPData

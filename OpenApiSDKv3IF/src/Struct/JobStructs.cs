@@ -587,12 +587,12 @@ namespace DRADEVIO.OpenApiSDKv3.Outer.Struct
     }
 
     /// <summary>
-    /// ChangeJobPriorityIPData as Change_Job_Priority maps it.
+    /// The job whose priority Change_Job_Priority changes, and whether it goes before the others.
     /// </summary>
     [Serializable]
     public struct cChangeJobPriorityIPData
     {
-        public ulong JobID;
+        public long JobID;
         public bool HighPriority;
     }
 }

@@ -71,7 +71,7 @@ namespace BackEnd.Tests
         {
             long id = PrintJob("%!PS delete me");
             int err = 0;
-            Assert.True(d.Sdk.Change_Job_Priority(new cChangeJobPriorityIPData { JobID = (ulong)id, HighPriority = true }, ref err), "priority " + err);
+            Assert.True(d.Sdk.Change_Job_Priority(new cChangeJobPriorityIPData { JobID = id, HighPriority = true }, ref err), "priority " + err);
             var delete = new V2.cDeleteJobIPData();
             delete.DeleteFlg.DeleteNo = id;
             Assert.True(d.Sdk.Delete_Job(delete, ref err), "delete " + err);
