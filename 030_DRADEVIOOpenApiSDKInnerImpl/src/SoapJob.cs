@@ -1714,6 +1714,29 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
         private DevreqServer objDevReqServer = null;
         private Thread m_thread = null;
     
+#if false
+        public SoapJob()
+        {
+            // Registers the command table before the callback server is built, so the table is in
+            // place even if server setup fails below.
+            SoapContainer.RegiestCommandTbl(ref GetCommandTbl, this);
+            try
+            {
+                // If InitReqServer fails it returns false and leaves objDevReqServer null. The
+                // next line then throws, and the catch only logs it, so construction always
+                // completes.
+                InitReqServer();
+                // The certificate path is the same file that InitReqServer hands to the server.
+                objDevReqServer.CheckCertificateFile(SdkInfo.GetOpenApiCodeBase() + "\\pem\\syoumei.pem");
+            }
+            catch (Exception e )
+            {
+                // Setup errors are logged and never rethrown, so a SoapJob can exist without a
+                // working callback server.
+                m_debugLog.OutputFormattedDebugString("CheckCertificateFile Exception" + e.Message + "\n");
+            }
+        }
+#endif
         /// <summary>
         /// Handles one notification body from the callback server. It pulls jobid, status and
         /// jobtype out of it, forwards them to outerImpl, and returns the raw HTTP response header
