@@ -1237,7 +1237,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 
             EventManager emanager;
             int hostHash = m_iRootObjHash + Process.GetCurrentProcess().Id;
-            for (int retry = 0; ; retry++)
+            while (true)
             {
                 try
                 {
@@ -1252,10 +1252,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 catch (Exception remotingException)
                 {
                     m_debugLog.OutputFormattedDebugString("$$$ Failed to access EventManager. :{0}", remotingException.Message);
-                    if (retry >= 10)
-                    {
-                        throw new SoapException(SoapException.ErrorCode.SOAPERR_INNER, remotingException);
-                    }
                     m_debugLog.OutputFormattedDebugString("$$$ So, retrying to launch event manager.");
                     Process.Start(eventProcessorStartup);
                     Thread.Sleep(1000);
@@ -1446,11 +1442,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 {
                     m_debugLog.OutputFormattedDebugString("WaitEventProcessorToStart(): Waiting for notify from EventProcessor{0}.....", version);
 
-                    if (!inListen.Server.Poll(30 * 1000 * 1000, SelectMode.SelectRead))
-                    {
-                        inListen.Stop();
-                        break;
-                    }
                     Socket inSocket = inListen.AcceptSocket();
                     inRead = inSocket.Receive(bytes, 0, bytes.Length, 0);
                     String data = Encoding.UTF8.GetString(bytes, 0, inRead);
