@@ -67,7 +67,7 @@ namespace DRADEVIO.Framework.Devices.Mosel
             }
 
             sdk.DisConnect(ref _code);
-            if (_result == 0)
+            if (_result != (int)eComErrorCode.ERR_NO_ERROR)
                 errorHandle(_code);
 
             return new StandardModel(myResMan);
