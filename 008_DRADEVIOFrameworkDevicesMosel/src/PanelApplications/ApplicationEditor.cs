@@ -131,10 +131,10 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             switch (addr.AddressType)
             {
                 case UserSetting.AddressTypes.FaxType:
-                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax; inAddr.Abbr.SendConfiguration.AddressInfo.FaxMode.PhoneNumber = addr.Address; break; }
+                    { inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.Fax; inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax; inAddr.Abbr.SendConfiguration.AddressInfo.FaxMode.PhoneNumber = addr.Address; break; }
 
                 case UserSetting.AddressTypes.EmailType:
-                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email; inAddr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = addr.Address; break; }
+                    { inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.Scan; inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email; inAddr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = addr.Address; break; }
             }
 
             // Convert.ToInt16 throws OverflowException when Index is outside -32768..32767.
@@ -142,7 +142,6 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             inAddr.Abbr.Name = this.limitAddressName(addr.Name);
             inAddr.Abbr.SearchKey = this.getSearchKey(addr);
             inAddr.Abbr.WellUse = false;
-            inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.DoNotCare;
             inAddr.Abbr.SendConfiguration.NotificationMode.Notification = false;
             inAddr.Abbr.SendConfiguration.EmailInfo.ContentsNo = 0;
             inAddr.Abbr.SendConfiguration.EmailInfo.SubjectNo = 0;
