@@ -784,7 +784,6 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             app.DataTerminateType = (PanelApplicationShared.ImageFileTransferTerminateTypes)outData.DataTerminal;
             app.FunctionGroup = (PanelApplicationShared.PanelFunctionGroup)outData.FuncGroup;
             app.ServerSetting = this.setServerInfoToFramework(outData);
-            app.ApplicationAccess = this.setOpenApiInfoToFramework(outData);
             app.FaxSetting = this.setFaxInfoToFramework(outData.FaxSetup);
 
             this.setRootScreenToFramework(app, outData);
