@@ -29,7 +29,7 @@ namespace CYREVEL.Win32
             if (rKey != null)
             {
                 // Level 2 or above turns on the member file; level 1 only enables trace output in
-                // TellaNix.
+                // CMSKDebugLog3.
                 if ((int)rKey.GetValue("SystemLogFlag") >= 2)
                 {
                     m_WriteFlg = true;

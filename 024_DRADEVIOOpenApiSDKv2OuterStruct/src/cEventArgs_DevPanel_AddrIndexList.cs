@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
         {
             get
             {
-                // This getter has no try/catch, so marshalling errors reach the caller. Each read
+                // Marshalling errors other than MarshalDirectiveException reach the caller. Each read
                 // returns a new object.
                 // Under Mono a struct holding an array cannot be marshalled; the value set is then kept as it is.
                 try

@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
         {
             get
             {
-                // This getter has no try/catch, so marshalling errors reach the caller. Edits to
+                // Marshalling errors other than MarshalDirectiveException reach the caller. Edits to
                 // the returned object are not stored back.
                 // Under Mono a struct holding an array cannot be marshalled; the value set is then kept as it is.
                 try

@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
         {
             get
             {
-                // This getter has no try/catch, so marshalling errors reach the caller. Each read
+                // Marshalling errors other than MarshalDirectiveException reach the caller. Each read
                 // builds a new list from the block, and edits to it are not stored until AddrLst
                 // is set again.
                 // Under Mono a struct holding an array cannot be marshalled; the value set is then kept as it is.

@@ -76,7 +76,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                 }
 			    catch( Exception e)
 			    {
-				    // Errors are logged with the stack trace, and null is returned.
+				    // Errors are logged with the stack trace, and the value last set is returned.
 				    Logger.OutputFormattedDebugString("!!!!!!!!!!GET!!!!!!!!!!!!\n");
 				    Logger.OutputFormattedDebugString(e.StackTrace);
 				    lret = tmpEventStatus;

@@ -1115,7 +1115,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                         return ScanSetting.FaxSetupResolutionTypes.Fine;
                     }
 
-                // Unknown resolution values fall back to Standard without any notice.
+                // Unknown resolution values fall back to Normal without any notice.
                 default:
                     {
                         return ScanSetting.FaxSetupResolutionTypes.Normal;
@@ -1240,8 +1240,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                         return ScanSetting.FileFormatTypes.PdfHighComp;
                     }
             }
-            // Any value other than Pdf or PdfHighComp is written only to the debug output and
-            // mapped to Pdf.
+            // Any value other than PdfFormat or PdfHighComp is written only to the debug output and
+            // mapped to PdfFormat.
             Debug.WriteLine(SETTING_ERROR_MSG);
             return ScanSetting.FileFormatTypes.PdfFormat;
         }

@@ -86,20 +86,20 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         }
         /// <summary>
         /// データの状態を検査します（値、名称、操作可/不可をチェックし、
-        /// 使用できるデータではないとき、DataStatusをInvalidにします）
+        /// 使用できるデータではないとき、DataStatusをErrorDataExistにします）
         /// </summary>
         public void SetDataStatus()
         {
             // Text must be 1 to 16 characters. For example, 16 passes and 17 marks the item
-            // Invalid. A null Text throws.
+            // ErrorDataExist. A null Text throws.
             if (this.Text.Length == 0 || this.Text.Length > 16){
-                // This method only ever sets Invalid and never resets to Normal, so an item stays
-                // Invalid until DataStatus is assigned again.
+                // This method only ever sets ErrorDataExist and never resets to NoUpdateData, so an item stays
+                // ErrorDataExist until DataStatus is assigned again.
                 this.DataStatus = DataStatusTypes.ErrorDataExist;
             }
 
             // Value must be non-null. Both checks always run, and either one failing is enough to
-            // mark the item Invalid.
+            // mark the item ErrorDataExist.
             if (!this.Value.CheckDataStatus()){
                 this.DataStatus = DataStatusTypes.ErrorDataExist;
             }

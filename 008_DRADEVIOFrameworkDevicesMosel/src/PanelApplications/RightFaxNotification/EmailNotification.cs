@@ -32,7 +32,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 		protected override void setDataStatusImple()
 		{
 			// The address must be 1 to 32 characters long. An empty address, for example, is
-			// marked OutOfRangeData.
+			// marked ErrorDataExist.
 			if ((ToAddress.Length == 0) | (ToAddress.Length > 32))
 			{
 				DataStatus = DataStatusTypes.ErrorDataExist;

@@ -28,8 +28,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 		DataStatusTypes state = DataStatusTypes.NoUpdateData;
 
 		/// <summary>
-		/// Excluded from XML serialization, so a deserialized notification starts as Normal. The
-		/// shown checks only ever set OutOfRangeData and never set it back to Normal.
+		/// Excluded from XML serialization, so a deserialized notification starts as NoUpdateData. The
+		/// shown checks only ever set ErrorDataExist and never set it back to NoUpdateData.
 		/// </summary>
 		[XmlIgnoreAttribute()]
 		public DataStatusTypes DataStatus

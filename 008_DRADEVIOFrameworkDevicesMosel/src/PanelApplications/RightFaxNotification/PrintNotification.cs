@@ -69,7 +69,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 			// Parsed with Visual Basic conversion rules, so text that is not a number raises an
 			// exception instead of setting a status.
 			int data = Microsoft.VisualBasic.CompilerServices.IntegerType.FromString(Parameter);
-			// A valid port is 1 to 65535. For example, "0" or "70000" is marked OutOfRangeData.
+			// A valid port is 1 to 65535. For example, "0" or "70000" is marked ErrorDataExist.
 			if ((data <= 0) || (data > 65535))
 			{
 				DataStatus = DataStatusTypes.ErrorDataExist;
