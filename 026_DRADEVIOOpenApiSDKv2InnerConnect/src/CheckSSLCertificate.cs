@@ -6,18 +6,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 {
 	/// <summary>
 	/// Checks the application's SSL certificate (a PEM file) before it is used. The path of the SSL
-	/// library is kept as given; the certificate is read by System.Security.Cryptography.
+	/// library is not used; the certificate is read by System.Security.Cryptography.
 	/// </summary>
 	public class CheckSSLCertificate
 	{
 		private const string strBegin = "-----BEGIN CERTIFICATE-----";
 		private const string strEnd = "-----END CERTIFICATE-----";
 
-		private string m_strSslDllPath;
-
 		public CheckSSLCertificate(string sslDllPath)
 		{
-			m_strSslDllPath = sslDllPath;
 		}
 
 		/// <summary>True when the file holds a certificate in PEM form that can be read.</summary>

@@ -20,11 +20,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 		public string[,] OutArgProxyMem;	// output: response members
 		public bool blValidChk;				// check input values against the device WSDL
 
-		public Command(string cmd)
-			: this(cmd, "", "", null, null, null, null, null, false)
-		{
-		}
-
 		public Command(string cmd, string proxy, string subNameSpace, string[,] ProxyInitMem,
 			string[,] InArgStructMem, string[,] InArgProxyMem, string[,] OutArgStructMem, string[,] OutArgProxyMem)
 			: this(cmd, proxy, subNameSpace, ProxyInitMem, InArgStructMem, InArgProxyMem, OutArgStructMem, OutArgProxyMem, false)
