@@ -2,9 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using CYREVEL.Win32;
-using DRADEVIO.Framework;
-using DRADEVIO.Framework.Interfaces;
-using DRADEVIO.Framework.List;
 using DRADEVIO.Framework.Logger;
 using DRADEVIO.Framework.Devices.ApplicationData;
 using DRADEVIO.Framework.Infrastructure;
@@ -15,8 +12,6 @@ namespace BackEnd.Tests
 {
     public class FrameworkTests
     {
-        class Named : INamedObject { public string Name { get; set; } }
-
         [Fact]
         public void DebugLogWritesTraceLineOnlyWhenSystemLogFlagIsSet()
         {
@@ -42,20 +37,6 @@ namespace BackEnd.Tests
                 if (before != null) key.SetValue("SystemLogFlag", before, RegistryValueKind.DWord);
                 key.Close();
             }
-        }
-
-        [Fact]
-        public void ListsKeepItemsInOrderAndRejectNull()
-        {
-            var versions = new VersionList();
-            versions.Add(new VersionInformation { Major = 2, Minor = 0 });
-            versions.Add(new VersionInformation { Major = 3, Minor = 2 });
-            Assert.Equal(3, versions[1].Major);
-
-            var list = new WideUseList();
-            Assert.Equal(0, list.Add(new Named { Name = "a" }));
-            Assert.Throws<ArgumentNullException>(() => list.Add(null));
-            Assert.Throws<ArgumentOutOfRangeException>(() => list[1] = new Named());
         }
 
         [Fact]

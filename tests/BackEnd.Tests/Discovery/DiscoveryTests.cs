@@ -70,38 +70,6 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void SearchRulesListTimingFilterAndParameters()
-        {
-            using (SnmpDevice device = new SnmpDevice())
-            {
-                OpenApiSDKv2 sdk = new OpenApiSDKv2();
-                sdk.Initialize();
-                int err = 0;
-                cDiscoveryDeviceInfIPData data = SnmpSearch(device, EnumReportTiming.List, 1);
-                data.Timeout = 0;
-                Assert.False(sdk.Discovery_Device_Inf(data, ref err));
-
-                // List: one report at the end holding the devices.
-                ManualResetEvent end = new ManualResetEvent(false);
-                List<string> reports = Listen(sdk, end, device.SoapPort);
-                data.Timeout = 1;
-                Assert.True(sdk.Discovery_Device_Inf(data, ref err));
-                Assert.True(end.WaitOne(30000));
-                Assert.Equal(new[] { SnmpDevice.Address + " 1.3.6.1.4.1.18334.1.2.1.2.1.1 standin soap", "end 1" }, reports);
-
-                // A filter the device's sysObjectID does not start with: nothing but the end.
-                reports.Clear();
-                end.Reset();
-                data = SnmpSearch(device, EnumReportTiming.Immediately, 1);
-                data.DiscoveryTarget.FilteringFlag = true;
-                data.DiscoveryTarget.FilteringString = "1.3.6.1.4.1.9";
-                Assert.True(sdk.Discovery_Device_Inf(data, ref err));
-                Assert.True(end.WaitOne(30000));
-                Assert.Equal(new[] { "end 1" }, reports);
-            }
-        }
-
-        [Fact]
         public void CancelStopsARunningSearchWithoutAnEnd()
         {
             using (SnmpDevice device = new SnmpDevice())

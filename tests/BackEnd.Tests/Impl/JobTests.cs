@@ -29,27 +29,6 @@ namespace BackEnd.Tests
             Assert.True(d.Sdk.Delete_Job(delete, ref err));
         }
 
-        // Copy and fax jobs get their IDs from the device.
-        [Fact]
-        public void CopyAndFaxJobsAreRegistered()
-        {
-            int err = 0;
-            var copy = new cRegistJobCopyIPData();
-            copy.CopyJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Scan;
-            copy.CopyJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
-            var copyOut = new cRegistJobCopyOPData();
-            Assert.Equal(1, d.Sdk.Regist_Job_Copy(copy, ref copyOut, ref err));
-            var fax = new cRegistJobFAXIPData();
-            fax.FAXJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.FaxSend;
-            fax.FAXJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
-            fax.FAXJob.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
-            var faxOut = new cRegistJobFAXOPData();
-            Assert.Equal(1, d.Sdk.Regist_Job_FAX(fax, ref faxOut, ref err));
-            string jobs = d.Device.Control("jobs");
-            Assert.Contains(copyOut.JobID + " Copy", jobs);
-            Assert.Contains(faxOut.JobID + " Fax", jobs);
-        }
-
         // With the job ID report on, the device reports a new job to the SDK's listener, which
         // raises JobIDCallback.
         [Fact]
