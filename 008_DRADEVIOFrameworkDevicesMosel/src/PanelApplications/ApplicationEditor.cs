@@ -131,10 +131,10 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             switch (addr.AddressType)
             {
                 case UserSetting.AddressTypes.FaxType:
-                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax; inAddr.Abbr.SendConfiguration.AddressInfo.FaxMode.PhoneNumber = addr.Address; break; }
+                    { inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.Fax; inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax; inAddr.Abbr.SendConfiguration.AddressInfo.FaxMode.PhoneNumber = addr.Address; break; }
 
                 case UserSetting.AddressTypes.EmailType:
-                    { inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email; inAddr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = addr.Address; break; }
+                    { inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.Scan; inAddr.Abbr.SendConfiguration.AddressInfo.SendMode = eComSendMode.Email; inAddr.Abbr.SendConfiguration.AddressInfo.EmailMode.To = addr.Address; break; }
             }
 
             // Convert.ToInt16 throws OverflowException when Index is outside -32768..32767.
@@ -142,7 +142,6 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             inAddr.Abbr.Name = this.limitAddressName(addr.Name);
             inAddr.Abbr.SearchKey = this.getSearchKey(addr);
             inAddr.Abbr.WellUse = false;
-            inAddr.Abbr.SendConfiguration.SendGroup = eComSendGroup.DoNotCare;
             inAddr.Abbr.SendConfiguration.NotificationMode.Notification = false;
             inAddr.Abbr.SendConfiguration.EmailInfo.ContentsNo = 0;
             inAddr.Abbr.SendConfiguration.EmailInfo.SubjectNo = 0;
@@ -785,7 +784,6 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             app.DataTerminateType = (PanelApplicationShared.ImageFileTransferTerminateTypes)outData.DataTerminal;
             app.FunctionGroup = (PanelApplicationShared.PanelFunctionGroup)outData.FuncGroup;
             app.ServerSetting = this.setServerInfoToFramework(outData);
-            app.ApplicationAccess = this.setOpenApiInfoToFramework(outData);
             app.FaxSetting = this.setFaxInfoToFramework(outData.FaxSetup);
 
             this.setRootScreenToFramework(app, outData);
@@ -1117,7 +1115,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                         return ScanSetting.FaxSetupResolutionTypes.Fine;
                     }
 
-                // Unknown resolution values fall back to Standard without any notice.
+                // Unknown resolution values fall back to Normal without any notice.
                 default:
                     {
                         return ScanSetting.FaxSetupResolutionTypes.Normal;
@@ -1242,8 +1240,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                         return ScanSetting.FileFormatTypes.PdfHighComp;
                     }
             }
-            // Any value other than Pdf or PdfHighComp is written only to the debug output and
-            // mapped to Pdf.
+            // Any value other than PdfFormat or PdfHighComp is written only to the debug output and
+            // mapped to PdfFormat.
             Debug.WriteLine(SETTING_ERROR_MSG);
             return ScanSetting.FileFormatTypes.PdfFormat;
         }

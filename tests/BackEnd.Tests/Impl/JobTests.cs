@@ -12,7 +12,7 @@ namespace BackEnd.Tests
         readonly ImplDevice d;
         public JobTests(ImplDevice d) { this.d = d; }
 
-        // A scan job gets its ID from the device, and is ended and deleted by it.
+        // A scan job gets its ID from the device, and is ended and deleted by it; a copy job gets its ID too.
         [Fact]
         public void ScanJobIsRegisteredEndedAndDeleted()
         {
@@ -27,6 +27,13 @@ namespace BackEnd.Tests
             var delete = new cDeleteJobIPData();
             delete.DeleteFlg.DeleteNo = output.JobID;
             Assert.True(d.Sdk.Delete_Job(delete, ref err));
+
+            var copy = new cRegistJobCopyIPData();
+            copy.CopyJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Copy;
+            copy.CopyJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
+            var copyOut = new cRegistJobCopyOPData();
+            Assert.Equal(1, d.Sdk.Regist_Job_Copy(copy, ref copyOut, ref err));
+            Assert.Contains(copyOut.JobID + " Copy", d.Device.Control("jobs"));
         }
 
         static cRegistJobFAXIPData FaxJob()
@@ -36,23 +43,6 @@ namespace BackEnd.Tests
             fax.FAXJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
             fax.FAXJob.SendConfiguration.AddressInfo.SendMode = eComSendMode.Fax;
             return fax;
-        }
-
-        // Copy and fax jobs get their IDs from the device.
-        [Fact]
-        public void CopyAndFaxJobsAreRegistered()
-        {
-            int err = 0;
-            var copy = new cRegistJobCopyIPData();
-            copy.CopyJob.JobCommonConfiguration.JobInfo.JobType = eJobInfoJobType.Copy;
-            copy.CopyJob.ScanConfiguration.EncipherPdfSetting.EncipherLevel = eEncipherLevel.Level1;
-            var copyOut = new cRegistJobCopyOPData();
-            Assert.Equal(1, d.Sdk.Regist_Job_Copy(copy, ref copyOut, ref err));
-            var faxOut = new cRegistJobFAXOPData();
-            Assert.Equal(1, d.Sdk.Regist_Job_FAX(FaxJob(), ref faxOut, ref err));
-            string jobs = d.Device.Control("jobs");
-            Assert.Contains(copyOut.JobID + " Copy", jobs);
-            Assert.Contains(faxOut.JobID + " Fax", jobs);
         }
 
         // With the job ID report on, the device reports a new job to the SDK's listener, which
@@ -79,6 +69,7 @@ namespace BackEnd.Tests
                 var faxOut = new cRegistJobFAXOPData();
                 Assert.Equal(1, d.Sdk.Regist_Job_FAX(FaxJob(), ref faxOut, ref err));
                 Assert.True(reported.WaitOne(10000));
+                Assert.Contains(faxOut.JobID + " Fax", d.Device.Control("jobs"));
                 Assert.Equal(eComJobType.FaxSend, jobType);
             }
             finally
