@@ -624,7 +624,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
                             "cGetJobModeInf.ScanConfiguration.OriginalErase.Bottom",
                             "cGetJobModeInf.ScanConfiguration.OriginalErase.Left",
                             "cGetJobModeInf.ScanConfiguration.OriginalErase.Right",
-                            "cGetJobModeInf.ScanConfiguration.Bind.Enable",
                             "cGetJobModeInf.ScanConfiguration.Bind.Auto",
                             "cGetJobModeInf.ScanConfiguration.Bind.Direction",
                             "cGetJobModeInf.ScanConfiguration.Bind.Value",
@@ -744,8 +743,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
                             "cGetJobModeInf.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode.User",
                             "cGetJobModeInf.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode.Password",
                             "cGetJobModeInf.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode.Folder",
-                            "cGetJobModeInf.SendConfiguration.MultiAddressInfo.BoxMode.Name",
-                            "cGetJobModeInf.SendConfiguration.MultiAddressInfo.BoxMode.BoxID",
                             "cGetJobModeInf.SendConfiguration.MultiAddressInfo.BoxModeList.ArraySize",
                             "cGetJobModeInf.SendConfiguration.MultiAddressInfo.BoxModeList.BoxMode.Name",
                             "cGetJobModeInf.SendConfiguration.MultiAddressInfo.BoxModeList.BoxMode.BoxID",
@@ -810,7 +807,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
                             "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
                             "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
                             "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
-                            "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""
+                            "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""
                         }
                     },
                     new string [,] {
@@ -882,7 +879,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
                             "ScanConfiguration.OriginalErase.Bottom",
                             "ScanConfiguration.OriginalErase.Left",
                             "ScanConfiguration.OriginalErase.Right",
-                            "ScanConfiguration.Bind.Enable",
                             "ScanConfiguration.Bind.Auto",
                             "ScanConfiguration.Bind.Direction",
                             "ScanConfiguration.Bind.Value",
@@ -1002,8 +998,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
                             "SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode.User",
                             "SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode.Password",
                             "SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode.Folder",
-                            "SendConfiguration.MultiAddressInfo.BoxMode.Name",
-                            "SendConfiguration.MultiAddressInfo.BoxMode.BoxID",
                             "SendConfiguration.MultiAddressInfo.BoxModeList.ArraySize",
                             "SendConfiguration.MultiAddressInfo.BoxModeList.BoxMode.Name",
                             "SendConfiguration.MultiAddressInfo.BoxModeList.BoxMode.BoxID",
@@ -1068,7 +1062,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
                             "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
                             "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
                             "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
-                            "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""
+                            "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""
                         }
                     }
                 ,true),     // GetCurrentCommandList対応API(Array取得対応済み)

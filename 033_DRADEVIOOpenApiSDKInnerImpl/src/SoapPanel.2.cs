@@ -81,6 +81,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 				),
             //----------------------------------------------------------------------
             // 2 DEVPANEL_REQUESTADDRLIST_CALLBACK
+            // (an address of the 3.x proxies has no OriginalImage, OriginalOrientation or ImageAdjust)
             //----------------------------------------------------------------------
             new Command(
 					"DEVPANEL_REQUESTADDRLIST_CALLBACK", //Spec114057
@@ -97,29 +98,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 							"cAddressList.AddressCell.Name" , //1 * N
 							"cAddressList.AddressCell.FaxSetup.FileFormEnum" , //1 * N
 							"cAddressList.AddressCell.FaxSetup.ResolutionFaxEnum", //1 * N
-							"cAddressList.AddressCell.FaxSetup.ImageQualityEnum", //1 * N
-							"cAddressList.AddressCell.FaxSetup.GroundAdjustFlag" , //1 * N
-							"cAddressList.AddressCell.FaxSetup.DirectionModeEnum" , //1 * N
-							"cAddressList.AddressCell.FaxSetup.vGroundAdjust" , //1 * N
-							"cAddressList.AddressCell.FaxSetup.vSharpness" , //1 * N
 							"cAddressList.AddressCell.ScanSetup.FileFormEnum" , //1 * N
 							"cAddressList.AddressCell.ScanSetup.ResolutionScanEnum" , //1 * N
-							"cAddressList.AddressCell.ScanSetup.ImageQualityEnum" , //1 * N
-							"cAddressList.AddressCell.ScanSetup.ColorEnum" , //1 * N
-							"cAddressList.AddressCell.ScanSetup.GroundAdjustFlag" , //1 * N
-							"cAddressList.AddressCell.ScanSetup.DirectionModeEnum" , //1 * N
-							"cAddressList.AddressCell.ScanSetup.vGroundAdjust" //1 * N
+							"cAddressList.AddressCell.ScanSetup.ColorEnum" //1 * N
 						},
 						{ "",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
 							"",
 							"",
 						    "",
@@ -140,29 +123,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 							"AddressInfoList.AddressInfo.Name" , //1 * N
 							"AddressInfoList.AddressInfo.ScanConfiguration.FileFormat" , //1 * N
 							"AddressInfoList.AddressInfo.ScanConfiguration.Resolution.Type", //1 * N
-							"AddressInfoList.AddressInfo.ScanConfiguration.OriginalImage.Type", //1 * N
-							"AddressInfoList.AddressInfo.JobCommonConfiguration.ImageAdjust.AutoExpo", //1 * N
-							"AddressInfoList.AddressInfo.ScanConfiguration.OriginalOrientation.Direction" , //1 * N
-							"AddressInfoList.AddressInfo.JobCommonConfiguration.ImageAdjust.BackGroundDensity" , //1 * N
-							"AddressInfoList.AddressInfo.JobCommonConfiguration.ImageAdjust.Sharpness" , //1 * N
 							"AddressInfoList.AddressInfo.ScanConfiguration.FileFormat" , //1 * N
 							"AddressInfoList.AddressInfo.ScanConfiguration.Resolution.Type" , //1 * N
-							"AddressInfoList.AddressInfo.ScanConfiguration.OriginalImage.Type" , //1 * N
-							"AddressInfoList.AddressInfo.JobCommonConfiguration.ColorInfo.Mode" , //1 * N
-							"AddressInfoList.AddressInfo.JobCommonConfiguration.ImageAdjust.AutoExpo" , //1 * N
-							"AddressInfoList.AddressInfo.ScanConfiguration.OriginalOrientation.Direction" , //1 * N
-							"AddressInfoList.AddressInfo.JobCommonConfiguration.ImageAdjust.BackGroundDensity" //1 * N
+							"AddressInfoList.AddressInfo.JobCommonConfiguration.ColorInfo.Mode" //1 * N
 						},
 						{ "",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
-							"",
 							"",
 							"",
 						    "",
@@ -409,10 +374,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 			{
 				throw new SoapException(SoapException.ErrorCode.ERR_PORTNO, null);
 			}
-			// The requests are read into (and answered from) the Outer's event arguments, which
-			// ProcessDevReq takes from the Outer's assembly: their name space is the Outer's too.
-			strInStructNameSpace = outerImpl.GetType().Namespace + ".Struct.";
-			strOutStructNameSpace = strInStructNameSpace;
 			m_lPortNo = lPortNo;
 			return objDevReqServer.start(m_lPortNo, SdkSoapBase.connectionInfo.GetIsSSL(m_iRootObjHash));
 		}

@@ -21,11 +21,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 	/// request is read whole (header and CONTENT-LENGTH body) and handed as text to the receive
 	/// callback; the text the callback returns is the complete HTTP reply. An empty reply means the
 	/// request could not be answered, and the device gets "500". A start with SSL serves HTTPS with
-	/// the certificate and RSA private key of the certificate file (PEM); the SSL library path is kept.
+	/// the certificate and RSA private key of the certificate file (PEM).
 	/// </summary>
 	public class DevreqServer
 	{
-		private string m_strSslDllPath;
 		private string m_strLogPath;
 		private string m_strCertificateFilePath;
 		private Receive_CallBack m_cbReceive;
@@ -38,7 +37,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
 		public DevreqServer(string sslDllPath)
 		{
-			m_strSslDllPath = sslDllPath;
 		}
 
 		public void SetLogPath(string path)

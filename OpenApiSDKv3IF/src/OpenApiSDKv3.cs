@@ -3,7 +3,6 @@
 ///@brief inner objects, command dispatch and event delivery of OpenApiSDKv3
 
 using System;
-using System.Reflection;
 using CYREVEL.Win32;
 using DRADEVIO.OpenApiSDK.Inner.Impl;
 using DRADEVIO.OpenApiSDK.util;
@@ -117,22 +116,10 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
             }
             catch (Exception e)
             {
-                while ((e is TargetInvocationException) && (e.InnerException != null))
-                {
-                    e = e.InnerException;
-                }
-                m_debugLog.OutputFormattedDebugString(cmd + ": " + e.Message);
-                code = (e is SoapException) ? ((SoapException)e).Code : (int)SoapException.ErrorCode.SOAPERR_INNER;
+                code = m_events.InnerErrorCode(e);
             }
             errcode = (int)DRADEVIO.OpenApiSDKv2.Outer.OpenApiSDKv2.ConvInnerErr2APPErr(code);
             return errcode;
-        }
-
-        /// @fn private bool Done(int errcode)
-        /// @brief Return value of the methods that return a bool: true when the request was done.
-        private static bool Done(int errcode)
-        {
-            return errcode == (int)V2.eComErrorCode.ERR_NO_ERROR;
         }
         #endregion
 
@@ -165,7 +152,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         {
             int ignored = 0;
             Run(m_panel, "DevPanel_End", "DevPanel_End", new object[1], new object[1], ref ignored);
-            return Done(Run(m_connect, "DisConnect", "DisConnect", new object[1], new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_connect, "DisConnect", "DisConnect", new object[1], new object[1], ref errcode));
         }
 
         /// @fn public int Login(cLoginInf InputData, ref cLoginOPData OutputData, ref Int32 errcode)
@@ -181,7 +168,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// @fn public bool Logout(ref Int32 errcode)
         public bool Logout(ref Int32 errcode)
         {
-            return Done(Run(m_connect, "Logout", "Logout", new object[1], new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_connect, "Logout", "Logout", new object[1], new object[1], ref errcode));
         }
         #endregion
     }

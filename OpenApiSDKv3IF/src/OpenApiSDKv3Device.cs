@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
             object[] arrInput = { InputData, ParaInf };
             Run(m_device, "Set_SMime", "Set_SMime", arrInput, new object[1], ref errcode);
             ParaInf = (cSetSMime)arrInput[1];
-            return Done(errcode);
+            return m_events.DetectReturnBlCode(errcode);
         }
 
         /// @fn public int Get_PrinterEncryption_Setting(ref cPrinterEncryptionSetting OutputData, ref cPrinterEncryptionSetting ParaInf, ref Int32 errcode)
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// @fn public bool Set_AuthDevice_Setting(cSetAuthDeviceSettingIPData InputData, ref Int32 errcode)
         public bool Set_AuthDevice_Setting(cSetAuthDeviceSettingIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_device, "Set_AuthDevice_Setting", "Set_AuthDevice_Setting", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_device, "Set_AuthDevice_Setting", "Set_AuthDevice_Setting", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public bool Set_AuthPermanent_Setting(cSetAuthPermanentSettingIPData InputData, ref Int32 errcode)
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// InputData.SetAuthInf.AuthMode.ServerSetting.DefaultServer is not 0.
         public bool Set_AuthPermanent_Setting(cSetAuthPermanentSettingIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_device, "Set_AuthPermanent_Setting", "Set_AuthPermanent_Setting", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_device, "Set_AuthPermanent_Setting", "Set_AuthPermanent_Setting", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public bool Set_AuthServer_Setting(cSetAuthServerSettingIPData InputData, ref Int32 errcode)
@@ -66,7 +66,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// InputData.SetAuthServerInf.DefaultServer is not 0.
         public bool Set_AuthServer_Setting(cSetAuthServerSettingIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_device, "Set_AuthServer_Setting", "Set_AuthServer_Setting", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_device, "Set_AuthServer_Setting", "Set_AuthServer_Setting", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public int Get_HeaderFooterInf(ref cHeaderFooterInf OutputData, ref cHeaderFooterInf ParaInf, ref Int32 errcode)
@@ -92,7 +92,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// @fn public bool Set_Program_PageName(cSetProgramPageNameIPData InputData, ref Int32 errcode)
         public bool Set_Program_PageName(cSetProgramPageNameIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_device, "Set_Program_PageName", "Set_Program_PageName", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_device, "Set_Program_PageName", "Set_Program_PageName", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public int Get_AuditLogStatus(ref cLogStatus OutputData, ref cLogStatus ParaInf, ref Int32 errcode)
@@ -105,7 +105,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// @brief Sets the web service settings; names and texts left null are not sent.
         public bool SetNetwork_WebService(cSetNetworkSettingIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_device, "SetNetwork_WebService", "SetNetwork_WebService", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_device, "SetNetwork_WebService", "SetNetwork_WebService", new object[] { InputData }, new object[1], ref errcode));
         }
         #endregion
 
@@ -114,20 +114,20 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// @brief Sends a print file to the device's raw port.
         public bool Print_File(V2.cPrintFileIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_raw, null, "Print_File", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_raw, null, "Print_File", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public bool DevPanel_Start(Int64 PortNo, ref Int32 errcode)
         /// @brief Starts the server the device calls for panel applications (raised as the Panel*Callback events).
         public bool DevPanel_Start(Int64 PortNo, ref Int32 errcode)
         {
-            return Done(Run(m_panel, "DevPanel_Start", "DevPanel_Start", new object[] { PortNo }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_panel, "DevPanel_Start", "DevPanel_Start", new object[] { PortNo }, new object[1], ref errcode));
         }
 
         /// @fn public bool DevPanel_End(ref Int32 errcode)
         public bool DevPanel_End(ref Int32 errcode)
         {
-            return Done(Run(m_panel, "DevPanel_End", "DevPanel_End", new object[1], new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_panel, "DevPanel_End", "DevPanel_End", new object[1], new object[1], ref errcode));
         }
         #endregion
     }

@@ -68,6 +68,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
 
         /// @fn public int Get_UserLog(cGetUserLogIPData InputData, ref cGetUserLogOPData OutputData, ref Int32 errcode)
         /// @brief The operation log of the device's users.
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no GetUserLog operation.
         public int Get_UserLog(V2.cGetUserLogIPData InputData, ref V2.cGetUserLogOPData OutputData, ref Int32 errcode)
         {
             object[] arrOutput = { OutputData.UserLog, OutputData.UserLogParaInf };
@@ -82,56 +83,61 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// @fn public bool Delete_Job(cDeleteJobIPData InputData, ref Int32 errcode)
         public bool Delete_Job(V2.cDeleteJobIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_job, "Delete_Job", "Delete_Job", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, "Delete_Job", "Delete_Job", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public bool Delete_Job_historyList(ref Int32 errcode)
         public bool Delete_Job_historyList(ref Int32 errcode)
         {
-            return Done(Run(m_job, null, "Delete_Job_historyList", new object[1], new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, null, "Delete_Job_historyList", new object[1], new object[1], ref errcode));
         }
 
         /// @fn public bool Change_Job_Priority(cChangeJobPriorityIPData InputData, ref Int32 errcode)
         public bool Change_Job_Priority(cChangeJobPriorityIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_job, null, "Change_Job_Priority", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, null, "Change_Job_Priority", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public bool Hold_Job(Int64 JobID, ref Int32 errcode)
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no HoldJob operation.
         public bool Hold_Job(Int64 JobID, ref Int32 errcode)
         {
-            return Done(Run(m_job, null, "Hold_Job", new object[] { JobID }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, null, "Hold_Job", new object[] { JobID }, new object[1], ref errcode));
         }
 
         /// @fn public bool Release_HoldJob(Int64 JobID, ref Int32 errcode)
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no ReleaseHoldJob operation.
         public bool Release_HoldJob(Int64 JobID, ref Int32 errcode)
         {
-            return Done(Run(m_job, null, "Release_HoldJob", new object[] { JobID }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, null, "Release_HoldJob", new object[] { JobID }, new object[1], ref errcode));
         }
 
         /// @fn public bool Start_Job(Int64 JobID, ref Int32 errcode)
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no StartJob operation.
         public bool Start_Job(Int64 JobID, ref Int32 errcode)
         {
-            return Done(Run(m_job, null, "Start_Job", new object[] { JobID }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, null, "Start_Job", new object[] { JobID }, new object[1], ref errcode));
         }
 
         /// @fn public bool SetEnd_AllPage(cSetEndAllPageIPData InputData, ref Int32 errcode)
         /// @brief Ends the input of a job's pages (ForceEndJobCause None), or ends the job.
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no SetEndAllPage operation.
         public bool SetEnd_AllPage(V2.cSetEndAllPageIPData InputData, ref Int32 errcode)
         {
-            return Done(Run(m_job, "SetEnd_AllPage", "SetEnd_AllPage", new object[] { InputData }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, "SetEnd_AllPage", "SetEnd_AllPage", new object[] { InputData }, new object[1], ref errcode));
         }
 
         /// @fn public bool SetJobIDReport(bool Enable, bool OverWrite, ref Int32 errcode)
         /// @brief Starts (or stops) the reports of job IDs, raised as JobIDCallback.
         public bool SetJobIDReport(bool Enable, bool OverWrite, ref Int32 errcode)
         {
-            return Done(Run(m_job, "SetJobIDReport", "SetJobIDReport", new object[] { Enable, OverWrite }, new object[1], ref errcode));
+            return m_events.DetectReturnBlCode(Run(m_job, "SetJobIDReport", "SetJobIDReport", new object[] { Enable, OverWrite }, new object[1], ref errcode));
         }
         #endregion
 
         #region Job registration
         /// @fn public int Regist_Job_Copy(cRegistJobCopyIPData InputData, ref cRegistJobCopyOPData OutputData, ref Int32 errcode)
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no SetJob operation.
         public int Regist_Job_Copy(cRegistJobCopyIPData InputData, ref cRegistJobCopyOPData OutputData, ref Int32 errcode)
         {
             object[] arrInput = { InputData, OutputData.CopyJobParaInf };
@@ -143,6 +149,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         }
 
         /// @fn public int Regist_Job_Scan(cRegistJobScanIPData InputData, ref cRegistJobScanOPData OutputData, ref Int32 errcode)
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no SetJob operation.
         public int Regist_Job_Scan(cRegistJobScanIPData InputData, ref cRegistJobScanOPData OutputData, ref Int32 errcode)
         {
             object[] arrInput = { InputData, OutputData.ScanJobParaInf };
@@ -154,6 +161,7 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         }
 
         /// @fn public int Regist_Job_FAX(cRegistJobFAXIPData InputData, ref cRegistJobFAXOPData OutputData, ref Int32 errcode)
+        /// On an OpenAPI-3.x connection it ends in ERR_SDKINNER: the 3.x proxies have no SetJob operation.
         public int Regist_Job_FAX(cRegistJobFAXIPData InputData, ref cRegistJobFAXOPData OutputData, ref Int32 errcode)
         {
             object[] arrInput = { InputData, OutputData.FAXJobParaInf };

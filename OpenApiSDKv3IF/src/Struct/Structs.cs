@@ -1,10 +1,22 @@
 ///@file Structs.cs
 ///
 ///@brief the inputs and outputs of the OpenApiSDKv3 methods that hold the structs of the
-/// OpenAPI-3.x commands, and the event arguments of the device panel requests
+/// OpenAPI-3.x commands
 
 using System;
+using System.Runtime.CompilerServices;
 using DRADEVIO.OpenApiSDKv2.Outer.Struct;
+
+// SoapPanel reads a device panel request into its event arguments, and answers it from them,
+// by type name in the assembly of the Outer: there they are the v2 Outer's.
+[assembly: TypeForwardedTo(typeof(cEventArgs_DevPanel_RequestConnect))]
+[assembly: TypeForwardedTo(typeof(cEventArgs_DevPanel_RequestDisconnect))]
+[assembly: TypeForwardedTo(typeof(cEventArgs_DevPanel_RequestAddrList))]
+[assembly: TypeForwardedTo(typeof(cEventArgs_DevPanel_AddrIndexList))]
+[assembly: TypeForwardedTo(typeof(cEventArgs_DevPanel_AddrSetupScrn))]
+[assembly: TypeForwardedTo(typeof(cAddressList))]
+[assembly: TypeForwardedTo(typeof(cAppAddrIndexList))]
+[assembly: TypeForwardedTo(typeof(cSetupScrn))]
 
 namespace DRADEVIO.OpenApiSDKv3.Outer.Struct
 {
@@ -126,29 +138,5 @@ namespace DRADEVIO.OpenApiSDKv3.Outer.Struct
     {
         Abbr,
         ProgramKey
-    }
-
-    /// <summary>
-    /// The event arguments of the device panel requests (SoapPanel builds them from the Outer's
-    /// assembly): the v2 Outer's.
-    /// </summary>
-    public class cEventArgs_DevPanel_RequestConnect : DRADEVIO.OpenApiSDKv2.Outer.Struct.cEventArgs_DevPanel_RequestConnect
-    {
-    }
-
-    public class cEventArgs_DevPanel_RequestDisconnect : DRADEVIO.OpenApiSDKv2.Outer.Struct.cEventArgs_DevPanel_RequestDisconnect
-    {
-    }
-
-    public class cEventArgs_DevPanel_RequestAddrList : DRADEVIO.OpenApiSDKv2.Outer.Struct.cEventArgs_DevPanel_RequestAddrList
-    {
-    }
-
-    public class cEventArgs_DevPanel_AddrIndexList : DRADEVIO.OpenApiSDKv2.Outer.Struct.cEventArgs_DevPanel_AddrIndexList
-    {
-    }
-
-    public class cEventArgs_DevPanel_AddrSetupScrn : DRADEVIO.OpenApiSDKv2.Outer.Struct.cEventArgs_DevPanel_AddrSetupScrn
-    {
     }
 }

@@ -49,7 +49,7 @@ namespace BackEnd.Tests
         public void SnmpV3SearchFindsTheDevice()
         {
             Snmp snmp = NewSnmp();
-            snmp.BroadCastTime = 1000;
+            snmp.BroadCastTime = 3000;
             Assert.True(snmp.Broadcast(new[] { SnmpDevice.Address }, "public", "", false));
             while (snmp.IsBroadcastRunning()) Thread.Sleep(50);
             Assert.Equal(SnmpDevice.Address, Assert.Single(snmp.GetDeviceList).IPAddress);

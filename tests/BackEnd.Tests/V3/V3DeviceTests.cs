@@ -54,25 +54,36 @@ namespace BackEnd.Tests
             Assert.Equal("5 Draft", stamp.HeaderFooterID + " " + stamp.HeaderFooterName);
         }
 
+        // The device's panel requests reach the callbacks; the answers carry what they set (a login ticket, an address list).
         [Fact]
-        public void PanelRequestIsAnsweredThroughTheCallback()
+        public void PanelRequestsAreAnsweredThroughTheCallbacks()
         {
             int err = 0;
             int port = StandInDevice.FreePort();
             string seen = null;
             DEVPANEL_REQUESTCONNECT_CALLBACK connect = (s, e) => { seen = e.ID; e.loginTicket = "T-" + e.ID; e.errcode = 0; return 0; };
+            DEVPANEL_REQUESTADDRLIST_CALLBACK addresses = (s, e) =>
+            {
+                e.AddrLst = new V2.cAddressList { AddressNum = 2, AddressCell = new[] { new V2.cAddressCell { Identify = 7, Name = "Sales" }, new V2.cAddressCell { Identify = 8, Name = "Support" } } };
+                return 0;
+            };
             d.Sdk.PanelConnectCallback += connect;
+            d.Sdk.PanelAddrCallback += addresses;
             try
             {
                 Assert.True(d.Sdk.DevPanel_Start(port, ref err), "start " + err);
-                string answer = d.Control("devreq/ConnectApp?port=" + port + "&ns=http://www.dradevio.com/service/OpenAPI-3-2", "<v><ApplicationNo>3</ApplicationNo><ID>user1</ID><Password>pw</Password></v>");
-                Assert.Contains(">T-user1</SessionID>", answer);
+                string devreq = "devreq/{0}?port=" + port + "&ns=http://www.dradevio.com/service/OpenAPI-3-2";
+                Assert.Contains(">T-user1</SessionID>", d.Control(string.Format(devreq, "ConnectApp"), "<v><ApplicationNo>3</ApplicationNo><ID>user1</ID><Password>pw</Password></v>"));
                 Assert.Equal("user1", seen);
+                string answer = d.Control(string.Format(devreq, "GetApplicationAddressInfo"), "<v><SessionID>T-user1</SessionID><CategoryNo>4</CategoryNo><BlockNo>1</BlockNo></v>");
+                Assert.Contains("<Index>7</Index><Name>Sales</Name>", answer);
+                Assert.Contains("<Index>8</Index><Name>Support</Name>", answer);
                 Assert.True(d.Sdk.DevPanel_End(ref err));
             }
             finally
             {
                 d.Sdk.PanelConnectCallback -= connect;
+                d.Sdk.PanelAddrCallback -= addresses;
             }
         }
 

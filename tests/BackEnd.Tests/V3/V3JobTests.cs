@@ -66,6 +66,22 @@ namespace BackEnd.Tests
             Assert.Equal("srv3", status.JobStatus.JobCommonMode.ServerName);
         }
 
+        // The mode the device holds for a job, with an entry in each destination list.
+        [Fact]
+        public void JobModeOfAJob()
+        {
+            d.Control("state/JobMode", "<v><JobCommonConfiguration><JobInfo><JobName>weekly</JobName></JobInfo></JobCommonConfiguration><SendConfiguration><MultiAddressInfo>"
+                + "<EmailMode><ToList><To>a@example.com</To></ToList></EmailMode><BoxModeList><BoxMode><Name>box</Name><BoxID>3</BoxID></BoxMode></BoxModeList>"
+                + "<FaxMode><PhoneNumberList><PhoneNumber>0123</PhoneNumber></PhoneNumberList></FaxMode><FtpServerModeList><FtpServerMode><Address>ftp.example.com</Address></FtpServerMode></FtpServerModeList>"
+                + "<SmbModeList><SmbMode><Host>smb1</Host></SmbMode></SmbModeList><AbbrNoList><AbbrNo>5</AbbrNo></AbbrNoList><SipFaxMode><PhoneNumberList><PhoneNumber>0456</PhoneNumber></PhoneNumberList></SipFaxMode>"
+                + "<IPAddressFaxModeList><IPAddressFaxMode><Host>fax1</Host></IPAddressFaxMode></IPAddressFaxModeList><IfaxMode><ToList><To>i@example.com</To></ToList></IfaxMode>"
+                + "<WebDavModeList><WebDavMode><Address>dav1</Address></WebDavMode></WebDavModeList></MultiAddressInfo></SendConfiguration></v>");
+            int err = 0;
+            var mode = new cGetJobModeOPData();
+            Assert.Equal(1, d.Sdk.Get_Job_Mode(new V2.cGetJobModeIPData { JobID = 12 }, ref mode, ref err));
+            Assert.Equal("weekly", mode.GetJobModeInf.JobCommonConfiguration.JobInfo.JobName);
+        }
+
         [Fact]
         public void PriorityAndDeleteOfAJob()
         {

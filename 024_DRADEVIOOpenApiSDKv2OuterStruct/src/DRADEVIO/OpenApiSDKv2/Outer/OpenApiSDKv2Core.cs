@@ -13,7 +13,7 @@ using DRADEVIO.OpenApiSDKv2.Inner.Connect;
 using DRADEVIO.OpenApiSDKv2.Inner.Impl;
 using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 
-// The OpenAPI-3.x Outer converts its inner codes with ConvInnerErr2APPErr.
+// The OpenAPI-3.x Outer shares the code rules: InnerErrorCode, ConvInnerErr2APPErr and DetectReturnBlCode.
 [assembly: InternalsVisibleTo("OpenApiSDKv3IF")]
 
 namespace DRADEVIO.OpenApiSDKv2.Outer
@@ -177,9 +177,9 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
             }
         }
 
-        /// @fn private int InnerErrorCode(Exception e)
+        /// @fn internal int InnerErrorCode(Exception e)
         /// @brief The code of an inner exception; other exceptions are inner errors.
-        private int InnerErrorCode(Exception e)
+        internal int InnerErrorCode(Exception e)
         {
             while ((e is TargetInvocationException) && (e.InnerException != null))
             {
@@ -308,9 +308,9 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
             return errcode;
         }
 
-        /// @fn private bool DetectReturnBlCode(int errcode)
+        /// @fn internal bool DetectReturnBlCode(int errcode)
         /// @brief Return value of the methods that return a bool: true when the request was done.
-        private bool DetectReturnBlCode(int errcode)
+        internal bool DetectReturnBlCode(int errcode)
         {
             return ((int)eOutputDef.eNO_ERR == errcode) || ((int)eOutputDef.eERROR_ONLY_OPERATE_NOT_READY == errcode);
         }
