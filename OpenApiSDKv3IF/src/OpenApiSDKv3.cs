@@ -127,9 +127,15 @@ namespace DRADEVIO.OpenApiSDKv3.Outer
         /// @fn public void PutEventResult(string cmd, object[] objIn, object[] objOut)
         /// @brief Called by the inner objects with the result of an event (JOBID_CALLBACK, the
         /// DEVPANEL_* requests); raises the matching event. A device panel request is answered with
-        /// its event arguments as the application filled them (objOut).
+        /// its event arguments as the application filled them (objOut). SoapPanel hands a panel
+        /// request's result as 0 when it read the request and -1 when it could not; these become
+        /// the inner codes the v2 Outer reads (SOAPERR_OK, SOAPERR_CONNECTION).
         public void PutEventResult(string cmd, object[] objIn, object[] objOut)
         {
+            if (cmd.StartsWith("DEVPANEL_"))
+            {
+                objIn[1] = Convert.ToInt32(objIn[1]) == 0 ? (int)SoapException.ErrorCode.SOAPERR_OK : (int)SoapException.ErrorCode.SOAPERR_CONNECTION;
+            }
             m_events.PutEventResult(cmd, objIn, objOut);
         }
         #endregion

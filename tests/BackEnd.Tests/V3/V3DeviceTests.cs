@@ -61,9 +61,11 @@ namespace BackEnd.Tests
             int err = 0;
             int port = StandInDevice.FreePort();
             string seen = null;
+            int addrErr = -1;
             DEVPANEL_REQUESTCONNECT_CALLBACK connect = (s, e) => { seen = e.ID; e.loginTicket = "T-" + e.ID; e.errcode = 0; return 0; };
             DEVPANEL_REQUESTADDRLIST_CALLBACK addresses = (s, e) =>
             {
+                addrErr = e.errcode;
                 e.AddrLst = new V2.cAddressList { AddressNum = 2, AddressCell = new[] { new V2.cAddressCell { Identify = 7, Name = "Sales" }, new V2.cAddressCell { Identify = 8, Name = "Support" } } };
                 return 0;
             };
@@ -78,6 +80,7 @@ namespace BackEnd.Tests
                 string answer = d.Control(string.Format(devreq, "GetApplicationAddressInfo"), "<v><SessionID>T-user1</SessionID><CategoryNo>4</CategoryNo><BlockNo>1</BlockNo></v>");
                 Assert.Contains("<Index>7</Index><Name>Sales</Name>", answer);
                 Assert.Contains("<Index>8</Index><Name>Support</Name>", answer);
+                Assert.Equal((int)V2.eComErrorCode.ERR_NO_ERROR, addrErr);
                 Assert.True(d.Sdk.DevPanel_End(ref err));
             }
             finally
