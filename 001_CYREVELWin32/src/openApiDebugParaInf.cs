@@ -141,7 +141,7 @@ namespace CYREVEL.Win32
             else
             {
                 // Only public instance fields are walked; properties are ignored.
-                FieldInfo[] fieldInfoArray = t.GetFields();
+                FieldInfo[] fieldInfoArray = t.GetFields(BindingFlags.Public | BindingFlags.Instance);
 
                 foreach (FieldInfo item in fieldInfoArray)
                 {
