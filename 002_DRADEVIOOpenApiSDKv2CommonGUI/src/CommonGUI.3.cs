@@ -487,9 +487,9 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 			#region Make FAX Setting GUI
 			string xpath = "";
 			System.Xml.XmlElement docRoot = doc.DocumentElement;
+			System.Xml.XmlNamespaceManager nsManager = new System.Xml.XmlNamespaceManager(doc.NameTable);
 			#region Document File --> Control Setting
 			try {
-				System.Xml.XmlNamespaceManager nsManager = new System.Xml.XmlNamespaceManager(doc.NameTable);
 				System.Xml.XmlNode sourceNode;
 				// In a SOAP envelope, the request element must be the first child of Body and must
 				// be named strAppname; otherwise the dialog is not shown and false is returned.
@@ -509,9 +509,9 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 					}
 					nsManager.AddNamespace(sourceNode.FirstChild.Prefix, sourceNode.FirstChild.NamespaceURI);
 					// The ProgramKey level is added here only when strAppname is
-					// "AppReqSetProgramKey". Rows mapped under ProgramKey in the service
+					// "SetProgramKey". Rows mapped under ProgramKey in the service
 					// description are then read relative to that node.
-					if (strAppname == "AppReqSetProgramKey") {
+					if (strAppname == "SetProgramKey") {
 						xpath = xpath + "/" + sourceNode.FirstChild.Name + "/ProgramKey";
 					} else {
 						xpath = xpath + "/" + sourceNode.FirstChild.Name;
@@ -534,7 +534,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 					// Row keys are dotted paths relative to the request element, e.g.
 					// "ScanConfiguration.Bind.Auto" becomes ".../ScanConfiguration/Bind/Auto". A
 					// value is only read when the node's first child is text.
-					sourceNode = docRoot.SelectSingleNode(xpath + "/" + strGUI2DataConv[j, 0].Replace(".", "/"));
+					sourceNode = docRoot.SelectSingleNode(xpath + "/" + strGUI2DataConv[j, 0].Replace(".", "/"), nsManager);
 					if ((sourceNode != null)
 						&& (sourceNode.HasChildNodes)
 						&& (sourceNode.ChildNodes[0].NodeType == System.Xml.XmlNodeType.Text)) {
@@ -558,7 +558,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 							|| (strGUIAdvanceConv[j, 0] == "")) {
 							continue;
 						}
-						sourceNode = docRoot.SelectSingleNode(xpath + "/" + strGUIAdvanceConv[j, 0].Replace(".", "/"));
+						sourceNode = docRoot.SelectSingleNode(xpath + "/" + strGUIAdvanceConv[j, 0].Replace(".", "/"), nsManager);
 						if (sourceNode != null) {
 							if ((sourceNode.HasChildNodes)
 								&& (sourceNode.ChildNodes[0].NodeType == System.Xml.XmlNodeType.Text)) {
@@ -644,7 +644,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 							+ "\n");
 						}
 						System.Xml.XmlNode targetNode =
-										docRoot.SelectSingleNode(xpath + "/" + strGUI2DataConv[j, 0].Replace(".", "/"));
+										docRoot.SelectSingleNode(xpath + "/" + strGUI2DataConv[j, 0].Replace(".", "/"), nsManager);
 						if (targetNode != null) {
 							#region DocumentSettingNode Chk
 							if (targetNode.HasChildNodes) {
@@ -670,7 +670,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 						} else {
 							// A node missing from the request is created by setChild along the
 							// dotted path under xpath.
-							setChild(ref docRoot, ref doc, strGUI2DataConv[j, 0], strValue, xpath);
+							setChild(ref docRoot, ref doc, strGUI2DataConv[j, 0], strValue, xpath, nsManager);
 						}
 					}
 				}
@@ -705,7 +705,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 									bOriginalCkeckState = Convert.ToBoolean(strValue);
 								}
 								System.Xml.XmlNode targetNodeAdvance =
-												docRoot.SelectSingleNode(xpath + "/" + strGUIAdvanceConv[j, 0].Replace(".", "/"));
+												docRoot.SelectSingleNode(xpath + "/" + strGUIAdvanceConv[j, 0].Replace(".", "/"), nsManager);
 								if (targetNodeAdvance != null) {
 									#region AdvanceNode Chk
 									if (targetNodeAdvance.HasChildNodes) {
@@ -740,9 +740,9 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 												}
 											} else if (targetNodeAdvance.Name == "FrameErase") {
 												if (bOriginalCkeckChk) {
-													targetNodeAdvance.ChildNodes[0].Value = "true";
-												} else {
 													targetNodeAdvance.ChildNodes[0].Value = strValue;
+												} else {
+													targetNodeAdvance.ChildNodes[0].Value = "false";
 												}
 											} else if (targetNodeAdvance.Name == "Top") {
 												if (!bOriginalCkeckChk) {
@@ -772,7 +772,8 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI {
 											  ref doc,
 											  strGUIAdvanceConv[j, 0],
 											  strValue,
-											  xpath);
+											  xpath,
+											  nsManager);
 								}
 							}
 						}

@@ -315,9 +315,9 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 
 		#region Request XML
 		/// <summary>Creates the elements of a dotted path missing under the request element and sets the value.</summary>
-		private void setChild(ref XmlElement docRoot, ref XmlDocument doc, string strKey, string strValue, string xpath)
+		private void setChild(ref XmlElement docRoot, ref XmlDocument doc, string strKey, string strValue, string xpath, XmlNamespaceManager nsManager = null)
 		{
-			XmlNode parent = docRoot.SelectSingleNode(xpath);
+			XmlNode parent = docRoot.SelectSingleNode(xpath, nsManager);
 			if (parent == null) {
 				return;
 			}

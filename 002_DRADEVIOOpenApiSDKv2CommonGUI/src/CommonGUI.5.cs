@@ -73,13 +73,14 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 				strPath, strWsdlName, "Scan");
 
 			XmlElement docRoot = doc.DocumentElement;
-			string xpath = GetRequestXPath(doc, strAppname);
+			XmlNamespaceManager nsManager = new XmlNamespaceManager(doc.NameTable);
+			string xpath = GetRequestXPath(doc, strAppname, nsManager);
 			if (xpath == null) {
 				return false;
 			}
 			for (int i = 0; i < forms.Length; i++) {
 				string[,] table = guiObject[i] as string[,];
-				if ((table != null) && (LoadFormValues(docRoot, xpath, forms[i], table, i > 0) == 0) && (i > 0)) {
+				if ((table != null) && (LoadFormValues(docRoot, xpath, nsManager, forms[i], table, i > 0) == 0) && (i > 0)) {
 					scanMain.setShowControl(buttons[i], "Disable", "");
 				}
 			}
@@ -91,7 +92,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 			}
 			for (int i = 0; i < forms.Length; i++) {
 				if (guiObject[i] != null) {
-					SaveFormValues(doc, docRoot, xpath, forms[i], (string[,])guiObject[i]);
+					SaveFormValues(doc, docRoot, xpath, nsManager, forms[i], (string[,])guiObject[i]);
 				}
 			}
 			return true;
@@ -262,20 +263,20 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 		/// The XPath of the request element: the first child of a SOAP Body, which must be named
 		/// <paramref name="strAppname"/> (else null), or the element of that name anywhere.
 		/// </summary>
-		private static string GetRequestXPath(XmlDocument doc, string strAppname)
+		private static string GetRequestXPath(XmlDocument doc, string strAppname, XmlNamespaceManager nsManager)
 		{
 			XmlElement docRoot = doc.DocumentElement;
 			if (docRoot.LocalName != "Envelope") {
 				return "//" + strAppname;
 			}
-			XmlNamespaceManager nsManager = new XmlNamespaceManager(doc.NameTable);
 			nsManager.AddNamespace(docRoot.Prefix, docRoot.NamespaceURI);
 			string xpath = "//" + docRoot.Name + "/" + docRoot.Prefix + ":Body";
 			XmlNode body = docRoot.SelectSingleNode(xpath, nsManager);
 			if ((body == null) || (body.FirstChild == null) || (body.FirstChild.LocalName != strAppname)) {
 				return null;
 			}
-			return xpath + "/" + body.FirstChild.Name + ((strAppname == "AppReqSetProgramKey") ? "/ProgramKey" : "");
+			nsManager.AddNamespace(body.FirstChild.Prefix, body.FirstChild.NamespaceURI);
+			return xpath + "/" + body.FirstChild.Name + ((strAppname == "SetProgramKey") ? "/ProgramKey" : "");
 		}
 
 		/// <summary>
@@ -283,7 +284,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 		/// its "Auto" and "OFF" entries, OFF first. In a sub dialog a row missing from the request
 		/// is disabled. Returns the number of rows found in the request.
 		/// </summary>
-		private int LoadFormValues(XmlElement docRoot, string xpath, SettingForm form, string[,] table, bool bDisableAbsent)
+		private int LoadFormValues(XmlElement docRoot, string xpath, XmlNamespaceManager nsManager, SettingForm form, string[,] table, bool bDisableAbsent)
 		{
 			int iPresent = 0;
 			Dictionary<string, string> flags = new Dictionary<string, string>();
@@ -293,7 +294,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 				if ((key == "") || key.StartsWith("Dummy")) {
 					continue;
 				}
-				XmlNode node = docRoot.SelectSingleNode(xpath + "/" + key.Replace(".", "/"));
+				XmlNode node = docRoot.SelectSingleNode(xpath + "/" + key.Replace(".", "/"), nsManager);
 				if (node == null) {
 					if (bDisableAbsent) {
 						form.setShowControl(ctrl, "Disable", "");
@@ -328,10 +329,10 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 		/// <summary>
 		/// Writes one dialog's values into the request, creating missing elements. Auto and Enable
 		/// flags come from the list's entries, which leave the value row as it was. The erase rows
-		/// follow the fax dialog: erase off writes Top 0, erase on sets FrameErase and takes Top from
-		/// the frame or the top width.
+		/// follow the fax dialog: erase off writes Top 0 and FrameErase false, erase on takes FrameErase
+		/// from the frame radio and Top from the frame or the top width.
 		/// </summary>
-		private void SaveFormValues(XmlDocument doc, XmlElement docRoot, string xpath, SettingForm form, string[,] table)
+		private void SaveFormValues(XmlDocument doc, XmlElement docRoot, string xpath, XmlNamespaceManager nsManager, SettingForm form, string[,] table)
 		{
 			bool bErase = false;
 			bool bFrame = false;
@@ -356,7 +357,7 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 				} else if (name == "DuplexMode") {
 					value = (value == "Duplex") ? "true" : "false";
 				} else if (name == "FrameErase") {
-					value = bErase ? "true" : value;
+					value = bErase ? value : "false";
 				} else if (name == "Top") {
 					if (!bErase) {
 						value = "0";
@@ -366,9 +367,9 @@ namespace DRADEVIO.OpenApiSDKv2.CommonGUI
 				} else if (((value == "Auto") || (value.ToUpper() == "OFF")) && HasFlagRow(table, ctrl)) {
 					continue;
 				}
-				XmlNode node = docRoot.SelectSingleNode(xpath + "/" + key.Replace(".", "/"));
+				XmlNode node = docRoot.SelectSingleNode(xpath + "/" + key.Replace(".", "/"), nsManager);
 				if (node == null) {
-					setChild(ref docRoot, ref doc, key, value, xpath);
+					setChild(ref docRoot, ref doc, key, value, xpath, nsManager);
 				} else if (!node.HasChildNodes) {
 					node.AppendChild(doc.CreateTextNode(value));
 				} else if (node.ChildNodes[0].NodeType == XmlNodeType.Text) {

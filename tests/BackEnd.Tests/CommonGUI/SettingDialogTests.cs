@@ -80,6 +80,26 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void FaxSettingsReadAndWriteARequestInASoapEnvelope()
+        {
+            Error = null;
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>"
+                + FaxRequest("Tiff:Pdf:").OuterXml + "</s:Body></s:Envelope>");
+            object shown = null;
+            When("FaxReadingSetting", main =>
+            {
+                shown = Get<ComboBox>(main, "cmbResolution").SelectedItem;
+                Get<ComboBox>(main, "cmbResolution").SelectedItem = "SuperFine";
+                Press(main, "btnOK");
+            });
+            Assert.True(new CommonGUI().kmcomGuiOpenFaxSetting(Wsdl, Conflict, ref doc, App, "English"));
+            Assert.Null(Error);
+            Assert.Equal("Fine", shown);
+            Assert.Equal("SuperFine", Value(doc, "*/SetApplicationDocumentSetting/Fax/FaxResolution/Default"));
+        }
+
+        [Fact]
         public void BadFilesAndMasksAreRefusedBeforeTheDialogOpens()
         {
             XmlDocument doc = FaxRequest("Tiff:");
