@@ -185,6 +185,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.EventProcessor
 			catch(Exception ex)
 			{
 				debugLog.OutputFormattedDebugString("ExitAll()  NG: {0}", ex.Message);
+				return false;
 			}
 			return true;
 		}

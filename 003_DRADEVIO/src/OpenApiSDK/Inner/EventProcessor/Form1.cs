@@ -207,6 +207,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.EventProcessor
           catch (Exception e2)
           {
               debugLog.OutputFormattedDebugString("ExitAll()  NG: {0}", e2.Message);
+              return false;
           }
           return true;
       }
