@@ -81,8 +81,10 @@ namespace DRADEVIO.Framework.Infrastructure
             if (base.equalImple(server) == false)
                 return false;
 
-            // Login, password, proxy, anonymous and passive settings are not compared, so servers
-            // differing only in those count as equal.
+            // Login, password, proxy, anonymous and passive settings are compared as well.
+            if (id != ftpServer.id || pass != ftpServer.pass || proxy != ftpServer.proxy
+                || anony != ftpServer.anony || passive != ftpServer.passive)
+                return false;
             return true;
         }
 
