@@ -101,6 +101,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.EventProcessor
 			string names = "EventProcessor_" + portNo.ToString();
 			props.Add("name", names);
 			props.Add("port", portNo);
+			props.Add("rejectRemoteRequests", true);
 			BinaryServerFormatterSinkProvider provider = new BinaryServerFormatterSinkProvider();
 			provider.TypeFilterLevel = TypeFilterLevel.Full;
 			TcpChannel channel;
