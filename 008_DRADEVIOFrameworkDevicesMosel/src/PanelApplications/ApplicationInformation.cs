@@ -91,7 +91,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications {
             clone.PanelFirstScreen = this.PanelFirstScreen.Clone();
             clone.RightFaxNotifications = this.RightFaxNotifications.Clone();
             clone.FaxSetting = ((FaxSetupInformation)(this.FaxSetting.Clone()));
-            clone.ScanSetting = ((ScanSetupInformation)(this.ScanSetting));
+            clone.ScanSetting = ((ScanSetupInformation)(this.ScanSetting.Clone()));
             // Only the root screen may be null here.
             if ((Information.IsNothing(this.PanelRootScreen) == false)) {
                 clone.PanelRootScreen = this.PanelRootScreen.Clone();
