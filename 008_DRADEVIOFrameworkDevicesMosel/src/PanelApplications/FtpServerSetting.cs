@@ -63,12 +63,15 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications {
         }
         
         /// <summary>
-        /// The cast assumes server is an FtpServerSetting. ServerName and CertificationType are not
+        /// The cast assumes server is an FtpServerSetting. ServerName is not
         /// compared. The string Equals calls throw if this object's strings are null.
         /// </summary>
         protected override bool equalImple(ServerInformationBase server) {
             FtpServerSetting tgt = ((FtpServerSetting)(server));
             if ((tgt.CertificationMethod.Equals(this.CertificationMethod) == false)) {
+                return false;
+            }
+            if ((tgt.CertificationType.Equals(this.CertificationType) == false)) {
                 return false;
             }
             if ((tgt.DataTxAddress.Equals(this.DataTxAddress) == false)) {
