@@ -15,9 +15,9 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 
 		protected override bool equalImple(FileNotification notify)
 		{
-			// The cast assumes both sides are EmailNotification.
-			EmailNotification comp = (EmailNotification)notify;
-			if (!comp.ToAddress.Equals(ToAddress))
+			// A notification of another type is never equal to an EmailNotification.
+			EmailNotification comp = notify as EmailNotification;
+			if (comp == null || !comp.ToAddress.Equals(ToAddress))
 			{
 				return false;
 			}
