@@ -21,10 +21,9 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 
 		protected override bool equalImple(FileNotification notify)
 		{
-			// The cast assumes both sides are PrintNotification. Another subclass passed in throws
-			// InvalidCastException.
-			PrintNotification comp = (PrintNotification)notify;
-			if (!comp.Parameter.Equals(Parameter))
+			// Another subclass passed in is never equal to a PrintNotification.
+			PrintNotification comp = notify as PrintNotification;
+			if (comp == null || !comp.Parameter.Equals(Parameter))
 			{
 				return false;
 			}
@@ -66,9 +65,18 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 		
 		void setPortDataStatus()
 		{
-			// Parsed with Visual Basic conversion rules, so text that is not a number raises an
-			// exception instead of setting a status.
-			int data = Microsoft.VisualBasic.CompilerServices.IntegerType.FromString(Parameter);
+			// Parsed with Visual Basic conversion rules; text that is not a number is marked
+			// ErrorDataExist.
+			int data;
+			try
+			{
+				data = Microsoft.VisualBasic.CompilerServices.IntegerType.FromString(Parameter);
+			}
+			catch (Exception)
+			{
+				DataStatus = DataStatusTypes.ErrorDataExist;
+				return;
+			}
 			// A valid port is 1 to 65535. For example, "0" or "70000" is marked ErrorDataExist.
 			if ((data <= 0) || (data > 65535))
 			{
