@@ -21,7 +21,27 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         public SetupItemList Items
         {
             get { return list; }
-            set { list = value; }
+            set
+            {
+                if (list != null)
+                {
+                    list.AddItem -= new SetupItemList.AddItemEventHandler(this.addSetupItem);
+                    list.ClearItem -= new SetupItemList.ClearItemEventHandler(this.clearSetupItem);
+                    list.InsertItem -= new SetupItemList.InsertItemEventHandler(this.insertSetupItem);
+                    list.RemoveItem -= new SetupItemList.RemoveItemEventHandler(this.removeSetupItem);
+                    list.SetItem -= new SetupItemList.SetItemEventHandler(this.setSetupItem);
+                }
+                list = value;
+                schemaTable.Clear();
+                if (list != null)
+                {
+                    list.AddItem += new SetupItemList.AddItemEventHandler(this.addSetupItem);
+                    list.ClearItem += new SetupItemList.ClearItemEventHandler(this.clearSetupItem);
+                    list.InsertItem += new SetupItemList.InsertItemEventHandler(this.insertSetupItem);
+                    list.RemoveItem += new SetupItemList.RemoveItemEventHandler(this.removeSetupItem);
+                    list.SetItem += new SetupItemList.SetItemEventHandler(this.setSetupItem);
+                }
+            }
         }
         /// <summary>
         /// 装置APIライブラリに通知するXML記述のスキーマ名を表します
@@ -163,6 +183,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
         protected override PanelScreenBase getCloneInstance()
         {
             SetupChildScreen scrn = (SetupChildScreen)this.MemberwiseClone();
+            scrn.schemaTable = new Hashtable();
 
             // The item list is deep-copied, so editing the clone's items does not change this
             // screen.
