@@ -30,7 +30,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelShared
 
             comp = null;
 
-            if (!this.equalsImple(scrn)) return false;
+            if (!base.equalsImple(scrn)) return false;
 
             return true;
         }
