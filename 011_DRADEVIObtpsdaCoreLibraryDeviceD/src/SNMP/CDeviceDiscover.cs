@@ -87,6 +87,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP
 		public void Execute()
 		{
 			m_Canceled = false;
+			m_SettingIndex = 0;
 			startDiscover();
 		}
 

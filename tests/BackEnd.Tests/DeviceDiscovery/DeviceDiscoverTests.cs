@@ -64,6 +64,20 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ASecondExecuteSearchesAgain()
+        {
+            CDeviceDiscover discover = Discover(1);
+            discover.Execute();
+            Assert.True(ended.WaitOne(30000));
+            ended.Reset();
+            lock (events) events.Clear();
+            discover.Execute();
+            Assert.True(ended.WaitOne(30000));
+            Assert.Equal(3, events.Count);
+            Assert.Equal(SnmpDevice.Address, events[0].DiscoveredDevice.SearchedAddress);
+        }
+
+        [Fact]
         public void CancelSearchEndsTheRunAtOnce()
         {
             CDeviceDiscover discover = Discover(60);
