@@ -82,8 +82,8 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP
 			m_SnmpDevice.SnmpV3UdpPort = m_SnmpSetting.Port;
 			m_SnmpDevice.IsSearchedSnmpV3 = m_SnmpSetting.IsSnmpV3;
 
-			// Only the first five reads below use SNMPv3 credentials. All later reads go out with
-			// the community name, even when the setting is SNMPv3.
+			// When the setting is SNMPv3, every read below uses the discovery user name and
+			// context name instead of the community name.
 			string community = m_SnmpSetting.CommunityName;
 			if (m_SnmpSetting.IsSnmpV3)
 			{
@@ -110,18 +110,18 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP
 				m_SnmpDevice.MacAddress = m_SnmpDevice.MacAddress.Replace('.', ':');
 
 			// This OID is the same as OID_KM_IPADDRESS.
-			m_SnmpDevice.IpV4Address = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_IPV4);
-			m_SnmpDevice.SmbHostName = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_SMBHOSTNAME);
-			m_SnmpDevice.IPv6Global = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_IPV6GLOBAL);
-			m_SnmpDevice.IPv6Local = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_IPV6LOCAL);
+			m_SnmpDevice.IpV4Address = readOid(OID_IPV4);
+			m_SnmpDevice.SmbHostName = readOid(OID_SMBHOSTNAME);
+			m_SnmpDevice.IPv6Global = readOid(OID_IPV6GLOBAL);
+			m_SnmpDevice.IPv6Local = readOid(OID_IPV6LOCAL);
 
-			m_SnmpDevice.OpenApiUri = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_OAPURI);
-			m_SnmpDevice.OpenApiSslUri = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_OAPSSLURI);
+			m_SnmpDevice.OpenApiUri = readOid(OID_OAPURI);
+			m_SnmpDevice.OpenApiSslUri = readOid(OID_OAPSSLURI);
 
 			// Host and domain are read apart and joined by setDnsHostName.
 			string dnshostname, dnsdomainname;
-			dnshostname = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_DNSHOSTNAME);
-			dnsdomainname = m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, community, OID_DNSDOMAINNAME);
+			dnshostname = readOid(OID_DNSHOSTNAME);
+			dnsdomainname = readOid(OID_DNSDOMAINNAME);
 			setDnsHostName(m_SnmpDevice, dnshostname, dnsdomainname);
 
 			// The event fires even when every read came back empty, so handlers must cope with
@@ -131,6 +131,13 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP
 
 			if (OnGetMibValueEvent != null)
 				OnGetMibValueEvent(this, e);
+		}
+
+		private string readOid(string oid)
+		{
+			if (m_SnmpSetting.IsSnmpV3)
+				return m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, m_SnmpSetting.DiscoveryUserName, m_SnmpSetting.ContextName, oid);
+			return m_Sdk2Snmp.PingCheckOids(m_SnmpDevice.SearchedAddress, m_SnmpSetting.CommunityName, oid);
 		}
 
 		/// <summary>

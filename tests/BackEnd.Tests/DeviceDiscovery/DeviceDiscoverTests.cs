@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.DataModel;
 using DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP;
@@ -20,12 +22,12 @@ namespace BackEnd.Tests
         }
 
         /// <summary>A discovery over the unicast range 127.0.0.1-3 (v3 entry, then v1 entry).</summary>
-        private CDeviceDiscover Discover(int timeoutSeconds)
+        private CDeviceDiscover Discover(int timeoutSeconds, int port = 0)
         {
             Hashtable setting = new CSnmpSettingManager("unused").CreateInstance(CSnmpSettingManager.SearchModeEnum.Ipv4Unitcast);
             setting["IpAddress"] = SnmpDevice.Address;
             setting["SubnetMask"] = "127.0.0.3";
-            setting["Port"] = device.SnmpPort.ToString();
+            setting["Port"] = (port == 0 ? device.SnmpPort : port).ToString();
             CDeviceDiscover discover = new CDeviceDiscover(CSnmpSearchSetting.ConvertSettingList(new ArrayList { setting }));
             discover.BroadcastTimeout = timeoutSeconds;
             discover.OnDeviceDiscover += (sender, e) =>
@@ -75,6 +77,29 @@ namespace BackEnd.Tests
             Assert.True(ended.WaitOne(30000));
             Assert.Equal(3, events.Count);
             Assert.Equal(SnmpDevice.Address, events[0].DiscoveredDevice.SearchedAddress);
+        }
+
+        [Fact]
+        public void ADeviceAnsweringOnlySnmpV3GetsItsAddressAndUrlsFromTheV3Entry()
+        {
+            int port;
+            using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                port = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
+            }
+            // Its community is not the setting's "public", so only the v3 entry finds it.
+            using (StandInDevice v3only = new StandInDevice("--snmp-port", port.ToString(), "--community", "v3only"))
+            {
+                Discover(1, port).Execute();
+                Assert.True(ended.WaitOne(30000));
+
+                Assert.Equal(2, events.Count);
+                CSnmpDevice found = events[0].DiscoveredDevice;
+                Assert.True(found.IsSearchedSnmpV3);
+                Assert.Equal(SnmpDevice.Address, found.IpV4Address);
+                Assert.Equal("http://" + SnmpDevice.Address + ":" + v3only.SoapPort + "/OpenAPI", found.OpenApiUri);
+                Assert.Equal("standin", found.DnsHostName);
+            }
         }
 
         [Fact]
