@@ -256,8 +256,8 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.UI
 		private string m_SettingFileName;
 
 		/// <summary>
-		/// This runs on every close, including the title-bar button. An exception from Save leaves
-		/// e.Cancel unset, so the form still closes.
+		/// This runs on every close, including the title-bar button. An exception from Save is
+		/// shown to the user; the form still closes.
 		/// </summary>
 		private void SettingList_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
@@ -268,7 +268,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.UI
 			}
 			catch (Exception ex)
 			{
-				// 何もしない。  
+				System.Windows.Forms.MessageBox.Show(this, ex.Message, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.UI
 
 		private void lnkHelp_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			this.HelpProvider1.Dispose();
+			// CCommonUI.InitFormCommonUi hooks every LinkLabel to HelpLinkClicked, which shows this form's help.
 		}
 	}
 }
