@@ -350,7 +350,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.UI
 
         private void lnkHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            HelpProvider1.Dispose();
+            // CCommonUI.InitFormCommonUi hooks every LinkLabel to HelpLinkClicked, which shows this form's help.
         }
     }
 }

@@ -988,7 +988,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.UI
 		/// </summary>
 		private void lnkHelp_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			HelpProvider1.Dispose();
+			// CCommonUI.InitFormCommonUi hooks every LinkLabel to HelpLinkClicked, which shows this form's help.
 		}
     }
 }
