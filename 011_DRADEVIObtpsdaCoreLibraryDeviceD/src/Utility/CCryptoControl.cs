@@ -251,8 +251,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.Utility
 
                 swStreamWriter = new StreamWriter(outStream);
 
-                swStreamWriter.Write(new StreamReader(cs).ReadToEnd());
-                swStreamWriter.Flush();
+                cs.CopyTo(outStream);
 
                 cs.Close();
                 cs.Clear();
@@ -263,6 +262,7 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.Utility
             }
             catch (Exception ex)
             {
+                throw;
             }
             finally
             {
