@@ -257,6 +257,12 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.Utility
                 return false;
             }
 
+            // An optional empty value has no number to compare against the range.
+            if (string.IsNullOrEmpty(strCheckValue))
+            {
+                return true;
+            }
+
             // Both bounds are inclusive; a value equal to the minimum or maximum passes.
             if ((Convert.ToInt32(strCheckValue) < intMinValue) | (Convert.ToInt32(strCheckValue) > intMaxValue))
             {
