@@ -284,8 +284,6 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.Utility.UIUtility
 
             string name = oTargetType.FullName;
 
-            target.Text = MyResources.ResourceManager.GetString(normalizeNamespace(name));
-
             RegistryKey oRegKey = Registry.LocalMachine.OpenSubKey(CULTURE_INFO, false);
             CultureInfo oResourceCulture = null;
 
@@ -295,6 +293,8 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.Utility.UIUtility
                 System.Threading.Thread.CurrentThread.CurrentUICulture = oResourceCulture;
                 System.Threading.Thread.CurrentThread.CurrentCulture = oResourceCulture;
             }
+
+            target.Text = MyResources.ResourceManager.GetString(normalizeNamespace(name), oResourceCulture);
 
             initResourceControls(name, target.Controls, oToolTip, oResourceCulture);
         }
