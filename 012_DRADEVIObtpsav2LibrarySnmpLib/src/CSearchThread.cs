@@ -81,6 +81,8 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
                 {
                     for (int i = 0; i <= e.DiscoveryInfo.ArraySize - 1; i++)
                     {
+                        try
+                        {
                         DRADEVIO.OpenApiSDKv2.Outer.Struct.cDiscoveredDeviceInf tmpDevData = e.DiscoveryInfo.SearchInf[i];
                         CSNMPDevice targetDevice = new CSNMPDevice();
 
@@ -107,6 +109,11 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
                                 this.OnFoundDevice
                                     (targetDevice);
                             }
+                        }
+                        }
+                        catch
+                        {
+                            // A device whose data cannot be read is skipped; the rest of the batch continues.
                         }
 
                     }
