@@ -213,6 +213,7 @@ namespace DRADEVIO.Framework.UserInterface
                 firstAct = true;
             }
             else {
+                base.OnActivated(e);
                 return;
             }
             base.OnActivated(e);
@@ -472,6 +473,10 @@ namespace DRADEVIO.Framework.UserInterface
             {
                 //切り替えるViewにメニューがないときは、自分のメニューにしておく
                 this.Menu = this.myMenu;
+            }
+            else
+            {
+                this.Menu = null;
             }
 
             WeltarelBaseForm aFrm;
