@@ -15,6 +15,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Base.Image
 	{
 		private const System.Reflection.BindingFlags BIND = System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
 
+		// Start of a scan row left over at the end of the previous data block.
+		private static byte[] m_PartialLine = null;
+
 		#region IF Function
 
 		/// <summary>
@@ -2477,7 +2480,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Base.Image
 
 				// offset is carried between calls. A non-zero value is the number of bytes at the
 				// start of this block that finish a row begun in the previous block. Those bytes
-				// are written, the row's padding follows, and then the pointer and count move past
+				// are joined to the kept start of that row, the whole row is reversed and written,
+				// the row's padding follows, and then the pointer and count move past
 				// them so that the loop below starts on a row boundary.
 				if ( offset > 0 )
 				{
@@ -2491,8 +2495,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Base.Image
 					if ( pieceofchord != null )
 					{
 						// bit map reverse
-						Array.Reverse(pieceofchord);
-						binaryWriter.Write(pieceofchord);
+						byte[] fullline = pieceofchord;
+						if ( m_PartialLine != null )
+						{
+							fullline = new byte[m_PartialLine.Length + pieceofchord.Length];
+							Buffer.BlockCopy(m_PartialLine, 0, fullline, 0, m_PartialLine.Length);
+							Buffer.BlockCopy(pieceofchord, 0, fullline, m_PartialLine.Length, pieceofchord.Length);
+							m_PartialLine = null;
+						}
+						Array.Reverse(fullline);
+						binaryWriter.Write(fullline);
 						binaryWriter.Write(zeros);
 						// After this, pBuf and bytesWritten describe only the part of the block
 						// that starts on a row boundary.
@@ -2517,7 +2529,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Base.Image
 				// leftover partial row.
 				int cutsize = (Int32)tmpdata - (Int32)pBuf;
 				offset = bytesWritten - (UInt32)cutsize;
-				// A leftover partial row is reversed and written now. offset then becomes the
+				// A leftover partial row is kept until the next call completes it. offset then becomes the
 				// number of bytes still missing from that row, which the next call consumes first.
 				// For example, with bytesPerLine 12 and a 30-byte block, two rows use 24 bytes and
 				// 6 are left over, so offset becomes 12 - 6 = 6.
@@ -2530,8 +2542,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Base.Image
 						tmparray[i] = (byte)Marshal.PtrToStructure(data, typeof(byte));
 						data = (IntPtr)((Int32)data + Marshal.SizeOf(typeof(byte)));
 					}
-					Array.Reverse(tmparray);
-					binaryWriter.Write(tmparray);
+					m_PartialLine = tmparray;
 					// After this, offset no longer holds the leftover count. It holds the count
 					// the next block must supply to finish the row.
 					offset = (UInt32)bytesPerLine - offset;
