@@ -549,6 +549,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
             {
                 DebugLogWrapper(m_ClassName + ".StartDiscovery() NG: {0}\n", e.Message);
             }
+            finally
+            {
+                connection.Close();
+            }
             ((ArrayList)SdkDiscoveryBase.m_DiscoveryThreadTable[this.m_HashKey]).Remove(m_ClassName + ".StartDiscovery." + jobid_e);
             ((ArrayList)SdkDiscoveryBase.m_DiscoveryThreadTable[this.m_HashKey]).Remove(m_ClassName + ".StartDiscovery." + jobid_s);
         }
