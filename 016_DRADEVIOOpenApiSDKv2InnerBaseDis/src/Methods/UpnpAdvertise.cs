@@ -103,10 +103,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
             EndPoint ipep = new IPEndPoint(localadd, m_Port);
             try
             {
-                // Binding and building the option are inside the try so that a failure here closes
-                // the socket and ends discovery without joining the group.
+                // Binding, building the option and joining the group are inside the try so that a
+                // failure here closes the socket and ends discovery.
                 mcastSocket.Bind(ipep);
                 mcastOption = new MulticastOption(this.mcastaddress, localadd);
+
+                // Define a MulticastOption object specifying the multicast group 
+                // address and the local IPAddress.
+                // The multicast group address is the same as the address used by the server.
+                mcastSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, mcastOption);
             }
             catch (Exception ex)
             {
@@ -116,13 +121,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
                     mcastSocket.Close();
                     mcastSocket = null;
                 }
+                ((ArrayList)SdkDiscoveryBase.m_AdvertiseThreadTable[m_HashKey]).Remove(m_ClassName + ".StartDiscovery." + ticks);
                 return;
             }
-
-            // Define a MulticastOption object specifying the multicast group 
-            // address and the local IPAddress.
-            // The multicast group address is the same as the address used by the server.
-            mcastSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, mcastOption);
 
             // EndPoint to receive results from..
             IPEndPoint RemoteEP = new IPEndPoint(mcastaddress, m_Port);
@@ -154,9 +155,13 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
                     if (numRead > 0)
                     {
                         // Any NTS value that does not start with ssdp:alive is treated as byebye,
-                        // including unknown values. If the tag is absent and GetTagValue returns
-                        // null, StartsWith throws and the outer catch ends the loop.
+                        // including unknown values. A packet without the tag (an M-SEARCH sent to
+                        // the group, for example) is skipped.
                         str = HttpMethods.GetTagValue("NTS", msg);//10.1.3 Common Information
+                        if (str == null)
+                        {
+                            continue;
+                        }
                         // NTS No.1
                         // [ssdp:alive] : announcements are sent whenever a device joins the network,
                         // [ssdp:byebye] : and to M-SEARCH request queries.
@@ -189,6 +194,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
             catch (Exception ex)
             {
                 SdkDiscoveryBase.DebugLogWrapper(m_ClassName + ".StartDiscovery() NG: {0}\n", ex.Message);
+                Socket sock = mcastSocket;
+                if (sock != null)
+                {
+                    sock.Close();
+                    mcastSocket = null;
+                }
             }
 
             ((ArrayList)SdkDiscoveryBase.m_AdvertiseThreadTable[m_HashKey]).Remove(m_ClassName + ".StartDiscovery." + ticks);
@@ -258,8 +269,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
                             addressdata.IpAddress);
                             cbAdvertiseCount = 0;
                         }
-                        // An early return skips the thread-table Remove at the end, so the entry
-                        // added above stays in the table.
+                        // The entry added above is removed before the early return.
+                        ((ArrayList)SdkDiscoveryBase.m_AdvertiseThreadTable[m_HashKey]).Remove(m_ClassName + ".CreateSearchInfoProcess." + ticks);
                         return;
                     }
 
@@ -416,8 +427,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
                             addressdata.IpAddress);
                             cbByebyeCount = 0;
                         }
-                        // Same early return as the alive path: the thread-table entry is left in
-                        // place.
+                        // Same early return as the alive path: the thread-table entry is removed
+                        // first.
+                        ((ArrayList)SdkDiscoveryBase.m_AdvertiseThreadTable[m_HashKey]).Remove(m_ClassName + ".CreateSearchInfoProcess." + ticks);
                         return;
                     }
 
