@@ -877,11 +877,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                                 sr.Close();
                                 ((System.Net.HttpWebResponse)ex.Response).Close();
                                 int nResultBegin = strSoapErrRes.IndexOf("Result");
-                                nResultBegin = strSoapErrRes.LastIndexOf("<", nResultBegin);
-                                int nResultEnd = strSoapErrRes.LastIndexOf("Result>");
-                                nResultEnd = nResultEnd + 7;
-                                strSoapErrRes = strSoapErrRes.Substring(nResultBegin, (nResultEnd - nResultBegin));
-                                strSoapErrRes = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + strSoapErrRes;
+                                if (nResultBegin >= 0)
+                                {
+                                    nResultBegin = strSoapErrRes.LastIndexOf("<", nResultBegin);
+                                    int nResultEnd = strSoapErrRes.LastIndexOf("Result>");
+                                    nResultEnd = nResultEnd + 7;
+                                    strSoapErrRes = strSoapErrRes.Substring(nResultBegin, (nResultEnd - nResultBegin));
+                                    strSoapErrRes = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + strSoapErrRes;
+                                }
                             }
                         }
                     }
@@ -3251,6 +3254,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                                 ((Array)objValue).SetValue(null, idx);
                             }
                         }
+                        return true;
                     }
                     else
                     {
@@ -3763,11 +3767,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                     if (objValue.GetType().IsArray)
                     {
                         int nLength = ((Array)objValue).GetLength(0);
+                        Type tyElem = objProxy.GetType();
                         objProxy = new object[nLength];
                         for (int idx = 0; idx < nLength; idx++)
                         {
                             object objElem = ((Array)objValue).GetValue(idx);
-                            ((Array)objProxy).SetValue(Convert.ChangeType(objElem, ((Array)objProxy).GetValue(idx).GetType()), idx);
+                            ((Array)objProxy).SetValue(Convert.ChangeType(objElem, tyElem), idx);
                         }
                     }
                     else
@@ -4255,10 +4260,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                     if (objValidArry.GetType().IsArray)
                     {
                         int nLength = ((Array)objValidArry).GetLength(0);
+                        Type tyElem = objProxy.GetType();
                         objProxy = new object[nLength];
                         for (int idx = 0; idx < nLength; idx++)
                         {
-                            ((Array)objProxy).SetValue(ConvObjectValidValue(((Array)objProxy).GetValue(idx).GetType(), true), idx);
+                            ((Array)objProxy).SetValue(ConvObjectValidValue(tyElem, true), idx);
                         }
                     }
                     else
@@ -4298,10 +4304,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                     if (objValidArry.GetType().IsArray)
                     {
                         int nLength = ((Array)objValidArry).GetLength(0);
+                        Type tyElem = objProxy.GetType();
                         objProxy = new object[nLength];
                         for (int idx = 0; idx < nLength; idx++)
                         {
-                            ((Array)objProxy).SetValue(ConvObjectValidValue(((Array)objProxy).GetValue(idx).GetType(), true), idx);
+                            ((Array)objProxy).SetValue(ConvObjectValidValue(tyElem, true), idx);
                         }
                     }
                     else
@@ -4433,7 +4440,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                         {
                             objElems[idx] = ((Array)objCurr).GetValue(idx);
                             object objElemValid = ((Array)objValidArry).GetValue(idx);
-                            objElems[idx] = ConvObjectValidValue(objCurr.GetType(), Convert.ToBoolean(objElemValid));
+                            objElems[idx] = ConvObjectValidValue(objCurr.GetType().GetElementType(), Convert.ToBoolean(objElemValid));
                         }
                         if (prevType == null)
                         {

@@ -1683,11 +1683,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                 if (objValidArry.GetType().IsArray)
                 {
                     int size = ((System.Array)objValidArry).GetLength(0);
+                    Type elemType = objProxy.GetType();
                     objProxy = new object[size];
                     for (int i = 0; i < size; i++)
                     {
                         object objTmp = ((System.Array)objValidArry).GetValue(i);
-                        ((System.Array)objProxy).SetValue(Convert.ChangeType(objTmp, ((System.Array)objProxy).GetValue(i).GetType()), i);
+                        ((System.Array)objProxy).SetValue(Convert.ChangeType(objTmp, elemType), i);
                     }
                 }
                 else
@@ -1999,6 +2000,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                             ((System.Array)objValue).SetValue(null, i);
                         }
                     }
+                    return true;
                 }
                 else
                 {
