@@ -648,14 +648,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 
             try
             {
-                // If the listener fails to start, the error is only logged; the loop below then
-                // uses the null listener.
+                // If the listener fails to start, the error is logged and the thread ends.
                 eventListener = new TcpListener(localAddress, nPortConnection);
                 eventListener.Start();
             }
             catch (Exception e)
             {
                 m_debugLog.OutputFormattedDebugString(e.Message);
+                return;
             }
 
             m_debugLog.OutputFormattedDebugString("Start listening port:" + nPortConnection);
@@ -704,6 +704,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
             catch (Exception e)
             {
                 m_debugLog.OutputFormattedDebugString(e.Message);
+                return;
             }
 
             m_debugLog.OutputFormattedDebugString("Start listening port:" + nPortEvent);
