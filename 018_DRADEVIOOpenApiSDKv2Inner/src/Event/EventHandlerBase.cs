@@ -279,13 +279,17 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                     return false;
                                 }
                             }
+                            else if (size != 0)
+                            {
+                                return false;
+                            }
 
                             string strElem = tyTar.GetElementType().Name + "." + strTarMem.Substring(strArrayMem.Length + 1);
                             for (int k = 0; k < size; k++)
                             {
                                 if (GetObjectValue(asm, strNameSpace, strElem, objResArry[k], ref objRes) && GetObjectValue(asm, strNameSpace, strElem, objResArry2[k], ref objRes2))
                                 {
-                                    if (objRes.ToString().CompareTo(objRes2.ToString()) != 0)
+                                    if (Convert.ToString(objRes).CompareTo(Convert.ToString(objRes2)) != 0)
                                     {
                                         return false;
                                     }
@@ -296,7 +300,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                         {
                             if (GetObjectValue(asm, strNameSpace, strTarMem, objNow, ref objRes) && GetObjectValue(asm, strNameSpace, strTarMem, objOld, ref objRes2))
                             {
-                                if (objRes.ToString().CompareTo(objRes2.ToString()) != 0)
+                                if (Convert.ToString(objRes).CompareTo(Convert.ToString(objRes2)) != 0)
                                 {
                                     return false;
                                 }
@@ -856,11 +860,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                 if (objValue.GetType().IsArray)
                 {
                     int size = ((System.Array)objValue).GetLength(0);
+                    Type elemType = objProxy.GetType();
                     objProxy = new object[size];
                     for (int i = 0; i < size; i++)
                     {
                         object objTmp = ((System.Array)objValue).GetValue(i);
-                        ((System.Array)objProxy).SetValue(Convert.ChangeType(objTmp, ((System.Array)objProxy).GetValue(i).GetType()), i);
+                        ((System.Array)objProxy).SetValue(Convert.ChangeType(objTmp, elemType), i);
                     }
                 }
                 else
@@ -1103,6 +1108,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                             }
                         }
 
+                        objDestIndex++;
                         if (objDestIndex >= objIn.GetLength(0))
                         {
                             break;
