@@ -511,6 +511,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 				if(clientList.Count < 1 && jobList.Count < 1 && bAdding == false)
 				{
 					m_debugLog.OutputFormattedDebugString("============End of WatchingThread============");
+					threadWatch = null;
 					mtx.ReleaseMutex();
 					return;
 				}
@@ -540,6 +541,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 							m_debugLog.OutputFormattedDebugString(exc.StackTrace);
 							removeClientList.Add(clientInfo);
 						}
+						ChannelServices.UnregisterChannel(channel);
 					}
 					for(int i=jobList.Count-1; i >= 0 ;i--)
 					{
@@ -569,6 +571,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 							thread.Abort();
 							jobList.RemoveAt(i);
 						}
+						ChannelServices.UnregisterChannel(channel);
 					}
 
 					//クリティカルセクション終了
