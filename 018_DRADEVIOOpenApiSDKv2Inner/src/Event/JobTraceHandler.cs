@@ -264,6 +264,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 			catch(Exception E)
 			{
 				m_debugLog.OutputFormattedDebugString(E.Message);
+				return;
 			}
 			m_debugLog.OutputFormattedDebugString("ListenJobTraceThread() Start listening port:" + nPort);
 
