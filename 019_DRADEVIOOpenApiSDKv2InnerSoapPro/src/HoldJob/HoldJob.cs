@@ -31,9 +31,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.HoldJob {
         }
         
         /// <summary>
-        /// Wrapped literal binding; the element names are part of the contract.
+        /// Bare literal binding; the element names are part of the contract.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqHoldJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqHoldJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResHoldJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
