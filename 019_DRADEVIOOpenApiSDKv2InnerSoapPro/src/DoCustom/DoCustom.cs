@@ -319,8 +319,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DoCustom {
                 // The element is re-rooted in the default namespace so that it deserializes under
                 // the XmlRoot built below. Replace acts on all text, so any "prefix:" sequence
                 // inside data values is removed as well.
-                NodeStr = NodeStr.Replace(node1.Prefix + ":", "");
-                NodeStr = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + NodeStr.Replace("xmlns:" + node1.Prefix, "xmlns");
+                NodeStr = node1.Prefix.Length > 0 ? NodeStr.Replace(node1.Prefix + ":", "") : NodeStr;
+                NodeStr = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + (node1.Prefix.Length > 0 ? NodeStr.Replace("xmlns:" + node1.Prefix, "xmlns") : NodeStr);
                 
                 System.Xml.Serialization.XmlRootAttribute tempObj = new System.Xml.Serialization.XmlRootAttribute();
                 tempObj.Namespace = node1.NamespaceURI;

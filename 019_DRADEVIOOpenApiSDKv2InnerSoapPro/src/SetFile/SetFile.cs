@@ -100,7 +100,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetFile
 
                 // Must match the Content-ID of the attachment part (the ".0002" one) so the body
                 // can point at the attachment; both come from the same strRepTime.
-                AppReqSetFile1.theSignedForm = strRepTime + ":0002@[" + this.strLocalAddress + "]";
+                AppReqSetFile1.theSignedForm = strRepTime + ".0002@[" + this.strLocalAddress + "]";
 
                 try
                 {
@@ -394,9 +394,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetFile
 
                 // Strips the element's prefix and turns its prefixed xmlns into a default
                 // namespace, so the serializer can read the element unprefixed. With an empty
-                // prefix, every ":" in the text would be removed.
-                string strVal = strBody.Replace(data.Prefix + ":", "");
-                strVal = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + strVal.Replace("xmlns:" + data.Prefix, "xmlns");
+                // prefix, the text is kept as it is.
+                string strVal = data.Prefix.Length > 0 ? strBody.Replace(data.Prefix + ":", "") : strBody;
+                strVal = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + (data.Prefix.Length > 0 ? strVal.Replace("xmlns:" + data.Prefix, "xmlns") : strVal);
 
                 System.Xml.Serialization.XmlRootAttribute xmlRoot = new System.Xml.Serialization.XmlRootAttribute();
                 // Uses the namespace the reply actually declared, rather than a fixed one.

@@ -86,10 +86,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
                 DateTime dt = DateTime.Now;
                 // Both Content-IDs and the multipart start parameter come from this one HHmmss
                 // stamp. For example, 142530 gives "142530.0001@[addr]" for the XML part. The body
-                // field below holds "142530:0002@[addr]", with a colon, while the attachment
-                // header uses "142530.0002@[addr]", with a dot.
+                // field below holds "142530.0002@[addr]", the Content-ID of the attachment part.
                 string strTime = dt.ToString("HHmmss");
-                AppReqSetFile1.theSignedForm = strTime + ":0002@[" + strLocalAddress + "]";
+                AppReqSetFile1.theSignedForm = strTime + ".0002@[" + strLocalAddress + "]";
 
                 try
                 {

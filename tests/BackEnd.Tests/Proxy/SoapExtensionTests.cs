@@ -7,6 +7,7 @@ using System.Threading;
 using DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy;
 using Xunit;
 using Wsdl = DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetWsdl;
+using Files = DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetFile;
 
 namespace BackEnd.Tests
 {
@@ -100,6 +101,36 @@ namespace BackEnd.Tests
             finally
             {
                 listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void SetFilePointsAtItsAttachmentAndReadsAnAnswerWithoutPrefix()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                string[] request = new string[1];
+                // The answer element in a default name space, without a prefix.
+                Thread server = Serve(listener, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(Envelope("<AppResSetFile xmlns=\"" + Ns + "\"><DownloadFileID>5</DownloadFileID></AppResSetFile>")), request);
+                Files.SetFile client = new Files.SetFile();
+                client.Url = "http://127.0.0.1:" + port + "/SetFile";
+                client.AppReqHeader = new Files.TypeHeaderReq { UserName = "admin", Password = "secret" };
+                Files.TypeAppResSetFile res = client.AppReqSetFile(new Files.TypeAppReqSetFile { FileName = file });
+                server.Join();
+
+                string signed = System.Text.RegularExpressions.Regex.Match(request[0], "<theSignedForm[^>]*>([^<]*)<").Groups[1].Value;
+                Assert.Contains("Content-ID: " + signed + "\r\n", request[0]);
+                Assert.Equal(5, res.DownloadFileID);
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(file);
             }
         }
 
