@@ -168,7 +168,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ClearTrackCounter
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqClearTrackCounter", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqClearTrackCounter", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResClearTrackCounter", Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
@@ -178,7 +178,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ClearTrackCounter
             // the SOAP action and header bindings from the method it names.
             object[] results = this.Invoke("AppReqClearTrackCounter", new object[] {
                         AppReqClearTrackCounter1});
-            // The wrapped response carries its one return value at index zero; a reply body of a
+            // The bare response carries its one return value at index zero; a reply body of a
             // different shape makes this cast fail.
             return ((TypeAppResClearTrackCounter)(results[0]));
         }
