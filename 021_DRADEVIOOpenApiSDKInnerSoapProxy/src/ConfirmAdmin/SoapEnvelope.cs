@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ConfirmAdmin
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqConfirmAdmin", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqConfirmAdmin", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResConfirmAdmin", Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ConfirmAdmin
             // action, the header bindings and the element names.
             object[] results = this.Invoke("AppReqConfirmAdmin", new object[] {
                         AppReqConfirmAdmin1});
-            // The single wrapped return value is at index zero; the cast fails if the response
+            // The single return value is at index zero; the cast fails if the response
             // does not map to this type.
             return ((TypeAppResConfirmAdmin)(results[0]));
         }
