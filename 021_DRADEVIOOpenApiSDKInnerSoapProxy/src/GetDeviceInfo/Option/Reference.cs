@@ -62,13 +62,13 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfo.Option {
         [TraceExtensionAttribute()]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqGetDeviceInfo", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqGetDeviceInfo", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetDeviceInfo", Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
         public TypeAppResGetDeviceInfo AppReqGetDeviceInfo([System.Xml.Serialization.XmlElementAttribute("AppReqGetDeviceInfo", Namespace="http://www.dradevio.com/service/OpenAPI-3-0")] TypeAppReqGetDeviceInfo AppReqGetDeviceInfo1) {
             // Invoke resolves the operation by the string "AppReqGetDeviceInfo" against this
             // method's attributes. The string must match the method name exactly, or the call
             // fails at run time. The parameter is sent as the AppReqGetDeviceInfo element in the
-            // OpenAPI-3-0 service namespace, wrapped and literal, with the SOAPAction taken from
+            // OpenAPI-3-0 service namespace, bare and literal, with the SOAPAction taken from
             // SoapDocumentMethodAttribute. A SOAP fault from the device surfaces here as a
             // SoapException, and in that case AppResHeader is not updated by this call.
             object[] results = this.Invoke("AppReqGetDeviceInfo", new object[] {
