@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
         /// not by position.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqGetDeviceInfoDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqGetDeviceInfoDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtension]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetDeviceInfoDetail", Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.system {
             // returns a fault.
             object[] results = this.Invoke("AppReqGetDeviceInfoDetail", new object[] {
                         AppReqGetDeviceInfoDetail1});
-            // With wrapped parameters the single return value is at index 0.
+            // With bare parameters the single return value is at index 0.
             return ((TypeAppResGetDeviceInfoDetail)(results[0]));
         }
         
