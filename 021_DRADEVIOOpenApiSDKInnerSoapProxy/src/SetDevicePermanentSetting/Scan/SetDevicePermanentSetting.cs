@@ -49,13 +49,13 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Scan
         
         /// <summary>
         /// Sends AppReqHeader and captures AppResHeader on one synchronous call. The action string,
-        /// the wrapped literal style and the element names must match the device's binding exactly,
+        /// the bare literal style and the element names must match the device's binding exactly,
         /// or the device will not recognise the request. TraceExtension also runs on this call.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-0#AppReqSetDevicePermanentSetting" +
-            "", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            "", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
 		[TraceExtension()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResSetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
         public TypeAppResSetDevicePermanentSetting AppReqSetDevicePermanentSetting([System.Xml.Serialization.XmlElementAttribute("AppReqSetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-3-0")] TypeAppReqSetDevicePermanentSetting AppReqSetDevicePermanentSetting1) {
@@ -63,7 +63,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Scan
             // that are not faults arrive instead in the Result of the returned object.
             object[] results = this.Invoke("AppReqSetDevicePermanentSetting", new object[] {
                         AppReqSetDevicePermanentSetting1});
-            // The wrapped style yields a single return part, so results[0] is the whole response
+            // The bare style yields a single return part, so results[0] is the whole response
             // body.
             return ((TypeAppResSetDevicePermanentSetting)(results[0]));
         }
