@@ -303,6 +303,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
                             // Turns an HTTP error reply into a SoapException that carries the
                             // fault XML. Anything other than well-formed XML in the reply throws
                             // from inside ToSoapException.
+                            if (ex.Response == null)
+                                throw;
                             SoapException soapEx = ToSoapException(ex);
                             Log(soapEx.Detail.OuterXml);
                             throw soapEx;
@@ -385,9 +387,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
                     /// Remove name space
                     string AppSetFileResXmlData = nodeAppSetFileRes.OuterXml;
                     // The prefix is removed by plain text replacement, so any text that contains
-                    // "prefix:" is changed as well. With no prefix, this replaces ":" everywhere.
-                    AppSetFileResXmlData = AppSetFileResXmlData.Replace(nodeAppSetFileRes.Prefix + ":", "");
-                    AppSetFileResXmlData = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + AppSetFileResXmlData.Replace("xmlns:" + nodeAppSetFileRes.Prefix, "xmlns");
+                    // "prefix:" is changed as well. With no prefix, the text is left as it is.
+                    AppSetFileResXmlData = nodeAppSetFileRes.Prefix.Length == 0 ? AppSetFileResXmlData : AppSetFileResXmlData.Replace(nodeAppSetFileRes.Prefix + ":", "");
+                    AppSetFileResXmlData = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + (nodeAppSetFileRes.Prefix.Length == 0 ? AppSetFileResXmlData : AppSetFileResXmlData.Replace("xmlns:" + nodeAppSetFileRes.Prefix, "xmlns"));
 
                     ///  Analyze the result of the returned information
                     XmlRootAttribute xmlRoot = new XmlRootAttribute();
