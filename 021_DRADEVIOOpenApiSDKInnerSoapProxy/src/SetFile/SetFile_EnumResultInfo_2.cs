@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short DownloadFileID;
+        public ulong DownloadFileID;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
