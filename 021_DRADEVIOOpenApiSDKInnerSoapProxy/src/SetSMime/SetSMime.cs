@@ -434,10 +434,13 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetSMime {
                     // XmlNodeをStringに変換
                     string oResNodeString = oNode.OuterXml;
                     // プリフィックスを除いてデシリアライズ対応
-                    oResNodeString = oResNodeString.Replace(oNode.Prefix + ":", "");
-                    // Turns "xmlns:p=" into "xmlns=", keeping the namespace now that the prefix is
-                    // removed.
-                    oResNodeString = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + oResNodeString.Replace("xmlns:" + oNode.Prefix, "xmlns");
+                    if (oNode.Prefix.Length > 0) {
+                        oResNodeString = oResNodeString.Replace(oNode.Prefix + ":", "");
+                        // Turns "xmlns:p=" into "xmlns=", keeping the namespace now that the prefix is
+                        // removed.
+                        oResNodeString = oResNodeString.Replace("xmlns:" + oNode.Prefix, "xmlns");
+                    }
+                    oResNodeString = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + oResNodeString;
 
                     // ネームスペースを指定して、シリアライザクラスのインスタンスを作成
                     System.Xml.Serialization.XmlRootAttribute oRootAttributeRes = new XmlRootAttribute();

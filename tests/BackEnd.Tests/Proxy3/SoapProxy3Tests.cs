@@ -136,5 +136,75 @@ namespace BackEnd.Tests
                 listener.Stop();
             }
         }
+
+        // A device that answers in a default name space (no prefix), or drops the connection
+        // without an answer: the reply is read, and the network error comes up as it is.
+        [Theory]
+        [InlineData("3.0", "OpenAPI-3-0", true)]
+        [InlineData("3.2", "OpenAPI-3-1", true)]
+        [InlineData("3.2", "OpenAPI-3-1", false)]
+        public void SMimeReplyWithoutPrefixIsReadAndADroppedConnectionIsAWebException(string version, string uri, bool answer)
+        {
+            Assembly asm = Load(version);
+            string ns = Proxy + "SetSMime.";
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Thread server = new Thread(() =>
+            {
+                using (TcpClient c = listener.AcceptTcpClient())
+                {
+                    NetworkStream s = c.GetStream();
+                    string got = "";
+                    byte[] buf = new byte[8192];
+                    while (!got.EndsWith("--MIME_boundary--"))
+                    {
+                        int n = s.Read(buf, 0, buf.Length);
+                        if (n <= 0) break;
+                        got += Encoding.UTF8.GetString(buf, 0, n);
+                    }
+                    if (answer)
+                    {
+                        byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><e:Envelope xmlns:e=\"http://schemas.xmlsoap.org/soap/envelope/\"><e:Body>"
+                            + "<AppResSetSMime xmlns=\"http://www.dradevio.com/service/" + uri + "\"><Result xmlns=\"\"><ResultInfo>Ack</ResultInfo></Result><AddressNo xmlns=\"\">3</AddressNo></AppResSetSMime></e:Body></e:Envelope>");
+                        byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                        s.Write(head, 0, head.Length);
+                        s.Write(body, 0, body.Length);
+                    }
+                }
+            });
+            server.Start();
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[30]);
+            try
+            {
+                object client = Activator.CreateInstance(asm.GetType(ns + "SetSMime", true));
+                client.GetType().GetProperty("Url").SetValue(client, "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/SetSMime", null);
+                client.GetType().GetField("AppReqHeader").SetValue(client, New(asm, ns + "TypeHeaderReq", "ApplicationID", 7L, "AppManagementID", 9L, "UserName", "admin"));
+                object req = New(asm, ns + "TypeAppReqSetSMime", "AddressType", "Abbr", "AddressNo", (short)3, "FileName", file, "LocalIP", "127.0.0.1");
+
+                Exception error = null;
+                object res = null;
+                try { res = client.GetType().GetMethod("AppReqSetSMime").Invoke(client, new[] { req }); }
+                catch (TargetInvocationException e) { error = e.InnerException; }
+                server.Join();
+
+                if (answer)
+                {
+                    Assert.Null(error);
+                    Assert.Equal((short)3, res.GetType().GetField("AddressNo").GetValue(res));
+                    object result = res.GetType().GetField("Result").GetValue(res);
+                    Assert.Equal("Ack", result.GetType().GetField("ResultInfo").GetValue(result).ToString());
+                }
+                else
+                {
+                    Assert.IsType<WebException>(error);
+                }
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(file);
+            }
+        }
     }
 }
