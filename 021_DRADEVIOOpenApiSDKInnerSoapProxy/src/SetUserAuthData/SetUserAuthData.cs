@@ -398,8 +398,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetUserAuthData {
                     // Strips the prefix so the fragment uses a default namespace matching the
                     // XmlRootAttribute built below; it is plain text replacement, so any other
                     // text containing "prefix:" is changed too.
-                    text = text.Replace(Node.Prefix + ":", "");
-                    text = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + text.Replace("xmlns:" + Node.Prefix, "xmlns");
+                    if (Node.Prefix.Length > 0) {
+                        text = text.Replace(Node.Prefix + ":", "");
+                        text = text.Replace("xmlns:" + Node.Prefix, "xmlns");
+                    }
+                    text = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + text;
                     XmlRootAttribute root = new XmlRootAttribute();
                     root.Namespace = Node.NamespaceURI;
                     root.ElementName = "AppResSetUserAuthData";
