@@ -38,11 +38,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeSystemBoxMode {
     
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqChangeSystemBoxMode", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqChangeSystemBoxMode", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResChangeSystemBoxMode", Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
         [TraceExtensionAttribute()]
         public TypeAppResChangeSystemBoxMode AppReqChangeSystemBoxMode([System.Xml.Serialization.XmlElementAttribute("AppReqChangeSystemBoxMode", Namespace = "http://www.dradevio.com/service/OpenAPI-3-2")] TypeAppReqChangeSystemBoxMode AppReqChangeSystemBoxMode1) {
-            // Wrapped literal invocation; the first result is the deserialized
+            // Bare literal invocation; the first result is the deserialized
             // AppResChangeSystemBoxMode element.
             object[] results = this.Invoke("AppReqChangeSystemBoxMode", new object[] {
                         AppReqChangeSystemBoxMode1});
