@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Http
             return request;
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqGetDeviceInfoDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqGetDeviceInfoDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [TraceExtensionAttribute()]
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Http
             // this method's name exactly.
             object[] results = this.Invoke("AppReqGetDeviceInfoDetail", new object[] {
                         AppReqGetDeviceInfoDetail1});
-            // The reply carries one wrapped element, so the result is always at index zero.
+            // The reply carries one bare element, so the result is always at index zero.
             return ((TypeAppResGetDeviceInfoDetail)(results[0]));
         }
         
@@ -73,7 +73,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Http
 
         /// <summary>
         /// Pass the IAsyncResult from BeginAppReqGetDeviceInfoDetail; results[0] holds the single
-        /// wrapped reply.
+        /// bare reply.
         /// </summary>
         public TypeAppResGetDeviceInfoDetail EndAppReqGetDeviceInfoDetail(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
