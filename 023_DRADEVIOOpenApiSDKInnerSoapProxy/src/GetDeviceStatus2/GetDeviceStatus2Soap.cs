@@ -28,10 +28,10 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceStatus2
         [SoapHeader("AppReqHeader")]
         [SoapHeader("AppResHeader", Direction = SoapHeaderDirection.Out)]
         [return: XmlElement("AppResGetDeviceStatus", Namespace = "http://www.dradevio.com/service/OpenAPI-3-2")]
-        [SoapDocumentMethod("http://www.dradevio.com/service/OpenAPI-3-2#AppReqGetDeviceStatus", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://www.dradevio.com/service/OpenAPI-3-2#AppReqGetDeviceStatus", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
         public TypeAppResGetDeviceStatus AppReqGetDeviceStatus([XmlElement("AppReqGetDeviceStatus", Namespace = "http://www.dradevio.com/service/OpenAPI-3-2")] TypeAppReqGetDeviceStatus AppReqGetDeviceStatus1)
         {
-            // With the wrapped style, Invoke returns the return value at index 0. Any out or ref
+            // With the bare style, Invoke returns the return value at index 0. Any out or ref
             // parameters would follow it, and this method has none.
             object[] results = this.Invoke("AppReqGetDeviceStatus", new object[] { AppReqGetDeviceStatus1 });
             return ((TypeAppResGetDeviceStatus)(results[0]));
