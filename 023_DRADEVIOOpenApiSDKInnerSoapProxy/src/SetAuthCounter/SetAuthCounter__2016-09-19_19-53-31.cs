@@ -49,12 +49,12 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetAuthCounter {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqSetAuthCounter", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqSetAuthCounter", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResSetAuthCounter", Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
         [TraceExtension()]
         public TypeAppResSetAuthCounter AppReqSetAuthCounter([System.Xml.Serialization.XmlElementAttribute("AppReqSetAuthCounter", Namespace="http://www.dradevio.com/service/OpenAPI-3-2")] TypeAppReqSetAuthCounter AppReqSetAuthCounter1) {
             // Invoke takes the method name, which must match the SOAP method declared on this
-            // member. The single wrapped response element comes back as results[0].
+            // member. The single response element comes back as results[0].
             object[] results = this.Invoke("AppReqSetAuthCounter", new object[] {
                         AppReqSetAuthCounter1});
             return ((TypeAppResSetAuthCounter)(results[0]));
