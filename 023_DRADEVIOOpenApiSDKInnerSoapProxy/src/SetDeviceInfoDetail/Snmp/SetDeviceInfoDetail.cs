@@ -168,8 +168,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.Snmp {
     public class User {
         
         /// <summary>
-        /// Index, UserName and the passwords map to the SNMPv3 user entries; a null string is
-        /// simply left out of the XML.
+        /// Index, UserName and the passwords map to the SNMPv3 user entries. A null UserName is
+        /// left out of the XML; the passwords are sent only when their Specified flag is true.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public short Index;
