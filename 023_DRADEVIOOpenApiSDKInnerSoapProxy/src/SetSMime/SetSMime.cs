@@ -217,6 +217,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetSMime {
                 }
                 catch(System.Net.WebException e)
                 {
+                    if(e.Response == null){
+                        throw;
+                    }
                     System.Web.Services.Protocols.SoapException se = ToSoapException(e);
                     Log(se.Detail.OuterXml);
                     throw se;
@@ -270,8 +273,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetSMime {
                 //Soap Deserialize
                 string objResXml = rootsNode.OuterXml;
                 //Strip prefix of namespace
-                objResXml = objResXml.Replace(rootsNode.Prefix+":","");
-                objResXml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + objResXml.Replace("xmlns:" + rootsNode.Prefix, "xmlns");
+                if(rootsNode.Prefix.Length > 0){
+                    objResXml = objResXml.Replace(rootsNode.Prefix+":","");
+                    objResXml = objResXml.Replace("xmlns:" + rootsNode.Prefix, "xmlns");
+                }
+                objResXml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + objResXml;
                 System.Xml.Serialization.XmlRootAttribute root = new System.Xml.Serialization.XmlRootAttribute();
                 root.Namespace = rootsNode.NamespaceURI;
                 root.ElementName = "AppResSetSMime";
