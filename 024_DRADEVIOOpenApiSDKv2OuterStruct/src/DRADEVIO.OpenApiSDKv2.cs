@@ -3186,6 +3186,7 @@ public struct cSetTrackCounterIPData_KM
   ///Password
   /// 0to8
   /// </summary>
+  [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 9)]
   public string BackUpPassword;
 }
 
