@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.InteropServices;
 using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 using Xunit;
 
@@ -65,6 +67,31 @@ namespace BackEnd.Tests
             string stored = d.Device.Control("state/ProgramKey?item=SendTemporary&no=0");
             Assert.Contains("<SendConfiguration>", stored);
             Assert.DoesNotContain("<FaxConfiguration>", stored);
+        }
+
+        // Send addresses given as a native block (ToPtr) are read one cTo after the other,
+        // wherever the block lies.
+        [Fact]
+        public void ProgramKeyReadsTheAddressesOfANativeBlock()
+        {
+            int err = 0;
+            var key = new cRegistProgramKeyIPData { KeyType = eComProgramKeyType.SendTemporary, RegistPassword = true };
+            key.ProgramKey.Name = "native";
+            int size = Marshal.SizeOf(typeof(cTo));
+            IntPtr block = Marshal.AllocHGlobal(2 * size);
+            try
+            {
+                Marshal.StructureToPtr(new cTo { To = "a@example.com" }, block, false);
+                Marshal.StructureToPtr(new cTo { To = "b@example.com" }, new IntPtr(block.ToInt64() + size), false);
+                key.ProgramKey.SendConfiguration.MultiAddressInfo.EmailMode.ToList.ArraySize = 2;
+                key.ProgramKey.SendConfiguration.MultiAddressInfo.EmailMode.ToList.ToPtr = block;
+                var output = new cRegistProgramKeyOPData();
+                Assert.Equal(1, d.Sdk.Regist_ProgramKey(key, ref output, ref err));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(block);
+            }
         }
     }
 }

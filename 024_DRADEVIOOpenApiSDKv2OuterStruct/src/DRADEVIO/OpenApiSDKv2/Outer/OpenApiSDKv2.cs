@@ -43,11 +43,11 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                         // PtrToStructure builds a fresh object, so the instance created on the
                         // line above is always replaced.
                         InputData.ProgramKey.SendConfiguration.MultiAddressInfo.EmailMode.ToList.To[i] = (cTo)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cTo));
-                        // The pointer is narrowed to int before the offset is added, so the walk
-                        // assumes addresses fit in 32 bits; each element is taken to be exactly
+                        // The offset is added to the pointer as a 64-bit value, so the walk
+                        // works for any address; each element is taken to be exactly
                         // Marshal.SizeOf bytes apart, e.g. with a 40-byte cTo and ArraySize 3 the
                         // reads start at ToPtr, ToPtr+40 and ToPtr+80.
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.EmailMode.ToList.To[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.EmailMode.ToList.To[i]));
                     }
                 }
             }
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                         InputData.ProgramKey.SendConfiguration.MultiAddressInfo.FtpServerModeList.FtpServerMode[i] = (cFtpServerMode)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cFtpServerMode));
                         // Elements are assumed packed back to back, each
                         // Marshal.SizeOf(cFtpServerMode) bytes long.
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.FtpServerModeList.FtpServerMode[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.FtpServerModeList.FtpServerMode[i]));
                     }
                 }
             }
@@ -89,7 +89,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                     {
                         InputData.ProgramKey.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i] = new cSmbMode();
                         InputData.ProgramKey.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i] = (cSmbMode)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cSmbMode));
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i]));
                     }
                 }
             }
@@ -109,7 +109,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                     {
                         InputData.ProgramKey.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i] = new cPhoneNumber();
                         InputData.ProgramKey.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i] = (cPhoneNumber)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cPhoneNumber));
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.ProgramKey.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i]));
                     }
                 }
             }
@@ -260,9 +260,9 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                     {
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.EmailMode.ToList.To[i] = new cTo();
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.EmailMode.ToList.To[i] = (cTo)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cTo));
-                        // The int cast assumes addresses fit in 32 bits; elements are stepped
+                        // The pointer is advanced as a 64-bit value; elements are stepped
                         // Marshal.SizeOf(cTo) bytes apart.
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.EmailMode.ToList.To[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.EmailMode.ToList.To[i]));
                     }
                 }
             }
@@ -282,7 +282,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                     {
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.FtpServerModeList.FtpServerMode[i] = new cFtpServerMode();
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.FtpServerModeList.FtpServerMode[i] = (cFtpServerMode)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cFtpServerMode));
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.FtpServerModeList.FtpServerMode[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.FtpServerModeList.FtpServerMode[i]));
                     }
                 }
             }
@@ -301,7 +301,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                     {
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i] = new cSmbMode();
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i] = (cSmbMode)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cSmbMode));
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.SmbModeList.SmbMode[i]));
                     }
                 }
             }
@@ -321,7 +321,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                     {
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i] = new cPhoneNumber();
                         InputData.CopyJob.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i] = (cPhoneNumber)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cPhoneNumber));
-                        ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i]));
+                        ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.CopyJob.SendConfiguration.MultiAddressInfo.FaxMode.PhoneNumberList.PhoneNumber[i]));
                     }
                 }
             }
@@ -344,7 +344,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                         {
                             InputData.CopyJob.PrintConfiguration.PageEditInfo.InterSheet.MiddleCover.SheetList.Sheet[i] = new cSheet();
                             InputData.CopyJob.PrintConfiguration.PageEditInfo.InterSheet.MiddleCover.SheetList.Sheet[i] = (cSheet)Marshal.PtrToStructure(ptrToArrayStruct, typeof(cSheet));
-                            ptrToArrayStruct = (IntPtr)((int)ptrToArrayStruct + Marshal.SizeOf(InputData.CopyJob.PrintConfiguration.PageEditInfo.InterSheet.MiddleCover.SheetList.Sheet[i]));
+                            ptrToArrayStruct = new IntPtr(ptrToArrayStruct.ToInt64() + Marshal.SizeOf(InputData.CopyJob.PrintConfiguration.PageEditInfo.InterSheet.MiddleCover.SheetList.Sheet[i]));
                         }
                     }
                 }
