@@ -53,6 +53,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                     {
                         // The previous block is freed before the new one replaces it.
                         Marshal.FreeHGlobal(pcIdxInfLst);
+                        pcIdxInfLst = IntPtr.Zero;
                     }
                     pcIdxInfLst = Marshal.AllocHGlobal(Marshal.SizeOf(value));
                     // Exceptions while setting are caught and discarded without any log entry.
@@ -61,6 +62,17 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                 catch (Exception e)
                 {
                 }
+            }
+        }
+        /// <summary>
+        /// Releases the unmanaged copy of the index list.
+        /// </summary>
+        ~cEventArgs_DevPanel_AddrIndexList()
+        {
+            if (pcIdxInfLst != IntPtr.Zero)
+            {
+                Marshal.FreeHGlobal(pcIdxInfLst);
+                pcIdxInfLst = IntPtr.Zero;
             }
         }
     }
