@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
     public class cEventArgs_DevPanel_AddrSetupScrn : EventArgs
     {
         /// <summary>
-        /// Unmanaged copy of the setup screen. It is zero until SetupScrn is set.
+        /// Unmanaged copy of the setup screen. It is zero while no copy is held.
         /// </summary>
         private IntPtr pcSetupScrn = IntPtr.Zero;
 
@@ -59,6 +59,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                     {
                         // The previous block is freed before the new one replaces it.
                         Marshal.FreeHGlobal(pcSetupScrn);
+                        pcSetupScrn = IntPtr.Zero;
                     }
                     pcSetupScrn = Marshal.AllocHGlobal(Marshal.SizeOf(value));
                     // Exceptions while setting are caught and discarded without any log entry.
@@ -67,6 +68,18 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                 catch (Exception e)
                 {
                 }
+            }
+        }
+
+        /// <summary>
+        /// Releases the unmanaged copy of the setup screen
+        /// </summary>
+        ~cEventArgs_DevPanel_AddrSetupScrn()
+        {
+            if (pcSetupScrn != IntPtr.Zero)
+            {
+                Marshal.FreeHGlobal(pcSetupScrn);
+                pcSetupScrn = IntPtr.Zero;
             }
         }
     }
