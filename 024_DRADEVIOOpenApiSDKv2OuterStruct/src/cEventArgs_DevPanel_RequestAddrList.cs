@@ -71,6 +71,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                     {
                         // The previous block is freed before the new one replaces it.
                         Marshal.FreeHGlobal(pcAddrLst);
+                        pcAddrLst = IntPtr.Zero;
                     }
                     // The block is sized from the runtime type of the value.
                     pcAddrLst = Marshal.AllocHGlobal(Marshal.SizeOf(value));
@@ -80,6 +81,18 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                 catch (Exception)
                 {
                 }
+            }
+        }
+
+        /// <summary>
+        /// Releases the unmanaged copy of the address list.
+        /// </summary>
+        ~cEventArgs_DevPanel_RequestAddrList()
+        {
+            if (pcAddrLst != IntPtr.Zero)
+            {
+                Marshal.FreeHGlobal(pcAddrLst);
+                pcAddrLst = IntPtr.Zero;
             }
         }
     }
