@@ -93,6 +93,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                     {
                         // The previous block is freed before the new one takes its place.
                         Marshal.FreeHGlobal(pcStatusInf);
+                        pcStatusInf = IntPtr.Zero;
                     }
                     // SizeOf uses the runtime type of value, so any of the status types read above
                     // can be stored here.
