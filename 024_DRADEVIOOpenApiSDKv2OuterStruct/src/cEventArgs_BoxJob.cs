@@ -68,6 +68,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                     if (pcCBImageInfo != IntPtr.Zero)
                     {
                         // Frees the previous block so repeated sets keep only one allocation.
+                        Marshal.DestroyStructure(pcCBImageInfo, typeof(cCBImageInfo));
                         Marshal.FreeHGlobal(pcCBImageInfo);
                         pcCBImageInfo = IntPtr.Zero;
                     }
@@ -94,6 +95,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
             // The unmanaged block is released only when this object is collected.
             if (pcCBImageInfo != IntPtr.Zero)
             {
+                Marshal.DestroyStructure(pcCBImageInfo, typeof(cCBImageInfo));
                 Marshal.FreeHGlobal(pcCBImageInfo);
                 pcCBImageInfo = IntPtr.Zero;
             }

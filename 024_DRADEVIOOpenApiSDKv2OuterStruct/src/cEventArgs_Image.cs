@@ -60,7 +60,8 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                 {
                     // Each read builds a new object from the unmanaged copy. Changing the returned
                     // object does not change the stored copy until it is set again.
-                    tmpCBImageInfo = (cCBImageInfo)Marshal.PtrToStructure(pcCBImageInfo, typeof(cCBImageInfo));
+                    if (pcCBImageInfo != IntPtr.Zero)
+                        tmpCBImageInfo = (cCBImageInfo)Marshal.PtrToStructure(pcCBImageInfo, typeof(cCBImageInfo));
                 }
                 catch (Exception e)
                 {
@@ -79,6 +80,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                     {
                         // The old block is freed before the new allocation, so repeated sets keep
                         // only one block.
+                        Marshal.DestroyStructure(pcCBImageInfo, typeof(cCBImageInfo));
                         Marshal.FreeHGlobal(pcCBImageInfo);
                         pcCBImageInfo = IntPtr.Zero;
                     }
@@ -104,6 +106,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
             // The block lives until this object is collected.
             if (pcCBImageInfo != IntPtr.Zero)
             {
+                Marshal.DestroyStructure(pcCBImageInfo, typeof(cCBImageInfo));
                 Marshal.FreeHGlobal(pcCBImageInfo);
                 pcCBImageInfo = IntPtr.Zero;
             }
