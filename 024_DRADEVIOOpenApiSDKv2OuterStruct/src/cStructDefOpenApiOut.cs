@@ -891,6 +891,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
 	/// Pack = 0 asks for the platform's default packing. Sequential layout keeps fields in declared
 	/// order with Ansi text, so each buffer takes one byte per character.
 	/// </summary>
+	[Serializable]
 	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 0)]
 	public struct cPServerQueue
 	{
