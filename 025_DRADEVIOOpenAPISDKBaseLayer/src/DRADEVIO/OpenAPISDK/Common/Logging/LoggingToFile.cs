@@ -327,7 +327,10 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 					// waiting again.
 					lock( syncObject )
 					{
-						Monitor.Wait(syncObject);
+						while( m_JobQueue.Count == 0 )
+						{
+							Monitor.Wait(syncObject);
+						}
 					}
 
 					while( m_JobQueue.Count > 0 )
