@@ -396,6 +396,15 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
 					+"]",null);
 			}
 			try{
+				// The IPv6 zone suffix is cut off the same way as in AddDevReqCallback so the
+				// address matches the stored entry.
+				int pos = deviceInfo.IPAddress.IndexOf("%");
+				if(pos != -1){
+					deviceInfo.IPAddress = deviceInfo.IPAddress.Substring(0,pos);
+					if(deviceInfo.IPAddress[0] == '['){
+						deviceInfo.IPAddress = deviceInfo.IPAddress.Substring(1,deviceInfo.IPAddress.Length - 1);
+					}
+				}
 				//「listenPortが同じDevReqServer」を探す
 				lock (m_ServerList.SyncRoot){
 					foreach(SoapServer s in m_ServerList){

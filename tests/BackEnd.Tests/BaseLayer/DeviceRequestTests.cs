@@ -83,5 +83,17 @@ namespace BackEnd.Tests
             // with no callback left the listener is gone
             Assert.Throws<System.Net.Sockets.SocketException>(() => new System.Net.Sockets.TcpClient("127.0.0.1", port));
         }
+
+        [Fact]
+        public void DevReqCallbackOfAnAddressWithZoneIsDeletedByThatAddress()
+        {
+            int port = StandInDevice.FreePort();
+            DEVREQ_CALLBACK callback = (sender, e) => null;
+            DevReqManager manager = DevReqManagerFactory.CreateInstance();
+            manager.AddDevReqCallback("DevReqNotifyPanelEvent", callback, new DeviceNetDescription { IPAddress = "fe80::1%4" }, port);
+            manager.DelDevReqCallback("DevReqNotifyPanelEvent", new DeviceNetDescription { IPAddress = "fe80::1%4" }, port);
+            // with no callback left the listener is gone
+            Assert.Throws<System.Net.Sockets.SocketException>(() => new System.Net.Sockets.TcpClient("127.0.0.1", port));
+        }
     }
 }
