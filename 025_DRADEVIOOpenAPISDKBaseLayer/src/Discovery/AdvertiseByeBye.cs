@@ -548,12 +548,14 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 											{
 												// Duplicate alive messages from the same IP are
 												// dropped until the entry times out and the event
-												// fires. The loop reads the list without m_Mut,
-												// unlike the Add below.
+												// fires. The loop reads the list under m_Mut,
+												// like the Add below.
+												m_Mut.WaitOne();
 												foreach (RecieveList work in m_AdvertiseList)
 												{
 													if (work.deviceInfo.IPAddress == recieveInfo.IPAddress)
 													{
+														m_Mut.ReleaseMutex();
 														if (so.MREvent != null)
 														{
 															so.MREvent.Set();
@@ -567,7 +569,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 												list.deviceInfo = recieveInfo;
 												list.dt = DateTime.Now;
 												list.DeviceDescriptionURI = HttpMethods.GetTagValue("LOCATION", recieveBuff);
-												m_Mut.WaitOne();
 												m_AdvertiseList.Add(list);
 												if (m_Log != null)
 												{
@@ -580,10 +581,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 												// Byebye duplicates are matched by USN, not IP, so
 												// one device with several USNs gives several byebye
 												// events.
+												m_Mut.WaitOne();
 												foreach (RecieveList work in m_ByeByeList)
 												{
 													if (work.deviceInfo.MacAddress == recieveInfo.MacAddress)
 													{
+														m_Mut.ReleaseMutex();
 														if (so.MREvent != null)
 														{
 															so.MREvent.Set();
@@ -594,7 +597,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 												RecieveList list = new RecieveList();
 												list.deviceInfo = recieveInfo;
 												list.dt = DateTime.Now;
-												m_Mut.WaitOne();
 												m_ByeByeList.Add(list);
 												if (m_Log != null)
 												{
@@ -636,7 +638,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 			}
 			catch (Exception e)
 			{
-				throw new SdkException("AdvertiseByeBye CreateAdvertiseByeByeInfoCallback Error", e);
+				if (m_Log != null)
+				{
+					m_Log.Fatal(m_HostIpAddr, "AdvertiseByeBye.CreateAdvertiseByeByeInfoCallback() catch Exception", e);
+				}
+				m_MREvent.Set();
 			}
 			finally
 			{
