@@ -65,14 +65,17 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 					//## （2009年11月9日修正）responseがnot nullをチェック
 					Stream resStream = webRes.GetResponseStream();
 					Byte[] buffData = new Byte[512];
+					Decoder decoder = Encoding.UTF8.GetDecoder();
+					Char[] charData = new Char[Encoding.UTF8.GetMaxCharCount(512)];
 					int lenRead = resStream.Read(buffData,0,512);
 					String responseData = null;
 					while (lenRead > 0)
 					{
-						// Decoding each 512-byte chunk on its own can split a multi-byte UTF-8
-						// character across chunks and garble it. With an empty body responseData
+						// One Decoder keeps state across the 512-byte chunks, so a multi-byte UTF-8
+						// character split between chunks decodes whole. With an empty body responseData
 						// stays null and LoadXml throws, which becomes an SdkException.
-						responseData += Encoding.UTF8.GetString(buffData,0,lenRead);
+						int lenChars = decoder.GetChars(buffData,0,lenRead,charData,0);
+						responseData += new String(charData,0,lenChars);
 						lenRead = resStream.Read(buffData,0,512);
 					}
 					resStream.Close();
