@@ -105,7 +105,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     }
                 }
 
-                return new_iter1.TrimEnd('.');
+                return new_iter1 == null ? null : new_iter1.TrimEnd('.');
             }
             return null;
         }
