@@ -148,13 +148,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             DeviceNetDescription deviceInfo = new DeviceNetDescription();
                             deviceInfo.IPAddress = ((IPEndPoint)ss.m_tempRemoteEP).Address.ToString();
 
-                            // For IPv6 replies the text scope suffix is appended, for example
-                            // "fe80::1" becomes "fe80::1%eth0". This gives the later session open
+                            // For IPv6 replies the text scope suffix replaces any numeric one, for
+                            // example "fe80::1" becomes "fe80::1%eth0". This gives the later session open
                             // the interface to use.
                             if (((IPEndPoint)ss.m_tempRemoteEP).Address.AddressFamily == AddressFamily.InterNetworkV6
                                     && m_ScopeIdStr != null && m_ScopeIdStr.Length > 0)
                             {
-                                deviceInfo.IPAddress += "%" + m_ScopeIdStr;
+                                deviceInfo.IPAddress = deviceInfo.IPAddress.Split('%')[0] + "%" + m_ScopeIdStr;
                             }
 
                             // m_MutexSnmp serializes every Net-SNMP session in this class, because
@@ -716,11 +716,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 					// One TimeoutEvent is shared by all workers and signals m_MREvent when
 					// m_BroadCastTime elapses.
 					m_ToEvent		= new TimeoutEvent(ref m_MREvent, m_BroadCastTime);
+					bool workerStarted = false;
 					foreach (string broadcastAddress in broadcastList)
 					{
 						// Null and empty entries are skipped without error. A list with only such
-						// entries starts no worker, yet m_ThreadFlg stays true because no worker
-						// finishes to clear it.
+						// entries starts no worker, so m_ThreadFlg is cleared after the loop.
 						if (broadcastAddress != null && broadcastAddress != "")
 						{
 							try 
@@ -733,6 +733,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 								// An invalid address that comes after valid ones throws after
 								// their workers have already started. Those workers keep running
 								// and clear the running flag themselves.
+								if (!workerStarted)
+								{
+									lock (m_ThreadFlgLock) { m_ThreadFlg = false; }
+								}
 								throw new SdkException("Snmp.Broadcast() Paramater Error: broadcastlist", ex);
 
 							}
@@ -746,7 +750,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 							Thread			broadcastThread			= new Thread(searchWorker.Broadcastv1Thread);
 
 							broadcastThread.Start();
+							workerStarted = true;
 						}
+					}
+					if (!workerStarted)
+					{
+						lock (m_ThreadFlgLock) { m_ThreadFlg = false; }
 					}
 					// The true result means the workers have started, not finished. Results build
 					// up in GetDeviceList or arrive through SearchCallback.
@@ -872,6 +881,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 					m_CancelFlg = false;
 
 					m_ToEvent		= new TimeoutEvent(ref m_MREvent, m_BroadCastTime);
+					bool workerStarted = false;
 					foreach (string broadcastAddress in broadcastList)
 					{
 						if (broadcastAddress != null && broadcastAddress != "")
@@ -883,6 +893,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 							catch (FormatException ex)
 							{
 								if( m_Log != null ) m_Log.Fatal( m_HostIpAddr, "Snmp.Broadcast() Paramater Error: broadcastlist", ex);
+								if (!workerStarted)
+								{
+									lock (m_ThreadFlgLock) { m_ThreadFlg = false; }
+								}
 								throw new SdkException("Snmp.Broadcast() Paramater Error: broadcastlist", ex);
 
 							}
@@ -897,7 +911,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 							Thread			broadcastThread			= new Thread(searchWorker.Broadcastv3Thread);
 
 							broadcastThread.Start();
+							workerStarted = true;
 						}
+					}
+					if (!workerStarted)
+					{
+						lock (m_ThreadFlgLock) { m_ThreadFlg = false; }
 					}
 					// Unlike the v1 overload, this one records success and returns after the
 					// finally blocks; the outcome is the same.
@@ -2326,16 +2345,15 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
 				try
 				{
-					// A worker that starts after cancellation returns before it counts itself. If
-					// every worker does this, m_ThreadCount never rises from zero and m_ThreadFlg
-					// is never cleared here.
-					if (calledOutside.m_CancelFlg) return;
+					// A worker that starts after cancellation counts itself and then returns, so
+					// the finally block below still lowers the count and clears m_ThreadFlg.
 					lock (calledOutside.m_ThreadCountLock)
 					{
 						calledOutside.m_ThreadCount ++;
 					}
 					try
 					{
+						if (calledOutside.m_CancelFlg) return;
 						SnmpSendStateObject	sendState	= (SnmpSendStateObject)state;
 						IPAddress			ipAddress	= IPAddress.Parse(sendState.m_BroadCastAddress);
 						Socket				broadCast	= null;
@@ -2411,18 +2429,24 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 								System.Array.Clear(rs.Buffer, 0, rs.BufferSize );
 								// Reset the event
 								calledOutside.m_MREvent.Reset();
+								TimeoutEvent toEvent = calledOutside.m_ToEvent;
+								if (calledOutside.m_CancelFlg == true || toEvent == null || toEvent.m_IsTimeout == true)
+								{
+									break;
+								}
 								// receive the async data
 								broadCast.BeginReceiveFrom(rs.Buffer, 0, rs.BufferSize, SocketFlags.None, ref tempRemoteEP, new AsyncCallback(calledOutside.CreateSearchInfoCallback), rs);
 							
 								// Every receive callback sets this shared event in its finally
 								// block, so one wait covers one datagram, success or failure. The
 								// loop ends only when a cancel is requested or the shared
-								// TimeoutEvent reports expiry; with neither, it keeps posting
-								// receives.
+								// TimeoutEvent reports expiry or is already released; with neither,
+								// it keeps posting receives.
 								if (calledOutside.m_MREvent.WaitOne() == true)
 								{
 									Thread.Sleep(10);
-									if (calledOutside.m_CancelFlg == true || calledOutside.m_ToEvent.m_IsTimeout == true)
+									toEvent = calledOutside.m_ToEvent;
+									if (calledOutside.m_CancelFlg == true || toEvent == null || toEvent.m_IsTimeout == true)
 									{
 										break;
 									}
@@ -2432,8 +2456,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
 						// m_ToEvent is a single object shared by all workers of one broadcast. The
 						// first worker to leave disposes it and nulls it. A sibling still in its
-						// loop then reads m_ToEvent.m_IsTimeout on a null reference, and its catch
-						// block absorbs the exception.
+						// loop then sees the null reference and leaves its loop as well.
 						if (calledOutside.m_ToEvent != null)
 						{
 							// Both the disposal and the null assignment are needed, because
@@ -2504,14 +2527,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
 				try
 				{
-					if (calledOutside.m_CancelFlg) return;
-					
 					lock (calledOutside.m_ThreadCountLock)
 					{
 						calledOutside.m_ThreadCount ++;
 					}
 					try
 					{
+						if (calledOutside.m_CancelFlg) return;
 						SnmpSendStateObject sendState		= (SnmpSendStateObject)state;
 
 						IPAddress			ipAddress		= IPAddress.Parse(sendState.m_BroadCastAddress);
@@ -2545,7 +2567,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 						broadCast.SetSocketOption(SocketOptionLevel.Socket,SocketOptionName.Broadcast, 1);
 
 						// To create the end point.
-						IPEndPoint ipep	= new IPEndPoint(IPAddress.Parse(sendState.m_BroadCastAddress), calledOutside.m_Port);
+						IPEndPoint ipep	= new IPEndPoint(ipAddress, calledOutside.m_Port);
 						//SNMP stuff here
 						//Creating Pdu for getting the physical address
 						//V3:MsgId
@@ -2596,13 +2618,19 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 								System.Array.Clear(rs.Buffer, 0, rs.BufferSize );
 								// Reset the event
 								calledOutside.m_MREvent.Reset();
+								TimeoutEvent toEvent = calledOutside.m_ToEvent;
+								if (calledOutside.m_CancelFlg == true || toEvent == null || toEvent.m_IsTimeout == true)
+								{
+									break;
+								}
 								// receive the async data
 								broadCast.BeginReceiveFrom(rs.Buffer, 0, rs.BufferSize, SocketFlags.None, ref tempRemoteEP, new AsyncCallback(calledOutside.CreateSearchInfoCallback), rs);
 							
 								if (calledOutside.m_MREvent.WaitOne() == true)
 								{
 									Thread.Sleep(10);
-									if (calledOutside.m_CancelFlg == true || calledOutside.m_ToEvent.m_IsTimeout == true)
+									toEvent = calledOutside.m_ToEvent;
+									if (calledOutside.m_CancelFlg == true || toEvent == null || toEvent.m_IsTimeout == true)
 									{
 										break;
 									}
@@ -2680,11 +2708,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 			// IPv6 hosts are given to Net-SNMP as a "udp6:[addr]" transport string, while IPv4
 			// addresses pass through as they are. A scope suffix such as "%eth0" stays inside the
 			// brackets.
-			if (IPAddress.Parse(RetString).AddressFamily == AddressFamily.InterNetworkV6)
+			if (IPAddress.Parse(RetString.Split('%')[0]).AddressFamily == AddressFamily.InterNetworkV6)
 			{
 				return "udp6:[" + RetString + "]";
 			}
-			else if (IPAddress.Parse(RetString).AddressFamily == AddressFamily.InterNetwork)
+			else if (IPAddress.Parse(RetString.Split('%')[0]).AddressFamily == AddressFamily.InterNetwork)
 			{
 				return RetString;
 			}
@@ -2746,10 +2774,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 						break;
 					}
 
-					// Only single-digit interface indexes match, for example "...3.4" but not
-					// "...3.12", so interfaces with index 10 and up are never considered.
-					Regex regexOid		= new Regex(@"^1.3.6.1.2.1.2.2.1.3\.[0-9]$");
-					Regex regexOid2		= new Regex(@"^1.3.6.1.2.1.2.2.1.3\.[0-9]\.");
+					// Interface indexes of any length match, for example "...3.4" and
+					// "...3.12".
+					Regex regexOid		= new Regex(@"^1.3.6.1.2.1.2.2.1.3\.[0-9]+$");
+					Regex regexOid2		= new Regex(@"^1.3.6.1.2.1.2.2.1.3\.[0-9]+\.");
 					if(regexOid.IsMatch(ifOid) || regexOid2.IsMatch(ifOid)) 
 					{
 						if( LogClass != null ) LogClass.Trace( "", "GetMacAddress(IntPtr ptr) : IsMatch :"+ifOid );
@@ -2765,9 +2793,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 							break;
 						}
 
-						// Character 20 is the index digit right after the 20-character column
-						// prefix, for example "1.3.6.1.2.1.2.2.1.3.5" gives "5".
-						ifInfo.ifoid			= ifInfo.ifoid.Substring(20, 1);
+						// The index digits start at character 20, right after the 20-character column
+						// prefix, for example "1.3.6.1.2.1.2.2.1.3.12" gives "12".
+						ifInfo.ifoid			= ifInfo.ifoid.Substring(20).Split('.')[0];
                         oldType                 = ifInfo.iftype;
 						// Only interfaces whose type is one of these four values are candidates
 						// for a MAC read.
