@@ -246,6 +246,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
                     // this receive's callback sets it, or after toEvent times out. Without the
                     // reset, the loop would spin on the previous signal.
                     manEvent.Reset();
+                    if (toEvent.m_IsTimeout == true)
+                    {
+                        break;
+                    }
                     stateObject.m_WorkSocket = connection;
                     stateObject.m_HashKey = m_HashKey;
                     try

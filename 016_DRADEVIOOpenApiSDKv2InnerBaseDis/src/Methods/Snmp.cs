@@ -189,6 +189,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
                 while (true)
                 {
                     manEvent.Reset();
+                    if (toEvent.m_IsTimeout)
+                    {
+                        break;
+                    }
                     EndPoint remote = new IPEndPoint(IPAddress.Any, 0);
                     connection.BeginReceiveFrom(stateObject.m_Buffer, 0, stateObject.m_BufferSize, SocketFlags.None, ref remote, CreateSearchInfoCallback, stateObject);
                     manEvent.WaitOne();

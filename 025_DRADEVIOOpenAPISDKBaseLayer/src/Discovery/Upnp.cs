@@ -447,6 +447,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     {
                         Array.Clear(rso.Buffer, 0, rso.BufferSize);
                         m_MREvent.Reset();
+                        if (m_CancelFlg == true || toe.m_IsTimeout == true)
+                        {
+                            break;
+                        }
                         // Each pass clears the buffer and resets the event before arming one
                         // asynchronous receive, so the wait below only wakes when that receive's
                         // callback, a cancel request or the timeout sets the event.
@@ -703,12 +707,16 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 m_AddressList = new ArrayList();
                 bool first = true;
                 sock.Bind(remoteEP);
-                if (m_CancelFlg == false)
+                if (m_CancelFlgv6 == false)
                 {
                     while (true)
                     {
                         Array.Clear(rso.Buffer, 0, rso.BufferSize);
                         m_MREventv6.Reset();
+                        if (m_CancelFlgv6 == true || toe.m_IsTimeout == true)
+                        {
+                            break;
+                        }
                         sock.BeginReceiveFrom(rso.Buffer, 0, rso.BufferSize, SocketFlags.None, ref remoteEP, new AsyncCallback(CreateSearchInfoCallback), rso);
                         if (first == true)
                         {
@@ -718,7 +726,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         if (m_MREventv6.WaitOne() == true)
                         {
                             Thread.Sleep(10);
-                            if (m_CancelFlg == true || toe.m_IsTimeout == true)
+                            if (m_CancelFlgv6 == true || toe.m_IsTimeout == true)
                             {
                                 break;
                             }
@@ -780,7 +788,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 Thread.Sleep(10);
                 // On cancel the result is not ended, and the loop is woken so it can see the flag
                 // and stop.
-                if (m_CancelFlg == true)
+                if ((rso.MREvent == m_MREventv6) ? m_CancelFlgv6 : m_CancelFlg)
                 {
                     if (rso.MREvent != null)
                     {
@@ -1119,6 +1127,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     {
                         m_Log.Fatal(m_HostIpAddr, "SearchSendClass.SearchSendMethod() catch Exception", se);
                     }
+                }
+                catch (ObjectDisposedException)
+                {
+                    // The receive loop has closed the socket, so the remaining sends are skipped.
                 }
             }
 
