@@ -282,10 +282,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap {
             if (nodelist != null && nodelist.Count > 0) {
                 XmlNode node_header= nodelist[0];
                 if (node_header != null) {
-                    // Version is searched only under the first child of Header. Because whitespace
-                    // is preserved, a whitespace node in front of the first element becomes
-                    // FirstChild, and then 0.0 is returned.
+                    // Version is searched only under the first element child of Header; whitespace
+                    // and other non-element nodes in front of it are skipped.
                     XmlNode first = node_header.FirstChild;
+                    while (first != null && first.NodeType != XmlNodeType.Element) {
+                        first = first.NextSibling;
+                    }
                     if (first != null) {
 
                         XmlNode fn_node_ver = first["Version"];

@@ -57,6 +57,17 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void VersionIsReadFromAnIndentedHeader()
+        {
+            HttpMessage message = new HttpMessage();
+            message.ParseBody("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<e:Envelope xmlns:e=\"http://schemas.xmlsoap.org/soap/envelope/\">\n  <e:Header>\n"
+                + "    <h:DevReqHeader xmlns:h=\"http://www.dradevio.com/Header/OpenAPI-2-0\"><Version><Major>2</Major><Minor>1</Minor></Version></h:DevReqHeader>\n"
+                + "  </e:Header>\n  <e:Body><DevReqNotifyPanelEvent xmlns=\"" + Ns + "\" /></e:Body>\n</e:Envelope>");
+            ExVersion version = message.GetOpenAPIVersion();
+            Assert.Equal("2.1", version.Major + "." + version.Minor);
+        }
+
+        [Fact]
         public void DevReqManagerAnswersTheDevicesRequestThroughTheCallback()
         {
             int port = StandInDevice.FreePort();
