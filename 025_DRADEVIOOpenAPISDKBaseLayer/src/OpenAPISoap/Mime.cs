@@ -258,11 +258,17 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 				Attachments_ByteBuffer = new Byte[AttachmentsStream.Length];
 
 				//ByteArray Read
-				long MimeData_ReadCounter = AttachmentsStream.Read(Attachments_ByteBuffer, 0, (int) AttachmentsStream.Length);
+				long MimeData_ReadCounter = 0;
+				int MimeData_ReadSize;
+				while (MimeData_ReadCounter < Attachments_ByteBuffer.Length
+					&& (MimeData_ReadSize = AttachmentsStream.Read(Attachments_ByteBuffer, (int) MimeData_ReadCounter, Attachments_ByteBuffer.Length - (int) MimeData_ReadCounter)) > 0)
+				{
+					MimeData_ReadCounter += MimeData_ReadSize;
+				}
 				if (MimeData_ReadCounter > 0)
 				{
 					//Binary Converts to base64
-					String Base64Data = Convert.ToBase64String(Attachments_ByteBuffer);
+					String Base64Data = Convert.ToBase64String(Attachments_ByteBuffer, 0, (int) MimeData_ReadCounter);
 					if (Base64Data != null && Base64Data.Length > 0 )
 					{
 						Attachments_Base64String = Base64Data;
