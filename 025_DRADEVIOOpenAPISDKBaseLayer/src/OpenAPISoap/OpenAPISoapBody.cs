@@ -125,8 +125,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap {
 
                     // 宣言部分を付けずにオブジェクトを作った場合用
                     if (m_Parameters.InnerXml.Substring(0, 5) == "<?xml") {
-                        if (m_Parameters.FirstChild != null && m_Parameters.FirstChild.NextSibling != null) {
-                            xml_wk = CreateBodyParameter(m_Parameters.FirstChild.NextSibling, m_OpenAPIVer, m_FunctionVersion);
+                        if (m_Parameters.DocumentElement != null) {
+                            xml_wk = CreateBodyParameter(m_Parameters.DocumentElement, m_OpenAPIVer, m_FunctionVersion);
                         }
                     } else {
                         xml_wk = CreateBodyParameter(m_Parameters, m_OpenAPIVer, m_FunctionVersion);

@@ -445,9 +445,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap {
                     // encoded as UTF-8.
                     if (m_XmlEnvelope.InnerXml.Substring(0, 5) == "<?xml")
                     {
-                        if (m_XmlEnvelope.FirstChild != null && m_XmlEnvelope.FirstChild.NextSibling != null)
+                        if (m_XmlEnvelope.DocumentElement != null)
                         {
-                            return System.Text.Encoding.GetEncoding("utf-8").GetBytes(m_XmlEnvelope.FirstChild.NextSibling.OuterXml);
+                            return System.Text.Encoding.GetEncoding("utf-8").GetBytes(m_XmlEnvelope.DocumentElement.OuterXml);
                         }
                     }
                     else
@@ -469,9 +469,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap {
             {
                 if (m_XmlEnvelope.InnerXml.Substring(0, 5) == "<?xml")
                 {
-                    if (m_XmlEnvelope.FirstChild != null && m_XmlEnvelope.FirstChild.NextSibling != null)
+                    if (m_XmlEnvelope.DocumentElement != null)
                     {
-                        return m_XmlEnvelope.FirstChild.NextSibling.OuterXml;
+                        return m_XmlEnvelope.DocumentElement.OuterXml;
                     }
                 }
                 else
