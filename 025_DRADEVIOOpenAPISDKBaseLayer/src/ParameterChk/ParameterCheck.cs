@@ -936,9 +936,23 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
                   if (IsOneAttributeBase(xnWk) == true)
                   {
                     WsdlParameter vp3 = SetWsdlData(xnLst, GetNextXmlNode(xnWk), strCurMember);
-                    vp2.Fixlen = vp3.Fixlen;
-                    vp2.Min = vp3.Min;
-                    vp2.Max = vp3.Max;
+                    if (vp3.Fixlen != 0)
+                      vp2.Fixlen = vp3.Fixlen;
+                    if (vp3.Min != null && vp3.Min != "")
+                      vp2.Min = vp3.Min;
+                    if (vp3.Max != null && vp3.Max != "")
+                      vp2.Max = vp3.Max;
+                    if (vp3.StrPattern != null)
+                      vp2.StrPattern = vp3.StrPattern;
+                    if (0 < vp3.ArEnumBoolLst.Count)
+                    {
+                      if (vp2.StrValueType == "string" || vp2.StrValueType == "boolean")
+                        vp2.StrValueType = "enum";
+                      else if (vp2.StrValueType != "enum")
+                        vp2.NumEnumflg = true;
+                      vp2.ArEnumBoolLst.Clear();
+                      vp2.ArEnumBoolLst.AddRange(vp3.ArEnumBoolLst);
+                    }
                   }
 
                   return vp2;
@@ -1863,6 +1877,21 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
             if (IsType_Decimal(strValue) == false)
               return false;
             break;
+
+          case "int":
+            if (IsMinMaxDecimal(strValue, "-2147483648", "2147483647") == false)
+              return false;
+            break;
+
+          case "unsignedInt":
+            if (IsMinMaxDecimal(strValue, "0", "4294967295") == false)
+              return false;
+            break;
+
+          case "double":
+            if (IsType_Double(strValue) == false)
+              return false;
+            break;
         }
         return true;
       }
@@ -1928,7 +1957,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
         // A length below the minimum or above the maximum fails the check.
         if (mp < minVal)
           return false;
-        if (maxVal < mp)
+        if (max != "" && max != null && maxVal < mp)
           return false;
 
         return true;

@@ -51,6 +51,12 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void StringWithoutMaxLengthTakesAnyLength()
+        {
+            Assert.Null(Check("<Name>a</Name><Copies>1</Copies><Color>Mono</Color><Note>longer than eight</Note>"));
+        }
+
+        [Fact]
         public void MessageOfAnotherVersionIsDataVersionError()
         {
             Assert.Equal(ErrorCodeList.DataVersionError, Check("<Name>a</Name>", "OpenAPI-3-0").ErrorCode);
