@@ -2316,6 +2316,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				throw new SoapException(SoapException.ErrorCode.ERR_CERT, null);
 			}
 
+			CheckSSLCertificate mySSLCertificate = new CheckSSLCertificate(SdkInfo.GetOpenApiCodeBase() + "\\impl\\opensslnet.dll");
+			if (mySSLCertificate.CheckCertificateFile(objFileName.ToString()) != true)
+			{
+				throw new SoapException(SoapException.ErrorCode.ERR_SSLCERT, null);
+			}
+
 			if (Directory.Exists(SdkInfo.GetOpenApiCodeBase() + "pem") != true)
 			{
 				Directory.CreateDirectory(SdkInfo.GetOpenApiCodeBase() + "pem");
@@ -2329,7 +2335,6 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				File.Copy(objFileName.ToString(), SdkInfo.GetOpenApiCodeBase() + "pem\\syoumei.pem", true);
 			}
 
-			CheckSSLCertificate mySSLCertificate = new CheckSSLCertificate(SdkInfo.GetOpenApiCodeBase() + "\\impl\\opensslnet.dll");
 			if (mySSLCertificate.CheckCertificateFile(SdkInfo.GetOpenApiCodeBase() + "pem\\syoumei.pem") != true)
 			{
 				throw new SoapException(SoapException.ErrorCode.ERR_SSLCERT, null);

@@ -69,6 +69,8 @@ namespace BackEnd.Tests
             int err = 0;
             Assert.False(sdk.Set_AppSSLCertificate(new cSetAppSSLCertificateIPData { FileName = bad }, ref err));
             Assert.Equal((int)eComErrorCode.ERR_INVALID_SSL, err);
+            // The refused file does not replace the certificate in use.
+            Assert.Equal(shipped, File.ReadAllBytes(Shipped));
         }
 
         [Fact]
