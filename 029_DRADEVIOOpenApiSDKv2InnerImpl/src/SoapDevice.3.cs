@@ -403,6 +403,16 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
                 }
 
                 if (!productIdRetrieved) {
+                  if (vb != IntPtr.Zero) {
+                    paramValue = new Object[] { vb };
+                    sessionType.InvokeMember("FreeVarBind", System.Reflection.BindingFlags.InvokeMethod|BindingFlags.Static|BindingFlags.Public, null, null, paramValue);
+                    vb = IntPtr.Zero;
+                  }
+                  if (session != IntPtr.Zero) {
+                    paramValue = new Object[] { session };
+                    sessionType.InvokeMember("SnmpSessionClose", System.Reflection.BindingFlags.InvokeMethod|BindingFlags.Static|BindingFlags.Public, null, null, paramValue);
+                    session = IntPtr.Zero;
+                  }
                   // retrieve by SNMPv1
                   vb = SnmpV1RequestSysObjectID(sessionType, ipAddress, ref session);
                   if(session != IntPtr.Zero) {
