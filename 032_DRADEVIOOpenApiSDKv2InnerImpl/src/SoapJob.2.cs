@@ -235,6 +235,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				{
 					if(m_thread == null)
 					{
+						m_portOpened.Reset();
+						m_readDone.Set();
 						m_thread = new Thread(new ThreadStart( ListenThread ));
 						m_thread.Start();
 #if KM_Common_Pp
@@ -242,7 +244,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 #endif
 					}
 
-					System.Threading.Thread.Sleep( 60 );
+					m_portOpened.WaitOne();
 #if KM_Common_Pp
 					m_debugLog.OutputFormattedDebugString( "PORT:" + (m_iPortNo - 1).ToString() + "\n");
 #endif
@@ -328,6 +330,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 		private TcpListener m_serverListener = null;
 		private TcpClient m_client = null;
 		private byte[] m_recByte = null;
+		private ManualResetEvent m_portOpened = new ManualResetEvent(false);
+		private ManualResetEvent m_readDone = new ManualResetEvent(true);
 			
 		public void ListenThread()
 		{
@@ -348,6 +352,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 						m_serverListener.Start();
 						m_iPortNo++;
 						blPortOpen = true;
+						m_portOpened.Set();
 					}
 					catch( SocketException e )
 					{
@@ -378,6 +383,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 							break;
 
 						}
+						m_readDone.WaitOne();
 						m_client = m_serverListener.AcceptTcpClient();
 #if KM_Common_Pp
 						m_debugLog.OutputFormattedDebugString("Connection accepted.");
@@ -399,6 +405,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			}
 			catch(Exception e)
 			{
+				m_portOpened.Set();
 				m_serverListener.Stop();
 #if KM_Common_Pp
 				m_debugLog.OutputFormattedDebugString( "SetJobIDReport ListenThread Exception:" + e.Message);
@@ -416,10 +423,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				m_memStream = new MemoryStream();
 
 				GetMsgCallback = new AsyncCallback( GetMessage );
+				m_readDone.Reset();
 				Run();
 			}
 			catch(Exception e)
 			{
+				m_readDone.Set();
 #if KM_Common_Pp
 				m_debugLog.OutputFormattedDebugString( "SoapJob::ProcessRequest:" + e.Message );
 #endif
@@ -450,6 +459,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				if(i<1)
 				{
 					m_client.Close();
+					m_readDone.Set();
 					return;
 				}
 				StringBuilder sb = new StringBuilder();
@@ -464,7 +474,20 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				string ret = System.Text.Encoding.ASCII.GetString(m_memStream.ToArray());
 
 				XmlDocument xmlDoc = new XmlDocument();
-				xmlDoc.LoadXml( @"<root>" + ret + @"</root>" );
+				try
+				{
+					xmlDoc.LoadXml( @"<root>" + ret + @"</root>" );
+					// No element yet (only the HTTP header has come): the body is read as well.
+					if (xmlDoc.DocumentElement.SelectSingleNode("*") == null)
+					{
+						throw new XmlException();
+					}
+				}
+				catch(XmlException)
+				{
+					m_client.GetStream().BeginRead(m_recByte, 0, 1024 * 1024, GetMsgCallback, null);
+					return;
+				}
 
 				try
 				{
@@ -527,6 +550,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				m_client.Close();
 			}
 
+			m_readDone.Set();
 			if (outerImpl != null)
 			{
 				try
