@@ -652,9 +652,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					Array arObj = (Array)obj;
 					for (int i = 0; i < xmlEleAr.Length; i++)
 					{
-						// Slots of a new array of reference types are null and, for a non-string
-						// type, fail on GetType in the recursive call.
+						// Slots of a new array of reference types are null, so a template is
+						// created before the recursive call.
 						object chlObj = arObj.GetValue(i);
+						if (chlObj == null)
+						{
+							Type eleType = objType.GetElementType();
+							chlObj = eleType == typeof(string) ? (object)"" : Activator.CreateInstance(eleType);
+						}
 
 						SetStructMemberFromXML(ref chlObj, parName, xmlEleAr[i]);
 
@@ -668,11 +673,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 					if (xmlEle.Name == "Feature")
 					{
 						XmlElement xmlParEle = (XmlElement)xmlEle.ParentNode;
-						foreach (XmlElement xmlElease in xmlParEle.ChildNodes)
+						for (XmlNode xmlElease = xmlEle.NextSibling; xmlElease != null; xmlElease = xmlElease.NextSibling)
 						{
-							if (xmlElease.Name == "Type" && xmlElease.GetAttribute("name") == xmlEle.GetAttribute("type"))
+							if (xmlElease.Name == "Type" && ((XmlElement)xmlElease).GetAttribute("name") == xmlEle.GetAttribute("type"))
 							{
-								xmlEle = xmlElease;
+								xmlEle = (XmlElement)xmlElease;
 								break;
 							}
 						}
@@ -697,10 +702,13 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
 									if (objType2.ToString() != "System.String")
 									{
-										// A null field is created with a single constructor
-										// argument of 1, which suits an array type, giving a
-										// one-slot template replaced by the recursive call.
-										obj2 = objType2.InvokeMember(null, BindingFlags.CreateInstance, null, null, new object[] { 1 });
+										// A null array field is created with a single constructor
+										// argument of 1, giving a one-slot template replaced by
+										// the recursive call; other types use a parameterless one.
+										if (objType2.IsArray)
+											obj2 = objType2.InvokeMember(null, BindingFlags.CreateInstance, null, null, new object[] { 1 });
+										else
+											obj2 = Activator.CreateInstance(objType2);
 									}
 									else
 									{
