@@ -427,6 +427,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
             catch (Exception)
             {
                 m_debugLog.OutputFormattedDebugString("    【ERR_PARA】SetApplicationExtensionSetting    ExtensionSettingInfo.ButtonInfoList.ButtonInfo.StringInfo");
+                throw new SoapException(SoapException.ErrorCode.ERR_PARA, null);
             }
         }
 
@@ -504,6 +505,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
             catch (Exception)
             {
                 m_debugLog.OutputFormattedDebugString("    【ERR_PARA】SetApplicationExtensionSetting    ExtensionSettingInfo.ButtonInfoList.ButtonInfo.NumericInfo");
+                throw new SoapException(SoapException.ErrorCode.ERR_PARA, null);
             }
         }
 
@@ -581,6 +583,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
             catch (Exception)
             {
                 m_debugLog.OutputFormattedDebugString("    【ERR_PARA】SetApplicationExtensionSetting    ExtensionSettingInfo.ButtonInfoList.ButtonInfo.DateTimeInf");
+                throw new SoapException(SoapException.ErrorCode.ERR_PARA, null);
             }
         }
 
@@ -699,6 +702,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
             catch (Exception)
             {
                 m_debugLog.OutputFormattedDebugString("    【ERR_PARA】SetApplicationExtensionSetting    ExtensionSettingInfo.ButtonInfoList.ButtonInfo.SelectInfo");
+                throw new SoapException(SoapException.ErrorCode.ERR_PARA, null);
             }
         }
     }
