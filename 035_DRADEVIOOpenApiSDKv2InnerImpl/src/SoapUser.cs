@@ -259,7 +259,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 						throw new SoapException(SoapException.ErrorCode.ERR_PARAMETER, null);
 					}
 				}
-				TrackInfo.TrackName = TrackName.ToString();
+				TrackInfo.TrackName = (TrackName == null) ? "" : TrackName.ToString();
 
 				//パスワード
 				object Password = null;
