@@ -60,8 +60,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                 {
                     // Each read builds a new object from the unmanaged copy. Changing the returned
                     // object does not change the stored copy until it is set again.
-                    if (pcCBImageInfo != IntPtr.Zero)
-                        tmpCBImageInfo = (cCBImageInfo)Marshal.PtrToStructure(pcCBImageInfo, typeof(cCBImageInfo));
+                    tmpCBImageInfo = (cCBImageInfo)Marshal.PtrToStructure(pcCBImageInfo, typeof(cCBImageInfo));
                 }
                 catch (Exception e)
                 {
