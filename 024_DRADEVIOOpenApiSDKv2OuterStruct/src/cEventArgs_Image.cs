@@ -79,6 +79,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
                     {
                         // The old block is freed before the new allocation, so repeated sets keep
                         // only one block.
+                        Marshal.DestroyStructure(pcCBImageInfo, typeof(cCBImageInfo));
                         Marshal.FreeHGlobal(pcCBImageInfo);
                         pcCBImageInfo = IntPtr.Zero;
                     }
@@ -104,6 +105,7 @@ namespace DRADEVIO.OpenApiSDKv2.Outer.Struct
             // The block lives until this object is collected.
             if (pcCBImageInfo != IntPtr.Zero)
             {
+                Marshal.DestroyStructure(pcCBImageInfo, typeof(cCBImageInfo));
                 Marshal.FreeHGlobal(pcCBImageInfo);
                 pcCBImageInfo = IntPtr.Zero;
             }

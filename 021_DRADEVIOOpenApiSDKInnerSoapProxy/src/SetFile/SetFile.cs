@@ -86,10 +86,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
                 DateTime dt = DateTime.Now;
                 // Both Content-IDs and the multipart start parameter come from this one HHmmss
                 // stamp. For example, 142530 gives "142530.0001@[addr]" for the XML part. The body
-                // field below holds "142530:0002@[addr]", with a colon, while the attachment
-                // header uses "142530.0002@[addr]", with a dot.
+                // field below holds "142530.0002@[addr]", the Content-ID of the attachment part.
                 string strTime = dt.ToString("HHmmss");
-                AppReqSetFile1.theSignedForm = strTime + ":0002@[" + strLocalAddress + "]";
+                AppReqSetFile1.theSignedForm = strTime + ".0002@[" + strLocalAddress + "]";
 
                 try
                 {
@@ -304,6 +303,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
                             // Turns an HTTP error reply into a SoapException that carries the
                             // fault XML. Anything other than well-formed XML in the reply throws
                             // from inside ToSoapException.
+                            if (ex.Response == null)
+                                throw;
                             SoapException soapEx = ToSoapException(ex);
                             Log(soapEx.Detail.OuterXml);
                             throw soapEx;
@@ -386,9 +387,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
                     /// Remove name space
                     string AppSetFileResXmlData = nodeAppSetFileRes.OuterXml;
                     // The prefix is removed by plain text replacement, so any text that contains
-                    // "prefix:" is changed as well. With no prefix, this replaces ":" everywhere.
-                    AppSetFileResXmlData = AppSetFileResXmlData.Replace(nodeAppSetFileRes.Prefix + ":", "");
-                    AppSetFileResXmlData = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + AppSetFileResXmlData.Replace("xmlns:" + nodeAppSetFileRes.Prefix, "xmlns");
+                    // "prefix:" is changed as well. With no prefix, the text is left as it is.
+                    AppSetFileResXmlData = nodeAppSetFileRes.Prefix.Length == 0 ? AppSetFileResXmlData : AppSetFileResXmlData.Replace(nodeAppSetFileRes.Prefix + ":", "");
+                    AppSetFileResXmlData = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + (nodeAppSetFileRes.Prefix.Length == 0 ? AppSetFileResXmlData : AppSetFileResXmlData.Replace("xmlns:" + nodeAppSetFileRes.Prefix, "xmlns"));
 
                     ///  Analyze the result of the returned information
                     XmlRootAttribute xmlRoot = new XmlRootAttribute();
