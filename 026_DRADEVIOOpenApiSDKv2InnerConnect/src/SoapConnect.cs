@@ -1656,26 +1656,26 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				_ftr |= 32;
 			}
 
-			DRADEVIO.OpenApiSDKv2.CommonGUI.UserType _tedaiUserType = 0;
+			DRADEVIO.OpenApiSDKv2.CommonGUI.UserType _loginUserType = 0;
 			if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "User" )
 			{
 				/* for user */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Registereduser;
+				_loginUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Registereduser;
 			}
 			else if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "Public")
 			{
 				/* for public */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Public;
+				_loginUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Public;
 			}
 			else if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "Admin")
 			{ 
 				/* for admin */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Admin;
+				_loginUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Admin;
 			}
 			else if (loginInfo.GetLoginUserType(m_iRootObjHash).ToString() == "BoxAdmin")
 			{
 				/* for box admin */
-				_tedaiUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.BoxAdmin;
+				_loginUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.BoxAdmin;
 			}
 			String _sUerName = loginInfo.GetLoginUserName(m_iRootObjHash);
 			String _sPassword = loginInfo.GetLoginPassword(m_iRootObjHash);
@@ -1695,7 +1695,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				RetVal = commConnectCommon.kmcomGuiOpenUserAuthentication(
 					_ftr,
 					0,
-					ref _tedaiUserType,
+					ref _loginUserType,
 					ref _sUerName,
 					ref _sPassword,
 					ref IsUserCheck,
@@ -1709,18 +1709,18 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 					return (false);
 				}
 
-				if (_tedaiUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Registereduser)
+				if (_loginUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Registereduser)
 				{
 					loginInfo.SetLoginUserType(m_iRootObjHash, "User");
 				}
 				else
 				{
 					_sUerName = "";
-					if (_tedaiUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Public)
+					if (_loginUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Public)
 					{
 						_sPassword = "";
 					}
-					loginInfo.SetLoginUserType(m_iRootObjHash, _tedaiUserType.ToString());
+					loginInfo.SetLoginUserType(m_iRootObjHash, _loginUserType.ToString());
 				}
 				loginInfo.SetLoginUserName(m_iRootObjHash, _sUerName);
 				loginInfo.SetLoginPassword(m_iRootObjHash, _sPassword);
