@@ -1677,7 +1677,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				/* for box admin */
 				_loginUserType = DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.BoxAdmin;
 			}
-			String _sUerName = loginInfo.GetLoginUserName(m_iRootObjHash);
+			String _sUserName = loginInfo.GetLoginUserName(m_iRootObjHash);
 			String _sPassword = loginInfo.GetLoginPassword(m_iRootObjHash);
 
 			bool RetVal = false;
@@ -1696,7 +1696,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 					_ftr,
 					0,
 					ref _loginUserType,
-					ref _sUerName,
+					ref _sUserName,
 					ref _sPassword,
 					ref IsUserCheck,
 					Language,
@@ -1715,14 +1715,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				}
 				else
 				{
-					_sUerName = "";
+					_sUserName = "";
 					if (_loginUserType == DRADEVIO.OpenApiSDKv2.CommonGUI.UserType.Public)
 					{
 						_sPassword = "";
 					}
 					loginInfo.SetLoginUserType(m_iRootObjHash, _loginUserType.ToString());
 				}
-				loginInfo.SetLoginUserName(m_iRootObjHash, _sUerName);
+				loginInfo.SetLoginUserName(m_iRootObjHash, _sUserName);
 				loginInfo.SetLoginPassword(m_iRootObjHash, _sPassword);
 
 				// Login
@@ -1764,7 +1764,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 				if (bCheckAuth == true) break;
 
 				// Loopする場合は、入力をクリアする。
-				_sUerName = "";
+				_sUserName = "";
 				_sPassword = "";
 			}
 			SetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cLoginOPData.UserGUICloseCode", ref Obj[0], "IDOK");
