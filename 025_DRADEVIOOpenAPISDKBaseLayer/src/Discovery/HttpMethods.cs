@@ -66,20 +66,20 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
         {
             if (url != null)
             {
-                var iter1 = url;
-                iter1 = iter1.Replace("OpenAPI", "");
-                iter1 = iter1.Replace("DeviceDescription", "");
-                iter1 = iter1.Replace("/", "");
+                var ipAddress = url;
+                ipAddress = ipAddress.Replace("OpenAPI", "");
+                ipAddress = ipAddress.Replace("DeviceDescription", "");
+                ipAddress = ipAddress.Replace("/", "");
 
                 int index = 0;
-                if ((index = iter1.IndexOf(":")) > 0)
+                if ((index = ipAddress.IndexOf(":")) > 0)
                 {
-                    iter1 = iter1.Remove(index, iter1.Length - index);
+                    ipAddress = ipAddress.Remove(index, ipAddress.Length - index);
                 }
 
-                iter1 = iter1.Trim();
+                ipAddress = ipAddress.Trim();
 
-                return iter1;
+                return ipAddress;
             }
             return null;
         }
