@@ -87,8 +87,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
         {
             if (usn != null)
             {
-                String new_iter1 = null;
-                string new_iter2 = null;
+                String macAddress = null;
+                string octet = null;
 
                 int index = usn.IndexOf("uuid");
                 if (index >= 0)
@@ -99,13 +99,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     usn = usn.Substring(index + 5, 12);
                     for (int i = 0; i < 12; i += 2)
                     {
-                        new_iter2 = usn.Substring(i, 2);
+                        octet = usn.Substring(i, 2);
 
-                        new_iter1 = new_iter1 + new_iter2 + ".";
+                        macAddress = macAddress + octet + ".";
                     }
                 }
 
-                return new_iter1 == null ? null : new_iter1.TrimEnd('.');
+                return macAddress == null ? null : macAddress.TrimEnd('.');
             }
             return null;
         }
