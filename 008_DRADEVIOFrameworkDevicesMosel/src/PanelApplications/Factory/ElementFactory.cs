@@ -259,132 +259,132 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
        public SetupChildScreen GetAllExtensionItemData()
        {
           int i;
-          SetupItem tpmItem;
+          SetupItem tmpItem;
           SetupChildScreen ret = new SetupChildScreen();
           i = 0;
-          tpmItem = new SetupItem();
+          tmpItem = new SetupItem();
           {
-             var withBlock = tpmItem;
+             var withBlock = tmpItem;
              withBlock.TagName = "ID";
              // Items without an override, such as Name, Sub and DPW, keep the template's
              // 32-character limit.
              withBlock.Value = createStringTypeItem();
              ((StringTypeItem)withBlock.Value).MaxLength = 21;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock1 = tpmItem;
+             var withBlock1 = tmpItem;
              withBlock1.TagName = "Name";
              withBlock1.Value = createStringTypeItem();
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock2 = tpmItem;
+             var withBlock2 = tmpItem;
              withBlock2.TagName = "GFN";
              withBlock2.Value = createStringTypeItem();
              ((StringTypeItem)withBlock2.Value).MaxLength = 31;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock3 = tpmItem;
+             var withBlock3 = tmpItem;
              withBlock3.TagName = "GVN";
              withBlock3.Value = createStringTypeItem();
              ((StringTypeItem)withBlock3.Value).MaxLength = 31;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock4 = tpmItem;
+             var withBlock4 = tmpItem;
              withBlock4.TagName = "PFN";
              withBlock4.Value = createStringTypeItem();
              ((StringTypeItem)withBlock4.Value).MaxLength = 31;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock5 = tpmItem;
+             var withBlock5 = tmpItem;
              withBlock5.TagName = "PVN";
              withBlock5.Value = createStringTypeItem();
              ((StringTypeItem)withBlock5.Value).MaxLength = 31;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock6 = tpmItem;
+             var withBlock6 = tmpItem;
              withBlock6.TagName = "Pw";
              withBlock6.Value = createStringTypeItem();
              ((StringTypeItem)withBlock6.Value).MaxLength = 11;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock7 = tpmItem;
+             var withBlock7 = tmpItem;
              withBlock7.TagName = "Auth";
              withBlock7.Value = CreateAuthenticationChoices();
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock8 = tpmItem;
+             var withBlock8 = tmpItem;
              withBlock8.TagName = "Dlvr";
              withBlock8.Value = CreateDeliveryChoices();
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock9 = tpmItem;
+             var withBlock9 = tmpItem;
              withBlock9.TagName = "Sub";
              withBlock9.Value = createStringTypeItem();
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock10 = tpmItem;
+             var withBlock10 = tmpItem;
              withBlock10.TagName = "DSDT";
              withBlock10.Value = createDateTimeTypeItem();
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock11 = tpmItem;
+             var withBlock11 = tmpItem;
              withBlock11.TagName = "BC1";
              withBlock11.Value = createStringTypeItem();
              ((StringTypeItem)withBlock11.Value).MaxLength = 15;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock12 = tpmItem;
+             var withBlock12 = tmpItem;
              withBlock12.TagName = "BC2";
              withBlock12.Value = createStringTypeItem();
              ((StringTypeItem)withBlock12.Value).MaxLength = 15;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock13 = tpmItem;
+             var withBlock13 = tmpItem;
              withBlock13.TagName = "CS";
              withBlock13.Value = createStringTypeItem();
              ((StringTypeItem)withBlock13.Value).MaxLength = 13;
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock14 = tpmItem;
+             var withBlock14 = tmpItem;
              withBlock14.TagName = "DPW";
              withBlock14.Value = createStringTypeItem();
           }
-          ret.Items.Add(tpmItem);
-          tpmItem = new SetupItem();
+          ret.Items.Add(tmpItem);
+          tmpItem = new SetupItem();
           {
-             var withBlock15 = tpmItem;
+             var withBlock15 = tmpItem;
              withBlock15.TagName = "HFP";
              withBlock15.Value = CreatePreviewChoices();
           }
-          ret.Items.Add(tpmItem);
+          ret.Items.Add(tmpItem);
           // Both lists hold EXTENSION_ITEM_COUNT entries, indexed from 0.
           var defaultMessages = getExtensionItemDefaultMessage();
           var defaultButtonName = getExtensionItemDefaultButtonName();
