@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 	{
 		#region Member
 
-		private readonly long DEFUALT_PORTNO;
+		private readonly long DEFAULT_PORTNO;
 
 		protected string xsdString;
 		private DevreqServer objDevReqServer;
@@ -109,7 +109,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 		/// </summary>
 		protected int DevPanel_End_PreDisConnect(string cmd, object[] objIn, object[] objOut)
 		{
-			m_lPortNo = DEFUALT_PORTNO;
+			m_lPortNo = DEFAULT_PORTNO;
 			return objDevReqServer.end(false);
 		}
 
@@ -119,7 +119,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			{
 				throw new SoapException(SoapException.ErrorCode.ERR_NO_CONNECT, null);
 			}
-			m_lPortNo = DEFUALT_PORTNO;
+			m_lPortNo = DEFAULT_PORTNO;
 			return objDevReqServer.end(true);
 		}
 		#endregion

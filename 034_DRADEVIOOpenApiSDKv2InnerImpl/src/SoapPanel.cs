@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
         public SoapPanel(){
             // Default listening port for this class. It is copied into m_lPortNo further down,
             // once the command table has been registered.
-            DEFUALT_PORTNO = 50002L;
+            DEFAULT_PORTNO = 50002L;
             // The namespace declarations start with a space so the string can be appended straight
             // after an element name inside a tag.
             xsdString = " xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"";
@@ -2662,7 +2662,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
 
             // The default port is applied only after the table is registered. The server is then
             // created with this port value already set.
-            m_lPortNo = DEFUALT_PORTNO;
+            m_lPortNo = DEFAULT_PORTNO;
 
 
             // The server loads its SSL library from the impl folder under the SDK code base. The
