@@ -520,19 +520,19 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                                 if (GetObjectValue2(System.Reflection.Assembly.GetAssembly(objIn[idxObjIn].GetType()), strInStructNameSpace, InMemberTbl[i, j], objIn[idxObjIn], ref o, ref blValid) == true)
                                 {
                                     //入力情報からプロキシ情報を取り出す
-                                    string tglInof = ((MemberInfo)proxyType).Name +
+                                    string tglInfo = ((MemberInfo)proxyType).Name +
                                                         "." + InMemberProxyTbl[i, j];
                                     // 入力情報の有効性をチェックする辞書情報があるなら，チェックを実施
                                     if (currCommandTbl.blValidChk && (checkerDoc != null))
                                     {
-                                        if (ChkArrayObjectValue(checkerDoc, asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInof, ref o) == false)
+                                        if (ChkArrayObjectValue(checkerDoc, asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInfo, ref o) == false)
                                         {
                                             throw new SoapException(SoapException.ErrorCode.SOAPERR_PARA, null);
                                         }
                                     }
 
                                     //入力情報のコピー
-                                    SetObjectValue2(asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInof, ref objProxy, o);
+                                    SetObjectValue2(asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInfo, ref objProxy, o);
 
                                     //2つ目以上の入力構造体が存在する場合は、有効性チェックの配列値を格納する
                                     if (1 < objIn.GetLength(0))
@@ -549,12 +549,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                                 if (GetObjectValue(System.Reflection.Assembly.GetAssembly(objIn[idxObjIn].GetType()), strInStructNameSpace, InMemberTbl[i, j], objIn[idxObjIn], ref o) == true)
                                 {
                                     //入力情報からプロキシ情報を取り出す
-                                    string tglInof = ((MemberInfo)proxyType).Name +
+                                    string tglInfo = ((MemberInfo)proxyType).Name +
                                                         "." + InMemberProxyTbl[i, j];
 
                                     if (currCommandTbl.blValidChk && (checkerDoc != null))
                                     {
-                                        if (ChkObjectValue(checkerDoc, asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInof, ref o) == false)
+                                        if (ChkObjectValue(checkerDoc, asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInfo, ref o) == false)
                                         {
                                             throw new SoapException(SoapException.ErrorCode.SOAPERR_PARA, null);
                                         }
@@ -563,9 +563,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                                     // プロキシのデータ型に不正な要素(データ格納先に対して、存在しないクラスや構造体)が存在するときは、
                                     // プロキシ型に必要な要素であるかを調べて、必要な要素であれば新規作成する
                                     // (データ欠損に備えて値を格納できる状態にする)
-                                    this.CreateTargetMemInstance(tglInof, ref objProxy);
+                                    this.CreateTargetMemInstance(tglInfo, ref objProxy);
                                     //入力情報をプロキシdllに受け渡す
-                                    SetObjectValue(asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInof, ref objProxy, o);
+                                    SetObjectValue(asmProxyLoader, GetProxyNameSpace(currCommandTbl), tglInfo, ref objProxy, o);
 
                                     //2つ目以上の入力構造体が存在する場合は、有効性チェックデータを格納する
                                     if (1 < objIn.GetLength(0))
