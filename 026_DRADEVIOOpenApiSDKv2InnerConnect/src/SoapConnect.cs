@@ -1289,14 +1289,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 					UInt32 _ftr = 0;
 
 					if (Convert.ToBoolean(_bPublic) && ((Convert.ToUInt32(objUserTypeFilter) & 4) == 4))
-						_ftr = 4;
+						_ftr = (UInt32)UserType.Public;
 					if (Convert.ToBoolean(_bBoxAdmin) && ((Convert.ToUInt32(objUserTypeFilter) & 8) == 8))
-						_ftr |= 8;
+						_ftr |= (UInt32)UserType.BoxAdmin;
 					// Admin、ユーザーは常にＯＮ
 					if ((Convert.ToUInt32(objUserTypeFilter) & 2) == 2)
-						_ftr |= 2;
+						_ftr |= (UInt32)UserType.Admin;
 					if (connectionInfo.GetIsAuth(m_iRootObjHash) && ((Convert.ToUInt32(objUserTypeFilter) & 1) == 1))
-						_ftr |= 1;
+						_ftr |= (UInt32)UserType.Registereduser;
 
 					if (_ftr == 0)
 					{
@@ -1637,14 +1637,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 			long _ftr = 0;
 
 			if (Convert.ToBoolean(bPublic) && ((Convert.ToUInt32(objUserTypeFilter) & 4) == 4))
-				_ftr = 4;
+				_ftr = (long)UserType.Public;
 			if (Convert.ToBoolean(bBoxAdmin) && ((Convert.ToUInt32(objUserTypeFilter) & 8) == 8))
-				_ftr |= 8;
+				_ftr |= (long)UserType.BoxAdmin;
 			// Admin、ユーザーは常にＯＮ
 			if ((Convert.ToUInt32(objUserTypeFilter) & 2) == 2)
-				_ftr |= 2;
+				_ftr |= (long)UserType.Admin;
 			if (connectionInfo.GetIsAuth(m_iRootObjHash) && ((Convert.ToUInt32(objUserTypeFilter) & 1) == 1))
-				_ftr |= 1;
+				_ftr |= (long)UserType.Registereduser;
 
 			if (_ftr == 0)
 			{
@@ -1653,7 +1653,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 
 			if (IsSaveCheck)
 			{
-				_ftr |= 32;
+				_ftr |= (long)UserType.Show_Rem_Sw;
 			}
 
 			DRADEVIO.OpenApiSDKv2.CommonGUI.UserType _loginUserType = 0;
