@@ -1288,14 +1288,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 					GetObjectValue(assemblyStruct, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cComCommonGUIFlg.UserTypeFilter", objCommonGUICheck, ref objUserTypeFilter);
 					UInt32 _ftr = 0;
 
-					if (Convert.ToBoolean(_bPublic) && ((Convert.ToUInt32(objUserTypeFilter) & 4) == 4))
+					if (Convert.ToBoolean(_bPublic) && ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.Public) == (UInt32)UserType.Public))
 						_ftr = (UInt32)UserType.Public;
-					if (Convert.ToBoolean(_bBoxAdmin) && ((Convert.ToUInt32(objUserTypeFilter) & 8) == 8))
+					if (Convert.ToBoolean(_bBoxAdmin) && ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.BoxAdmin) == (UInt32)UserType.BoxAdmin))
 						_ftr |= (UInt32)UserType.BoxAdmin;
 					// Admin、ユーザーは常にＯＮ
-					if ((Convert.ToUInt32(objUserTypeFilter) & 2) == 2)
+					if ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.Admin) == (UInt32)UserType.Admin)
 						_ftr |= (UInt32)UserType.Admin;
-					if (connectionInfo.GetIsAuth(m_iRootObjHash) && ((Convert.ToUInt32(objUserTypeFilter) & 1) == 1))
+					if (connectionInfo.GetIsAuth(m_iRootObjHash) && ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.Registereduser) == (UInt32)UserType.Registereduser))
 						_ftr |= (UInt32)UserType.Registereduser;
 
 					if (_ftr == 0)
@@ -1636,14 +1636,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 			GetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cComCommonGUIFlg.UserTypeFilter", objGUI, ref objUserTypeFilter);
 			long _ftr = 0;
 
-			if (Convert.ToBoolean(bPublic) && ((Convert.ToUInt32(objUserTypeFilter) & 4) == 4))
+			if (Convert.ToBoolean(bPublic) && ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.Public) == (UInt32)UserType.Public))
 				_ftr = (long)UserType.Public;
-			if (Convert.ToBoolean(bBoxAdmin) && ((Convert.ToUInt32(objUserTypeFilter) & 8) == 8))
+			if (Convert.ToBoolean(bBoxAdmin) && ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.BoxAdmin) == (UInt32)UserType.BoxAdmin))
 				_ftr |= (long)UserType.BoxAdmin;
 			// Admin、ユーザーは常にＯＮ
-			if ((Convert.ToUInt32(objUserTypeFilter) & 2) == 2)
+			if ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.Admin) == (UInt32)UserType.Admin)
 				_ftr |= (long)UserType.Admin;
-			if (connectionInfo.GetIsAuth(m_iRootObjHash) && ((Convert.ToUInt32(objUserTypeFilter) & 1) == 1))
+			if (connectionInfo.GetIsAuth(m_iRootObjHash) && ((Convert.ToUInt32(objUserTypeFilter) & (UInt32)UserType.Registereduser) == (UInt32)UserType.Registereduser))
 				_ftr |= (long)UserType.Registereduser;
 
 			if (_ftr == 0)
