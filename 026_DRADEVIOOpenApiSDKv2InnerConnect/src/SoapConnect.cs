@@ -1846,17 +1846,17 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 
 			if (eTrackType.ToString() == "Password")
 			{
-				cFlag = 16;
+				cFlag = (long)DeptDispType.PasswordOnly;
 				_sWork = "";
 			}
 			else
 			{
 				//ID/PassWord
-				cFlag = 1;
+				cFlag = (long)DeptDispType.All;
 			}
 			if (Convert.ToBoolean(bSaveGuiFlag))
 			{
-				cFlag |= 1048576;
+				cFlag |= (long)DeptDispType.Show_Rem_Sw;
 			}
 			while (true)
 			{
