@@ -325,11 +325,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
                 }
 
                 Int64 uFlg = 0;
-                uFlg = 10;
+                uFlg = (Int64)(CommonGUI.UserType.Admin | CommonGUI.UserType.BoxAdmin);
                 //パスワード保存チェックボックスに対して指定
                 if (Convert.ToBoolean(bCheckBoxUsed))
                 {
-                    uFlg |= 32;
+                    uFlg |= (Int64)CommonGUI.UserType.Show_Rem_Sw;
                 }
 
                 // Every value other than "BoxAdmin" is mapped to the system admin type.
