@@ -139,9 +139,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
 
                 // Bit 1 is always set and bit 32 is added when the save-password box is to be
                 // shown, so the flag is 1 or 33.
-                long lFlag  = 1L;
+                long lFlag  = (long)CommonGUI.UserType.Registereduser;
                 if (System.Convert.ToBoolean(bShowSaveCheck)) { //save password check box on
-                  lFlag |= 32L;
+                  lFlag |= (long)CommonGUI.UserType.Show_Rem_Sw;
                 }
 
                 UserType type = new CommonGUI.UserType();
