@@ -459,7 +459,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                     {
                         break;
                     }
-                    string strTarget = ((MemberInfo)proxyType).Name +
+                    string strTarget = proxyType.Name +
                                 "." + InitProxymember[x, 0];
                     memType = GetMemberType(asmProxyLoader, GetProxyNameSpace(currCommandTbl), strTarget, out blArray, out strInValidMem);
                     TypeConverter cv = TypeDescriptor.GetConverter(memType);
@@ -520,7 +520,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                                 if (GetObjectValue2(System.Reflection.Assembly.GetAssembly(objIn[idxObjIn].GetType()), strInStructNameSpace, InMemberTbl[i, j], objIn[idxObjIn], ref o, ref blValid) == true)
                                 {
                                     //入力情報からプロキシ情報を取り出す
-                                    string tglInfo = ((MemberInfo)proxyType).Name +
+                                    string tglInfo = proxyType.Name +
                                                         "." + InMemberProxyTbl[i, j];
                                     // 入力情報の有効性をチェックする辞書情報があるなら，チェックを実施
                                     if (currCommandTbl.blValidChk && (checkerDoc != null))
@@ -549,7 +549,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                                 if (GetObjectValue(System.Reflection.Assembly.GetAssembly(objIn[idxObjIn].GetType()), strInStructNameSpace, InMemberTbl[i, j], objIn[idxObjIn], ref o) == true)
                                 {
                                     //入力情報からプロキシ情報を取り出す
-                                    string tglInfo = ((MemberInfo)proxyType).Name +
+                                    string tglInfo = proxyType.Name +
                                                         "." + InMemberProxyTbl[i, j];
 
                                     if (currCommandTbl.blValidChk && (checkerDoc != null))
@@ -608,7 +608,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 }
 
                 //証明書ポリシー
-                ServicePointManager.CertificatePolicy = (ICertificatePolicy)connectionInfo.GetSoapBasePolicy(m_iRootObjHash);
+                ServicePointManager.CertificatePolicy = connectionInfo.GetSoapBasePolicy(m_iRootObjHash);
             }
             catch (Exception e)
             {
@@ -2612,11 +2612,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                             if (!proxyClsType.FullName.StartsWith("System."))
                             {
                                 // String以外は区切りを１つだけ指定して、シンプルタイプまで辿る方法
-                                tgtSchemaEle = OpenApiSDKv2.util.SdkUtil.SearchElement((XmlElement)u, ((MemberInfo)proxyClsType).Name, null);
+                                tgtSchemaEle = OpenApiSDKv2.util.SdkUtil.SearchElement((XmlElement)u, proxyClsType.Name, null);
                             }
                             else
                             {
-                                tgtSchemaEle = OpenApiSDKv2.util.SdkUtil.SearchElement((XmlElement)u, ((MemberInfo)proxyClsTypePrev).Name, proxyClseMemberArray[proxyClseMemberArray.GetUpperBound(0)]);
+                                tgtSchemaEle = OpenApiSDKv2.util.SdkUtil.SearchElement((XmlElement)u, proxyClsTypePrev.Name, proxyClseMemberArray[proxyClseMemberArray.GetUpperBound(0)]);
                                 if (2 <= tgtSchemaEle.Attributes.Count)
                                 {
                                     if (tgtSchemaEle.Attributes[1].Name == "type")
@@ -2628,7 +2628,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                         }
                         else
                         {
-                            String strChkObjectMem = ((MemberInfo)proxyClsTypePrev).Name;
+                            String strChkObjectMem = proxyClsTypePrev.Name;
                             if (strChkObjectMem.EndsWith("]"))
                             {
                                 strChkObjectMem = strChkObjectMem.Substring(0, strChkObjectMem.IndexOf("["));
@@ -2912,7 +2912,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 {
                     connectionInfo.CheckedUserName(m_iRootObjHash);
                     objTmp = connectionInfo.GetUserName(m_iRootObjHash);
-                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), ((MemberInfo)proxyType).Name + ".UserName", ref objTmp))
+                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), proxyType.Name + ".UserName", ref objTmp))
                     {
                         m_debugLog.OutputFormattedDebugString("    【ERR_PARA】" + currCommandTbl.proxy + "  " + currCommandTbl.subNameSpace + "  UserName");
                         throw new SoapException(SoapException.ErrorCode.SOAPERR_PARA, null);
@@ -2923,7 +2923,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 {
                     connectionInfo.CheckedPassword(m_iRootObjHash);
                     objTmp = connectionInfo.GetPassword(m_iRootObjHash);
-                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), ((MemberInfo)proxyType).Name + ".Password", ref objTmp))
+                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), proxyType.Name + ".Password", ref objTmp))
                     {
                         m_debugLog.OutputFormattedDebugString("    【ERR_PARA】" + currCommandTbl.proxy + "  " + currCommandTbl.subNameSpace + "  Password");
                         throw new SoapException(SoapException.ErrorCode.SOAPERR_PARA, null);
@@ -3025,7 +3025,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                     Object objTmp = loginInfo.GetLoginPassword(m_iRootObjHash);
 
                     //  AACのログイン時間がパスワードとして、
-                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), ((MemberInfo)proxyType).Name + ".Password", ref objTmp))
+                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), proxyType.Name + ".Password", ref objTmp))
                     {
                         m_debugLog.OutputFormattedDebugString("    【ERR_PARA】" + currCommandTbl.proxy + "  " + currCommandTbl.subNameSpace + "  Password");
                         throw new SoapException(SoapException.ErrorCode.SOAPERR_PARA, null);
@@ -3033,7 +3033,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
 
                     //  AAC認証時のユーザー名をAACのコード情報格納オブジェクトに保持
                     objTmp = loginInfo.GetLoginUserName(m_iRootObjHash);
-                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), ((MemberInfo)proxyType).Name + ".UserName", ref objTmp))
+                    if (false == ChkObjectValue(chkDoc, asm, GetProxyNameSpace(currCommandTbl), proxyType.Name + ".UserName", ref objTmp))
                     {
                         m_debugLog.OutputFormattedDebugString("    【ERR_PARA】" + currCommandTbl.proxy + "  " + currCommandTbl.subNameSpace + "  UserName");
                         throw new SoapException(SoapException.ErrorCode.SOAPERR_PARA, null);
@@ -4802,7 +4802,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 foreach (FieldInfo fi in fis)
                 {
                     // プロキシ型フィールドの型がクラスの下側の場合(=真する確率が高い)
-                    if (tokens[i] == ((MemberInfo)fi).Name)
+                    if (tokens[i] == fi.Name)
                     {
                         if (fi.FieldType.IsClass && fi.FieldType.Namespace.StartsWith("DRADEVIO") && (fi.FieldType.IsArray == false))
                         {
@@ -4843,7 +4843,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                     foreach (FieldInfo fi in fis)
                     {
                         // プロキシ型フィールドの型がクラスの下側の場合(=真する確率が高い)
-                        if (tokens[idx] == ((MemberInfo)fi).Name)
+                        if (tokens[idx] == fi.Name)
                         {
                             if (fi.FieldType.IsClass && fi.FieldType.Namespace.StartsWith("DRADEVIO") && (fi.FieldType.IsArray == false))
                             {
@@ -4901,7 +4901,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
                 {
                     foreach (FieldInfo fi in fis)
                     {
-                        if (((MemberInfo)fi).Name.ToLower() == checkMemberName[i].ToLower() && fi.FieldType == typeof(bool))
+                        if (fi.Name.ToLower() == checkMemberName[i].ToLower() && fi.FieldType == typeof(bool))
                         {
                             enabled[i] = (bool)fi.GetValue(srcObject);
                             break;
@@ -4928,7 +4928,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base
         /// <returns>ドライバーアカウント側の切断種別</returns>
         protected SoapException.ErrorCode CheckProxyError(Exception e)
         {
-            if ("System.Net.WebException" == ((Exception)e.InnerException).GetType().FullName)
+            if ("System.Net.WebException" == e.InnerException.GetType().FullName)
             {
                 System.Net.WebException ex = (System.Net.WebException)e.InnerException;
 
