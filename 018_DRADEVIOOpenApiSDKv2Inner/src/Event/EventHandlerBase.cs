@@ -642,7 +642,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                 if (current.FullName.StartsWith("DRADEVIO") == false || current.IsEnum)
                                 {
                                     //let's enum type resolve that shichuan
-                                    System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(current));
+                                    System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(current);
 
                                     if (current.IsEnum == false && objValue.GetType().FullName != "System.Boolean")
                                     {
@@ -650,7 +650,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                     }
                                     else
                                     {
-                                        System.ComponentModel.TypeConverter cvt_old = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(objValue.GetType()));
+                                        System.ComponentModel.TypeConverter cvt_old = System.ComponentModel.TypeDescriptor.GetConverter(objValue.GetType());
                                         string strConverted = cvt_old.ConvertToString(objValue);
                                         current_parent.GetField(strCurrMem).SetValue(objProxy, cvt_new.ConvertFromString(strConverted));
                                     }
@@ -663,7 +663,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                 {
                                     System.Array tmpArray = System.Array.CreateInstance(current.GetElementType(), ((System.Array)objValue).GetLength(0));
                                     System.Array.Copy(((System.Array)objValue), tmpArray, ((System.Array)objValue).GetLength(0));
-                                    current_parent.GetField(strCurrMem).SetValue(objProxy, (System.Array)tmpArray);
+                                    current_parent.GetField(strCurrMem).SetValue(objProxy, tmpArray);
                                 }
                             }
                             else
@@ -772,14 +772,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                             if (!currType.IsArray)
                             {
                                 //let's enum type resolve that shichuan
-                                System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(currType));
+                                System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(currType);
                                 if (currType.IsEnum == false && objValue.GetType().FullName != "System.Boolean")
                                 {
                                     prevType.GetField(strCurrMem).SetValue(objProxy, cvt_new.ConvertTo(objValue, currType));
                                 }
                                 else
                                 {
-                                    System.ComponentModel.TypeConverter cvt_old = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(objValue.GetType()));
+                                    System.ComponentModel.TypeConverter cvt_old = System.ComponentModel.TypeDescriptor.GetConverter(objValue.GetType());
                                     string strConverted = cvt_old.ConvertToString(objValue);
                                     prevType.GetField(strCurrMem).SetValue(objProxy, cvt_new.ConvertFromString(strConverted));
                                 }
@@ -791,8 +791,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                 {
                                     for (int n = 0; n < ((System.Array)objValue).GetLength(0); n++)
                                     {
-                                        System.ComponentModel.TypeConverter cvt_elem = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(currType.GetElementType()));
-                                        System.ComponentModel.TypeConverter cvt_src = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(((System.Array)objValue).GetValue(n).GetType()));
+                                        System.ComponentModel.TypeConverter cvt_elem = System.ComponentModel.TypeDescriptor.GetConverter(currType.GetElementType());
+                                        System.ComponentModel.TypeConverter cvt_src = System.ComponentModel.TypeDescriptor.GetConverter(((System.Array)objValue).GetValue(n).GetType());
                                         string strElem = cvt_src.ConvertToString(((System.Array)objValue).GetValue(n));
                                         volume.SetValue(cvt_elem.ConvertFromString(strElem), n);
                                     }
@@ -897,7 +897,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
             if (!blAuth)
             {
                 FieldInfo fieldUserType = aTypeOperator.GetField("UserType");
-                System.ComponentModel.TypeConverter cvt_userType = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(fieldUserType.FieldType));
+                System.ComponentModel.TypeConverter cvt_userType = System.ComponentModel.TypeDescriptor.GetConverter(fieldUserType.FieldType);
                 fieldUserType.SetValue(objOperator, cvt_userType.ConvertFromString( m_loginInfo.LoginUserType));
                 aTypeOperator.GetField("UserName").SetValue(objOperator, m_loginInfo.LoginUserName);
                 aTypeOperator.GetField("Password").SetValue(objOperator, m_loginInfo.LoginPassword);
@@ -1043,12 +1043,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                         break;
                     }
 
-                    string strNum = ((MemberInfo)aType).Name + "." + strInitMemList[i, 0];
+                    string strNum = aType.Name + "." + strInitMemList[i, 0];
                     bool tmpBl;
                     string tmpStr;
                     Type tmpTy = GetMemberType(asm, currCommandNameSpace, strNum, out tmpBl, out tmpStr);
 
-                    System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(tmpTy));
+                    System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(tmpTy);
 
                     object objI_PRM = cvt_new.ConvertFromString(strInitMemList[i, 1]);
                     if (!SetObjectValue(asm, currCommandNameSpace, strNum, ref objInstance, objI_PRM))
@@ -1093,7 +1093,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                 bool blLack = false;
                                 if (true == GetObjectValue2(Assembly.GetAssembly(objIn[objDestIndex].GetType()), strStructNameSpace, strMemList[i, j], objIn[objDestIndex], ref objDest, ref blLack))
                                 {
-                                    string strEl = ((MemberInfo)aType).Name + "." + strActMemList[i, j];
+                                    string strEl = aType.Name + "." + strActMemList[i, j];
                                     SetObjectValue2(asm, currCommandNameSpace, strEl, ref objInstance, objDest);
                                 }
                             }
@@ -1101,7 +1101,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                             {
                                 if (true == GetObjectValue(Assembly.GetAssembly(objIn[objDestIndex].GetType()), strStructNameSpace, strMemList[i, j], objIn[objDestIndex], ref objDest))
                                 {
-                                    string strEl = ((MemberInfo)aType).Name + "." + strActMemList[i, j];
+                                    string strEl = aType.Name + "." + strActMemList[i, j];
                                     CreateTargetMemInstance(strEl, ref objInstance);
                                     SetObjectValue(asm, currCommandNameSpace, strEl, ref objInstance, objDest);
                                 }
@@ -1322,7 +1322,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                         if (current_parent != null)
                         {
                             //let's enum type resolve that shichuan
-                            System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(current));
+                            System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(current);
 
                             if (current.IsEnum)
                             {
@@ -1371,7 +1371,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                         }
                         else
                         {
-                            System.ComponentModel.TypeConverter cvt_old = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(objParaInf.GetType()));
+                            System.ComponentModel.TypeConverter cvt_old = System.ComponentModel.TypeDescriptor.GetConverter(objParaInf.GetType());
 
                             if (objParaInf.GetType().IsEnum)
                             {
@@ -1484,7 +1484,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                         if (prevType != null)
                         {
                             //let's enum type resolve that shichuan
-                            System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(currType));
+                            System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(currType);
 
                             if (currType.IsEnum)
                             {
@@ -1592,7 +1592,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                             if (current.FullName.StartsWith("DRADEVIO") == false || current.IsEnum)
                             {
                                 //let's enum type resolve that shichuan
-                                System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(current));
+                                System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(current);
 
                                 if (current.IsEnum == false && objValue.GetType().FullName != "System.Boolean")
                                 {
@@ -1600,7 +1600,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                 }
                                 else
                                 {
-                                    System.ComponentModel.TypeConverter cvt_old = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(objValue.GetType()));
+                                    System.ComponentModel.TypeConverter cvt_old = System.ComponentModel.TypeDescriptor.GetConverter(objValue.GetType());
                                     string strConverted = cvt_old.ConvertToString(objValue);
                                     current_parent.GetField(strCurrMem).SetValue(objOut, cvt_new.ConvertFromString(strConverted));
                                 }
@@ -1611,7 +1611,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                                 {
                                     System.Array tmpArray = System.Array.CreateInstance(current.GetElementType(), ((System.Array)objValue).GetLength(0));
                                     System.Array.Copy(((System.Array)objValue), tmpArray, ((System.Array)objValue).GetLength(0));
-                                    current_parent.GetField(strCurrMem).SetValue(objOut, (System.Array)tmpArray);
+                                    current_parent.GetField(strCurrMem).SetValue(objOut, tmpArray);
                                 }
                                 else
                                 {
@@ -2710,7 +2710,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
             if (currType.FullName.StartsWith("DRADEVIO") == false || currType.IsEnum)
             {
                 //let's enum type resolve that shichuan
-                System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(currType));
+                System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(currType);
 
                 if (currType.IsEnum == false && currType.FullName != "System.Boolean")
                 {
@@ -2718,7 +2718,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                 }
                 else
                 {
-                    System.ComponentModel.TypeConverter cvt_old = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(objSrc.GetType()));
+                    System.ComponentModel.TypeConverter cvt_old = System.ComponentModel.TypeDescriptor.GetConverter(objSrc.GetType());
                     string strConverted = cvt_old.ConvertToString(objSrc);
                     objDest = cvt_new.ConvertFromString(strConverted);
                 }
@@ -2738,7 +2738,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                     if (currType.FullName.StartsWith("DRADEVIO") == false || currType.IsEnum)
                     {
                         //let's enum type resolve that shichuan
-                        System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(currType));
+                        System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(currType);
 
                         if (currType.IsEnum == false && currType.FullName != "System.Boolean")
                         {
@@ -2746,7 +2746,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                         }
                         else
                         {
-                            System.ComponentModel.TypeConverter cvt_old = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(objSrc.GetType()));
+                            System.ComponentModel.TypeConverter cvt_old = System.ComponentModel.TypeDescriptor.GetConverter(objSrc.GetType());
                             string strConverted = cvt_old.ConvertToString(objSrc);
                             prevType.GetElementType().GetField(strCurrMem).SetValue(objDest, cvt_new.ConvertFromString(strConverted));
                         }
@@ -2759,7 +2759,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                 else if (currType.FullName.StartsWith("DRADEVIO") == false || currType.IsEnum)
                 {
                     //let's enum type resolve that shichuan
-                    System.ComponentModel.TypeConverter cvt_new = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(currType));
+                    System.ComponentModel.TypeConverter cvt_new = System.ComponentModel.TypeDescriptor.GetConverter(currType);
 
                     if (currType.IsEnum == false && currType.FullName != "System.Boolean")
                     {
@@ -2767,7 +2767,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
                     }
                     else
                     {
-                        System.ComponentModel.TypeConverter cvt_old = ((System.ComponentModel.TypeConverter)System.ComponentModel.TypeDescriptor.GetConverter(objSrc.GetType()));
+                        System.ComponentModel.TypeConverter cvt_old = System.ComponentModel.TypeDescriptor.GetConverter(objSrc.GetType());
                         string strConverted = cvt_old.ConvertToString(objSrc);
                         prevType.GetField(strCurrMem).SetValue(objDest, cvt_new.ConvertFromString(strConverted));
                     }
