@@ -348,9 +348,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
     				if (objProxy.GetType().IsEnum)
     				{
     					if (blValid)
-    						objTmp = (int)1;
+    						objTmp = 1;
     					else
-    						objTmp = (int)0;
+    						objTmp = 0;
     					String strVal = tc.ConvertToString(objTmp);
     					objProxy = tc.ConvertFromString(strVal);
     				}
@@ -369,9 +369,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
     				else
     				{
     					if (blValid)
-    						objTmp = (int)1;
+    						objTmp = 1;
     					else
-    						objTmp = (int)0;
+    						objTmp = 0;
     					objProxy = tc.ConvertTo(objTmp, objProxy.GetType());
     				}
     				return true;
@@ -405,15 +405,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 							if (tmpMemType.IsEnum)
 							{
 								if (blValid)
-			   						objTmp = (int)1;
+			   						objTmp = 1;
 			   					else
-			   						objTmp = (int)0;
+			   						objTmp = 0;
 								String strVal = tc.ConvertToString(objTmp);
 								tmpType.GetField(tmpMem).SetValue(objProxy, tc.ConvertFromString(strVal));
 							}
 							else if (tmpMemType.FullName == "System.Boolean")
 							{
-								objTmp = (Boolean)blValid;
+								objTmp = blValid;
 								tmpType.GetField(tmpMem).SetValue(objProxy, objTmp);
 							}
 							else if (tmpMemType.FullName == "System.String")
@@ -427,9 +427,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 							else
 							{
 								if (blValid)
-			   						objTmp = (int)1;
+			   						objTmp = 1;
 			   					else
-			   						objTmp = (int)0;
+			   						objTmp = 0;
 								tmpType.GetField(tmpMem).SetValue(objProxy, tc.ConvertTo(objTmp, tmpMemType));
 							}
 						}
@@ -439,9 +439,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 				    		if (objProxy.GetType().IsEnum)
 				   			{
 				   				if (blValid)
-				   					objTmp = (int)1;
+				   					objTmp = 1;
 				   				else
-				   					objTmp = (int)0;
+				   					objTmp = 0;
 				   				String strVal = tc.ConvertToString(objTmp);
 				   				objProxy = tc.ConvertFromString(strVal);
 				   			}
@@ -460,9 +460,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 				   			else
 				   			{
 				   				if (blValid)
-				   					objTmp = (int)1;
+				   					objTmp = 1;
 				   				else
-				   					objTmp = (int)0;
+				   					objTmp = 0;
 				   				objProxy = tc.ConvertTo(objTmp, objProxy.GetType());
 				   			}
 						}
@@ -532,15 +532,15 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 						if (currType.IsEnum)
 						{
 							if (blValid)
-		   						objTmp = (int)1;
+		   						objTmp = 1;
 		   					else
-		   						objTmp = (int)0;
+		   						objTmp = 0;
 							String strVal = tc.ConvertToString(objTmp);
 							prevType.GetField(astr).SetValue(objProxy, tc.ConvertFromString(strVal));
 						}
 						else if (currType.FullName == "System.Boolean")
 						{
-							objTmp = (Boolean)blValid;
+							objTmp = blValid;
 							prevType.GetField(astr).SetValue(objProxy, objTmp);
 						}
 						else if (currType.FullName == "System.String")
@@ -554,9 +554,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Event
 						else
 						{
 							if (blValid)
-		   						objTmp = (int)1;
+		   						objTmp = 1;
 		   					else
-		   						objTmp = (int)0;
+		   						objTmp = 0;
 							prevType.GetField(astr).SetValue(objProxy, tc.ConvertTo(objTmp, currType));
 						}
 					}
