@@ -318,16 +318,16 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                     // the try, that exception reaches the caller instead of becoming ERR_EXEC.
                     InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSetting = new Struct.cWeeklyTimerSetting[InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.ArraySize];
 
-                    IntPtr ptr = (IntPtr)InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSettingPtr;
+                    IntPtr ptr = InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSettingPtr;
 
                     for(int count = 0; count < (InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSetting).Length; count++ )
                     {
                         InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSetting[count] = new Struct.cWeeklyTimerSetting();
-                        InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSetting[count] = (Struct.cWeeklyTimerSetting)Marshal.PtrToStructure((IntPtr)ptr, typeof(Struct.cWeeklyTimerSetting));
+                        InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSetting[count] = (Struct.cWeeklyTimerSetting)Marshal.PtrToStructure(ptr, typeof(Struct.cWeeklyTimerSetting));
                         // Elements are read back to back, with no padding between them. For
                         // example, with ArraySize 3 and a 24-byte struct, reads start at offsets
                         // 0, 24 and 48.
-                        ptr = (IntPtr)((IntPtr)ptr + Marshal.SizeOf(InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSetting[count]));
+                        ptr = ptr + Marshal.SizeOf(InputData.SetWeeklyTimerInf.WeeklyTimerSettingList.WeeklyTimerSetting[count]);
                     }
                 }
             }
@@ -434,15 +434,15 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                 {
                     InputData.SetFeedTrayInf.TraySettingList.TraySetting = new Struct.cTraySetting[InputData.SetFeedTrayInf.TraySettingList.ArraySize];
 
-                    IntPtr ptr = (IntPtr)InputData.SetFeedTrayInf.TraySettingList.TraySettingPtr;
+                    IntPtr ptr = InputData.SetFeedTrayInf.TraySettingList.TraySettingPtr;
 
                     for(int count = 0; count < (InputData.SetFeedTrayInf.TraySettingList.TraySetting).Length; count++ )
                     {
                         InputData.SetFeedTrayInf.TraySettingList.TraySetting[count] = new Struct.cTraySetting();
-                        InputData.SetFeedTrayInf.TraySettingList.TraySetting[count] = (Struct.cTraySetting)Marshal.PtrToStructure((IntPtr)ptr, typeof(Struct.cTraySetting));
+                        InputData.SetFeedTrayInf.TraySettingList.TraySetting[count] = (Struct.cTraySetting)Marshal.PtrToStructure(ptr, typeof(Struct.cTraySetting));
                         // The pointer advances by the marshalled size of one cTraySetting per
                         // element.
-                        ptr = (IntPtr)((IntPtr)ptr + Marshal.SizeOf(InputData.SetFeedTrayInf.TraySettingList.TraySetting[count]));
+                        ptr = ptr + Marshal.SizeOf(InputData.SetFeedTrayInf.TraySettingList.TraySetting[count]);
                     }
                 }
             }
@@ -498,14 +498,14 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                 {
                     InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTray = new Struct.cPriorityTray[InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.ArraySize];
 
-                    IntPtr ptr = (IntPtr)InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTrayPtr;
+                    IntPtr ptr = InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTrayPtr;
 
                     for(int count = 0; count < (InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTray).Length; count++ )
                     {
                         InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTray[count] = new Struct.cPriorityTray();
-                        InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTray[count] = (Struct.cPriorityTray)Marshal.PtrToStructure((IntPtr)ptr, typeof(Struct.cPriorityTray));
+                        InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTray[count] = (Struct.cPriorityTray)Marshal.PtrToStructure(ptr, typeof(Struct.cPriorityTray));
                         // Each step adds the marshalled size of one cPriorityTray.
-                        ptr = (IntPtr)((IntPtr)ptr + Marshal.SizeOf(InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTray[count]));
+                        ptr = ptr + Marshal.SizeOf(InputData.SetComPaperInf.AutoTraySelect.PriorityTrayList.PriorityTray[count]);
                     }
                 }
             }
@@ -594,14 +594,14 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                 {
                     InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgram = new Struct.cProtectCopyProgram[InputData.SetOperationLevelInf.ProtectCopyProgramList.ArraySize];
 
-                    IntPtr ptr = (IntPtr)InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgramPtr;
+                    IntPtr ptr = InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgramPtr;
 
                     for(int count = 0; count < (InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgram).Length; count++ )
                     {
                         InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgram[count] = new Struct.cProtectCopyProgram();
-                        InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgram[count] = (Struct.cProtectCopyProgram)Marshal.PtrToStructure((IntPtr)ptr, typeof(Struct.cProtectCopyProgram));
+                        InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgram[count] = (Struct.cProtectCopyProgram)Marshal.PtrToStructure(ptr, typeof(Struct.cProtectCopyProgram));
                         // The stride is the marshalled size of one cProtectCopyProgram.
-                        ptr = (IntPtr)((IntPtr)ptr + Marshal.SizeOf(InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgram[count]));
+                        ptr = ptr + Marshal.SizeOf(InputData.SetOperationLevelInf.ProtectCopyProgramList.ProtectCopyProgram[count]);
                     }
                 }
             }
@@ -658,14 +658,14 @@ namespace DRADEVIO.OpenApiSDKv2.Outer
                 {
                     InputData.SetWorkingDayInf.WorkingDayList.WorkingDay = new Struct.cWorkingDay[InputData.SetWorkingDayInf.WorkingDayList.ArraySize];
 
-                    IntPtr ptr = (IntPtr)InputData.SetWorkingDayInf.WorkingDayList.WorkingDayPtr;
+                    IntPtr ptr = InputData.SetWorkingDayInf.WorkingDayList.WorkingDayPtr;
 
                     for(int count = 0; count < (InputData.SetWorkingDayInf.WorkingDayList.WorkingDay).Length; count++ )
                     {
                         InputData.SetWorkingDayInf.WorkingDayList.WorkingDay[count] = new Struct.cWorkingDay();
-                        InputData.SetWorkingDayInf.WorkingDayList.WorkingDay[count] = (Struct.cWorkingDay)Marshal.PtrToStructure((IntPtr)ptr, typeof(Struct.cWorkingDay));
+                        InputData.SetWorkingDayInf.WorkingDayList.WorkingDay[count] = (Struct.cWorkingDay)Marshal.PtrToStructure(ptr, typeof(Struct.cWorkingDay));
                         // The stride is the marshalled size of one cWorkingDay.
-                        ptr = (IntPtr)((IntPtr)ptr + Marshal.SizeOf(InputData.SetWorkingDayInf.WorkingDayList.WorkingDay[count]));
+                        ptr = ptr + Marshal.SizeOf(InputData.SetWorkingDayInf.WorkingDayList.WorkingDay[count]);
                     }
                 }
             }
