@@ -1359,7 +1359,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 						}
 						if (((loginInfo.GetLoginUserType(m_iRootObjHash)).CompareTo(objUserType.ToString()) == 0)
 							&& ((loginInfo.GetLoginUserName(m_iRootObjHash)).CompareTo((String)objUserName) == 0)
-							&& ((string)objUserType.ToString() == "User")
+							&& (objUserType.ToString() == "User")
 							&& (loginInfo.GetIsLogin(m_iRootObjHash) == true))
 						{
 							throw new SoapException(SoapException.ErrorCode.ERR_AUTH_ALREADY, null);
@@ -1402,19 +1402,19 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Connect
 
 					if (Convert.ToBoolean(objUserEnable))
 					{
-						loginInfo.SetLoginUserType(m_iRootObjHash, (string)objUserType.ToString());
+						loginInfo.SetLoginUserType(m_iRootObjHash, objUserType.ToString());
 						if (objUserType.ToString() == "User")
 						{
-							loginInfo.SetLoginUserName(m_iRootObjHash, (string)objUserName.ToString());
+							loginInfo.SetLoginUserName(m_iRootObjHash, objUserName.ToString());
 						}
 						else
 						{
 							loginInfo.SetLoginUserName(m_iRootObjHash, "");
 						}
 
-						if ((string)objUserType.ToString() != "Public")
+						if (objUserType.ToString() != "Public")
 						{
-							loginInfo.SetLoginPassword(m_iRootObjHash, (string)objUserPassword.ToString());
+							loginInfo.SetLoginPassword(m_iRootObjHash, objUserPassword.ToString());
 						}
 						else
 						{
