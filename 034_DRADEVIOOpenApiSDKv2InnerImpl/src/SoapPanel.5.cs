@@ -71,11 +71,11 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				// such as "1", throws FormatException.
 				if (Convert.ToBoolean(node.ChildNodes[0].Value))
 				{
-					SetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cDevPanelEditManuSetupFaxOPData.FaxSetup.GroundAdjust", ref objOut[0], (GroudAdustMask)GroudAdustMask.Auto);
+					SetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cDevPanelEditManuSetupFaxOPData.FaxSetup.GroundAdjust", ref objOut[0], GroudAdustMask.Auto);
 				}
 				else
 				{
-					SetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cDevPanelEditManuSetupFaxOPData.FaxSetup.GroundAdjust", ref objOut[0], (GroudAdustMask)GroudAdustMask.Manual);
+					SetObjectValue(rootAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cDevPanelEditManuSetupFaxOPData.FaxSetup.GroundAdjust", ref objOut[0], GroudAdustMask.Manual);
 				}
 			}
 		}
