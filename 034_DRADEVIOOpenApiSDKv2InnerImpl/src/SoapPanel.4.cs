@@ -497,7 +497,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 
                     // Only a default of exactly 1 gives Auto true; any other nonzero value gives
                     // false. Zero was already rejected above.
-                    if (Convert.ToInt64(obj) == (Int64)1)
+                    if (Convert.ToInt64(obj) == 1)
                     {
                         // The AutoBackgroundDensityMode and DefaultSetting elements are left open
                         // here. They are closed after vGroundAdjust is appended below, so that
