@@ -413,7 +413,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 						bool result;
 
 						//Password・AP認証
-						result = comGUI.kmcomGuiOpenDeptManagement((Int64)nTrackType, (Int64)0, ref strTrackName, ref strTrackPass, ref bCheck, strLang, strTitle);
+						result = comGUI.kmcomGuiOpenDeptManagement(nTrackType, 0, ref strTrackName, ref strTrackPass, ref bCheck, strLang, strTitle);
 
 
 						//とりあえずユーザー認証類似画面が立ち上がれば成功となる
