@@ -228,7 +228,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
                 }
 
                 // 出力情報設定(パスワード情報)
-                base.SetObjectValue(thisAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cConfirmAuthUserOPData.SavePassword", ref objOut[0], (bool) bUserChecked);
+                base.SetObjectValue(thisAsm, "DRADEVIO.OpenApiSDKv2.Outer.Struct.", "cConfirmAuthUserOPData.SavePassword", ref objOut[0], bUserChecked);
                 // Name and password are handed back only when the save box is checked; they are
                 // read from loginInfo before the restore below overwrites it.
                 if (bUserChecked) {
@@ -718,7 +718,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl {
             int fileLength = (int)fStream.Length;
 
             // bufにファイルの内容を読み込む
-            stream = readBinary.ReadBytes((int)fileLength);
+            stream = readBinary.ReadBytes(fileLength);
             if(stream == null || stream.Length == 0){
               if(readBinary != null){
                 readBinary.Close();
