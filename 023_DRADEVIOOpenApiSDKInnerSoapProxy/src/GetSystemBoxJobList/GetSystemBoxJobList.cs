@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetSystemBoxJobList {
             System.Net.HttpWebRequest webRequest = ((System.Net.HttpWebRequest)(base.GetWebRequest(uri)));
             // The cast assumes an HTTP URL. Another scheme would make it throw.
             webRequest.KeepAlive = false;
-            return ((System.Net.WebRequest)(webRequest));
+            return webRequest;
         }
         
         /// <summary>

@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetDevicePartsStatus.Hdd {
             System.Net.HttpWebRequest httpRequest = (System.Net.HttpWebRequest)base.GetWebRequest(uri);
             httpRequest.KeepAlive = false;
 
-            return (System.Net.WebRequest)httpRequest;
+            return httpRequest;
         }
 
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]

@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.PhysicalInter
             System.Net.HttpWebRequest request;
             request = (System.Net.HttpWebRequest)base.GetWebRequest(uri);
             request.KeepAlive = false;
-            return (System.Net.WebRequest)request;
+            return request;
         }
         
         /// <summary>

@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.RawPort {
             System.Net.HttpWebRequest request;
             request = (System.Net.HttpWebRequest)base.GetWebRequest(uri);
             request.KeepAlive = false;
-            return (System.Net.WebRequest)request;
+            return request;
         }
         
         /// <summary>

@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePartsStatus.Adf {
             System.Net.HttpWebRequest httpRequest = (System.Net.HttpWebRequest)base.GetWebRequest(uri);
             httpRequest.KeepAlive = false;
 
-            return (System.Net.WebRequest)httpRequest;
+            return httpRequest;
         }
 
         /// <summary>

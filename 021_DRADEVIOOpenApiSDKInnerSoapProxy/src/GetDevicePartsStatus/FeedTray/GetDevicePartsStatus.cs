@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePartsStatus.FeedTray {
             // device.
             httpRequest.KeepAlive = false;
 
-            return (System.Net.WebRequest)httpRequest;
+            return httpRequest;
         }
 
         /// <summary>

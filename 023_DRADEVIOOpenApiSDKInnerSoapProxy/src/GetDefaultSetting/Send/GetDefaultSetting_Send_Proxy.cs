@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDefaultSetting.Send
 			// Every call opens a new connection and closes it afterwards instead of reusing a
 			// pooled one, so a connection the device has already dropped is never reused.
 			req.KeepAlive = false;
-			return ((System.Net.WebRequest)(req));
+			return req;
 		}
 		
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
