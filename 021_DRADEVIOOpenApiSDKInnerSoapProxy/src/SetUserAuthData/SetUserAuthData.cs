@@ -175,10 +175,10 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetUserAuthData {
 
                     //作成した構造体要素をbodyへ挿入
                     XmlNode element = doc.ImportNode(xmlData.DocumentElement, true);
-                    ((XmlNode)doc.DocumentElement).ChildNodes[1].AppendChild(element);
+                    doc.DocumentElement.ChildNodes[1].AppendChild(element);
                     //作成したヘッダ要素をheaderへ挿入
                     XmlNode management = doc.ImportNode(managementData.DocumentElement, true);
-                    ((XmlNode)doc.DocumentElement).ChildNodes[0].AppendChild(management);
+                    doc.DocumentElement.ChildNodes[0].AppendChild(management);
 
                     //再度、ストリームに格納し直す。
                     stm = new MemoryStream();
