@@ -279,7 +279,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DoCustom {
                 // A non-2xx status, including a SOAP fault, makes GetResponse throw WebException,
                 // so faults reach the caller as exceptions rather than as a result object.
                 System.Net.HttpWebResponse res = (System.Net.HttpWebResponse)req.GetResponse();
-                System.IO.Stream resst = (System.IO.Stream)res.GetResponseStream();
+                System.IO.Stream resst = res.GetResponseStream();
                 sr = new System.IO.StreamReader(resst, enc);
                 // The response is read in 256-character chunks and decoded as UTF-8 whatever
                 // charset the server declares.
