@@ -192,7 +192,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                         ArrayList DeviceInfoularray = new ArrayList();
                                         if (m_DeviceInfoList != null && m_DeviceInfoList.Length > 0)
                                         {
-                                            DeviceInfoularray = new ArrayList(m_DeviceInfoList) as ArrayList;
+                                            DeviceInfoularray = new ArrayList(m_DeviceInfoList);
                                         }
                                         DeviceInfoularray.Add(deviceInfo);
                                         m_DeviceInfoList = DeviceInfoularray.ToArray(typeof(DeviceNetDescription)) as DeviceNetDescription[];
