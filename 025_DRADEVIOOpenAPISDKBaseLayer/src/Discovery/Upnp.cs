@@ -430,7 +430,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 // The one socket sends to the multicast group and is then bound to any address
                 // with port 0. Replies arrive on the port the system chooses, which is the source
                 // port of the requests.
-                remoteEP = (EndPoint)new IPEndPoint(IPAddress.Any, 0);
+                remoteEP = new IPEndPoint(IPAddress.Any, 0);
                 ReceiveStateObject rso = new ReceiveStateObject();
                 rso.Socket = sock;
                 rso.m_tempRemoteEP = remoteEP;
@@ -696,7 +696,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 }
                 Thread sendThread = new Thread(new ThreadStart(sendMethod.SearchSendMethod));
                 // Recv 用ソケット
-                remoteEP = (EndPoint)new IPEndPoint(IPAddress.IPv6Any, 0);
+                remoteEP = new IPEndPoint(IPAddress.IPv6Any, 0);
                 ReceiveStateObject rso = new ReceiveStateObject();
                 rso.Socket = sock;
                 rso.m_tempRemoteEP = remoteEP;
