@@ -219,7 +219,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
             {
                 EndPoint remoteEP = new IPEndPoint(ipaddress, m_Port);
                 sender = new IPEndPoint(IPAddress.Any, 0);
-                tempRemoteEP = (EndPoint)sender;
+                tempRemoteEP = sender;
                 manEvent = new ManualResetEvent(false);
                 // The wait limit is the search timeout plus 3000 ms, so a timeout of 5000 waits up
                 // to 8000 ms. The three sends below take about 3000 ms of this before the first

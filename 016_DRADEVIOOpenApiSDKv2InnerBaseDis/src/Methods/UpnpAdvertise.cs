@@ -129,7 +129,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
             IPEndPoint RemoteEP = new IPEndPoint(mcastaddress, m_Port);
             // This starts as a wildcard and is overwritten by each ReceiveFrom call with the
             // sender's endpoint. The cast to IPEndPoint below depends on this.
-            EndPoint remote = (EndPoint)(new IPEndPoint(IPAddress.Any, 0));
+            EndPoint remote = new IPEndPoint(IPAddress.Any, 0);
 
             try
             {
