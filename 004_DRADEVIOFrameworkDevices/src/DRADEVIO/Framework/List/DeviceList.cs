@@ -34,7 +34,7 @@ namespace DRADEVIO.Framework.List
             {
                 // Each element is copied through its own Clone, so the new list holds separate
                 // device objects rather than the same references.
-                cloneList.Add((DeviceBaseInformation)this[i].Clone());
+                cloneList.Add(this[i].Clone());
             }
 
             return cloneList;
