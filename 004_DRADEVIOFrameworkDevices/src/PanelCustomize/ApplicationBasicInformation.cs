@@ -241,7 +241,7 @@ namespace DRADEVIO.Framework.Devices.PanelCustomize
         [System.Runtime.CompilerServices.IndexerName("IsInitBlank")]
         public bool this[int idx]
         {
-            get { return (bool)this.initBlank[idx]; }
+            get { return this.initBlank[idx]; }
             set { this.initBlank[idx] = value; }
         }
     }
