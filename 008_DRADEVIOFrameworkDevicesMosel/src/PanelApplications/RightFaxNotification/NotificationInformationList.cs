@@ -35,7 +35,7 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.RightFaxNotificatio
 		
 		public object CloneObject()
 		{
-			return (NotificationInformationList)Clone();
+			return Clone();
 		}
 		
 		object ICloneable.Clone()
