@@ -148,8 +148,7 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
 
             try
             {
-                CSNMPDevice SnmpDevice =
-                    (CSNMPDevice)foundDevice;
+                CSNMPDevice SnmpDevice = foundDevice;
 
                 // Devices are de-duplicated by address across all settings of one Execute run.
                 if (foundDeviceList.Contains(SnmpDevice.IPAddress) == false)
