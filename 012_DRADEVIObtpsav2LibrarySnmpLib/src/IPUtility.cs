@@ -13,12 +13,9 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
         }
         public static string GetBroadCastAddress(string IP, string Subnetmask)
         {
-            string str = IP;
             string[] ipArray, subnetArray;
-            var arrayIP = str.Split(IP_SEP);
-            var str1 = Subnetmask;
-            var _with3 = str1;
-            subnetArray = _with3.Split(IP_SEP);
+            var arrayIP = IP.Split(IP_SEP);
+            subnetArray = Subnetmask.Split(IP_SEP);
             // Returns an empty string unless both strings split into exactly four parts; a
             // non-numeric octet throws from Convert.ToInt32 instead.
             if (arrayIP.Length != 4 | subnetArray.Length != 4)
@@ -44,12 +41,8 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
             BitArray notMaskBitArray;
             BitArray ipAdress;
             BitArray ipMask;
-            int[] _iC = new int[1];
-            _iC[0] = target;
-            ipAdress = new BitArray(_iC);
-            int[] _iC1 = new int[1];
-            _iC1[0] = mask;
-            ipMask = new BitArray(_iC1);
+            ipAdress = new BitArray(new int[] { target });
+            ipMask = new BitArray(new int[] { mask });
             notMaskBitArray = ipMask;
             notMaskBitArray = notMaskBitArray.Not();
             maskBitArray = ipAdress;
