@@ -296,8 +296,6 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP
             }
             else
             {
-                string sip1 = sip;
-                string smsk1 = smask;
                 // In unicast mode the "SubnetMask" entry holds the end address, and only the last
                 // octet is compared. A span of 150 or more is cut once after 150 addresses. For
                 // example, start .10 and end .254 give 244, so the ranges become .10–.159 and
@@ -309,13 +307,13 @@ namespace DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP
                 string sip2 = string.Join(".", sattr);
 
                 addr = new StringCollection();
-                addr.Add(sip1);
+                addr.Add(sip);
                 addr.Add(addr2);
                 ret.Add(addr);
 
                 addr = new StringCollection();
                 addr.Add(sip2);
-                addr.Add(smsk1);
+                addr.Add(smask);
                 ret.Add(addr);
             }
             return ret;
