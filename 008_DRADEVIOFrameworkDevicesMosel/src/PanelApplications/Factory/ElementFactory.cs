@@ -36,25 +36,19 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
           ChoiceItem item;
           ChoiceItemList list = new ChoiceItemList();
           item = new ChoiceItem();
-          {
-             var withBlock = item;
-             withBlock.Available = true;
-             withBlock.Schema = "None";
-             // For example, "Auth.None" resolves to resource id
-             // "DRADEVIO.SetupTool.Device.Applications.Extension.ChoicesName.Auth.None".
-             withBlock.Name = resLoader.GetString(CreateChoicesResourceId("Auth.None"));
-             withBlock.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "None";
+          // For example, "Auth.None" resolves to resource id
+          // "DRADEVIO.SetupTool.Device.Applications.Extension.ChoicesName.Auth.None".
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Auth.None"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
          
           list.Add(item);
           item = new ChoiceItem();
-          {
-             var withBlock1 = item;
-             withBlock1.Available = true;
-             withBlock1.Schema = "Pw";
-             withBlock1.Name = resLoader.GetString(CreateChoicesResourceId("Auth.Password"));
-             withBlock1.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "Pw";
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Auth.Password"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
           list.Add(item);
           return list;
        }
@@ -115,35 +109,26 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
 
           SelectTypeItem tmp = new SelectTypeItem();
           tmpItem = new ChoiceItem();
-          {
-             var withBlock = tmpItem;
-             withBlock.Available = true;
-             // Format names are fixed text, not resources. The order TIFF, PDF, Native matches
-             // FileItemTypes 0 to 2, which setFixedElement relies on.
-             withBlock.Schema = "TIF";
-             withBlock.Name = "TIFF";
-             withBlock.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          tmpItem.Available = true;
+          // Format names are fixed text, not resources. The order TIFF, PDF, Native matches
+          // FileItemTypes 0 to 2, which setFixedElement relies on.
+          tmpItem.Schema = "TIF";
+          tmpItem.Name = "TIFF";
+          tmpItem.OutputType = ChoiceOutputTypes.OutputTagAndData;
           tmp.Choices.Add(tmpItem);
           
           tmpItem = new ChoiceItem();
-          {
-             var withBlock1 = tmpItem;
-             withBlock1.Available = true;
-             withBlock1.Schema = "PDF";
-             withBlock1.Name = "PDF";
-             withBlock1.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          tmpItem.Available = true;
+          tmpItem.Schema = "PDF";
+          tmpItem.Name = "PDF";
+          tmpItem.OutputType = ChoiceOutputTypes.OutputTagAndData;
           tmp.Choices.Add(tmpItem);
           
           tmpItem = new ChoiceItem();
-          {
-             var withBlock2 = tmpItem;
-             withBlock2.Available = true;
-             withBlock2.Schema = "Ntv";
-             withBlock2.Name = "Native";
-             withBlock2.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          tmpItem.Available = true;
+          tmpItem.Schema = "Ntv";
+          tmpItem.Name = "Native";
+          tmpItem.OutputType = ChoiceOutputTypes.OutputTagAndData;
           tmp.Choices.Add(tmpItem);
           
           tmp.ItemType = ItemValueTypes.ChoiceType;
@@ -167,25 +152,19 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
 
           SelectTypeItem tmp = new SelectTypeItem();
           tmpItem = new ChoiceItem();
-          {
-             var withBlock = tmpItem;
-             withBlock.Available = true;
-             // Order is Normal then Fine. setFixedElement sets DefaultIndex 1, so Fine is the
-             // default.
-             withBlock.Schema = "Nrml";
-             withBlock.Name = "Normal";
-             withBlock.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          tmpItem.Available = true;
+          // Order is Normal then Fine. setFixedElement sets DefaultIndex 1, so Fine is the
+          // default.
+          tmpItem.Schema = "Nrml";
+          tmpItem.Name = "Normal";
+          tmpItem.OutputType = ChoiceOutputTypes.OutputTagAndData;
           tmp.Choices.Add(tmpItem);
           
           tmpItem = new ChoiceItem();
-          {
-             var withBlock1 = tmpItem;
-             withBlock1.Available = true;
-             withBlock1.Schema = "Fine";
-             withBlock1.Name = "Fine";
-             withBlock1.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          tmpItem.Available = true;
+          tmpItem.Schema = "Fine";
+          tmpItem.Name = "Fine";
+          tmpItem.OutputType = ChoiceOutputTypes.OutputTagAndData;
           tmp.Choices.Add(tmpItem);
           
           tmp.ItemType = ItemValueTypes.ChoiceType;
@@ -200,16 +179,13 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
        StringTypeItem createStringTypeItem()
        {
           StringTypeItem tmp = new StringTypeItem();
-          {
-             var withBlock = tmp;
-             withBlock.ItemType = ItemValueTypes.StringType;
-             withBlock.Message = "";
-             withBlock.MaxLength = 32;
-             withBlock.MinLength = 0;
-             withBlock.DisplayType = DisplayFormatTypes.DefaultFormat;
-             withBlock.KeyboardType = PanelKeyboardTypes.AsciiKeyboard;
-             withBlock.OutputType = StringOutputTypes.AlwaysOutputTag;
-          }
+          tmp.ItemType = ItemValueTypes.StringType;
+          tmp.Message = "";
+          tmp.MaxLength = 32;
+          tmp.MinLength = 0;
+          tmp.DisplayType = DisplayFormatTypes.DefaultFormat;
+          tmp.KeyboardType = PanelKeyboardTypes.AsciiKeyboard;
+          tmp.OutputType = StringOutputTypes.AlwaysOutputTag;
           return tmp;
        }
        
@@ -218,40 +194,28 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
           ChoiceItem item;
           ChoiceItemList list =  new ChoiceItemList();
           item = new ChoiceItem();
-          {
-             var withBlock = item;
-             withBlock.Available = true;
-             withBlock.Schema = "Nrml";
-             withBlock.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.Normal"));
-             withBlock.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "Nrml";
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.Normal"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
           list.Add(item);
           item = new ChoiceItem();
-          {
-             var withBlock1 = item;
-             withBlock1.Available = true;
-             withBlock1.Schema = "Scr";
-             withBlock1.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.Secure"));
-             withBlock1.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "Scr";
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.Secure"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
           list.Add(item);
           item = new ChoiceItem();
-          {
-             var withBlock2 = item;
-             withBlock2.Available = true;
-             withBlock2.Schema = "Crtf";
-             withBlock2.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.Certified"));
-             withBlock2.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "Crtf";
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.Certified"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
           list.Add(item);
           item = new ChoiceItem();
-          {
-             var withBlock3 = item;
-             withBlock3.Available = true;
-             withBlock3.Schema = "SC";
-             withBlock3.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.SecureCertified"));
-             withBlock3.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "SC";
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Delivery.SecureCertified"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
           list.Add(item);
           return list;
        }
@@ -263,127 +227,79 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
           SetupChildScreen ret = new SetupChildScreen();
           i = 0;
           tmpItem = new SetupItem();
-          {
-             var withBlock = tmpItem;
-             withBlock.TagName = "ID";
-             // Items without an override, such as Name, Sub and DPW, keep the template's
-             // 32-character limit.
-             withBlock.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock.Value).MaxLength = 21;
-          }
+          tmpItem.TagName = "ID";
+          // Items without an override, such as Name, Sub and DPW, keep the template's
+          // 32-character limit.
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 21;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock1 = tmpItem;
-             withBlock1.TagName = "Name";
-             withBlock1.Value = createStringTypeItem();
-          }
+          tmpItem.TagName = "Name";
+          tmpItem.Value = createStringTypeItem();
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock2 = tmpItem;
-             withBlock2.TagName = "GFN";
-             withBlock2.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock2.Value).MaxLength = 31;
-          }
+          tmpItem.TagName = "GFN";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 31;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock3 = tmpItem;
-             withBlock3.TagName = "GVN";
-             withBlock3.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock3.Value).MaxLength = 31;
-          }
+          tmpItem.TagName = "GVN";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 31;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock4 = tmpItem;
-             withBlock4.TagName = "PFN";
-             withBlock4.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock4.Value).MaxLength = 31;
-          }
+          tmpItem.TagName = "PFN";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 31;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock5 = tmpItem;
-             withBlock5.TagName = "PVN";
-             withBlock5.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock5.Value).MaxLength = 31;
-          }
+          tmpItem.TagName = "PVN";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 31;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock6 = tmpItem;
-             withBlock6.TagName = "Pw";
-             withBlock6.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock6.Value).MaxLength = 11;
-          }
+          tmpItem.TagName = "Pw";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 11;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock7 = tmpItem;
-             withBlock7.TagName = "Auth";
-             withBlock7.Value = CreateAuthenticationChoices();
-          }
+          tmpItem.TagName = "Auth";
+          tmpItem.Value = CreateAuthenticationChoices();
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock8 = tmpItem;
-             withBlock8.TagName = "Dlvr";
-             withBlock8.Value = CreateDeliveryChoices();
-          }
+          tmpItem.TagName = "Dlvr";
+          tmpItem.Value = CreateDeliveryChoices();
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock9 = tmpItem;
-             withBlock9.TagName = "Sub";
-             withBlock9.Value = createStringTypeItem();
-          }
+          tmpItem.TagName = "Sub";
+          tmpItem.Value = createStringTypeItem();
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock10 = tmpItem;
-             withBlock10.TagName = "DSDT";
-             withBlock10.Value = createDateTimeTypeItem();
-          }
+          tmpItem.TagName = "DSDT";
+          tmpItem.Value = createDateTimeTypeItem();
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock11 = tmpItem;
-             withBlock11.TagName = "BC1";
-             withBlock11.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock11.Value).MaxLength = 15;
-          }
+          tmpItem.TagName = "BC1";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 15;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock12 = tmpItem;
-             withBlock12.TagName = "BC2";
-             withBlock12.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock12.Value).MaxLength = 15;
-          }
+          tmpItem.TagName = "BC2";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 15;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock13 = tmpItem;
-             withBlock13.TagName = "CS";
-             withBlock13.Value = createStringTypeItem();
-             ((StringTypeItem)withBlock13.Value).MaxLength = 13;
-          }
+          tmpItem.TagName = "CS";
+          tmpItem.Value = createStringTypeItem();
+          ((StringTypeItem)tmpItem.Value).MaxLength = 13;
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock14 = tmpItem;
-             withBlock14.TagName = "DPW";
-             withBlock14.Value = createStringTypeItem();
-          }
+          tmpItem.TagName = "DPW";
+          tmpItem.Value = createStringTypeItem();
           ret.Items.Add(tmpItem);
           tmpItem = new SetupItem();
-          {
-             var withBlock15 = tmpItem;
-             withBlock15.TagName = "HFP";
-             withBlock15.Value = CreatePreviewChoices();
-          }
+          tmpItem.TagName = "HFP";
+          tmpItem.Value = CreatePreviewChoices();
           ret.Items.Add(tmpItem);
           // Both lists hold EXTENSION_ITEM_COUNT entries, indexed from 0.
           var defaultMessages = getExtensionItemDefaultMessage();
@@ -433,22 +349,16 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
           ChoiceItem item;
           ChoiceItemList list = new ChoiceItemList();
           item = new ChoiceItem();
-          {
-             var withBlock = item;
-             withBlock.Available = true;
-             withBlock.Schema = "true";
-             withBlock.Name = resLoader.GetString(CreateChoicesResourceId("Preview.True"));
-             withBlock.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "true";
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Preview.True"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
           list.Add(item);
           item = new ChoiceItem();
-          {
-             var withBlock1 = item;
-             withBlock1.Available = true;
-             withBlock1.Schema = "fals";
-             withBlock1.Name = resLoader.GetString(CreateChoicesResourceId("Preview.False"));
-             withBlock1.OutputType = ChoiceOutputTypes.OutputTagAndData;
-          }
+          item.Available = true;
+          item.Schema = "fals";
+          item.Name = resLoader.GetString(CreateChoicesResourceId("Preview.False"));
+          item.OutputType = ChoiceOutputTypes.OutputTagAndData;
          
           list.Add(item);
           return list;
@@ -467,63 +377,48 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications.Factory
           // The cast assumes the first screen is a SetupChildScreen.
           SetupChildScreen menuScreen = (SetupChildScreen)app.PanelFirstScreen;
           tmp = new SetupItem();
-          {
-             var withBlock = tmp;
-             withBlock.Enabled = true;
-             withBlock.TagName = "Vndr";
-             withBlock.OperationType = SetupItemOperationType.HideItem;
-             // MinLength is raised to 1 after the template, so these hidden values may not be
-             // empty.
-             withBlock.Value = createStringTypeItem();
-             withBlock.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Vender");
-             ((StringTypeItem)withBlock.Value).MinLength = 1;
-          }
+          tmp.Enabled = true;
+          tmp.TagName = "Vndr";
+          tmp.OperationType = SetupItemOperationType.HideItem;
+          // MinLength is raised to 1 after the template, so these hidden values may not be
+          // empty.
+          tmp.Value = createStringTypeItem();
+          tmp.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Vender");
+          ((StringTypeItem)tmp.Value).MinLength = 1;
           tempList.Add(tmp);
           tmp = new SetupItem();
-          {
-             var withBlock1 = tmp;
-             withBlock1.Enabled = true;
-             withBlock1.TagName = "Mdl";
-             withBlock1.OperationType = SetupItemOperationType.HideItem;
-             withBlock1.Value = createStringTypeItem();
-             withBlock1.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Model");
-             ((StringTypeItem)withBlock1.Value).MinLength = 1;
-          }
+          tmp.Enabled = true;
+          tmp.TagName = "Mdl";
+          tmp.OperationType = SetupItemOperationType.HideItem;
+          tmp.Value = createStringTypeItem();
+          tmp.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Model");
+          ((StringTypeItem)tmp.Value).MinLength = 1;
           tempList.Add(tmp);
           tmp = new SetupItem();
-          {
-             var withBlock2 = tmp;
-             withBlock2.Enabled = true;
-             withBlock2.TagName = "Ver";
-             withBlock2.OperationType = SetupItemOperationType.HideItem;
-             withBlock2.Value = createStringTypeItem();
-             withBlock2.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Version");
-             ((StringTypeItem)withBlock2.Value).MinLength = 1;
-          }
+          tmp.Enabled = true;
+          tmp.TagName = "Ver";
+          tmp.OperationType = SetupItemOperationType.HideItem;
+          tmp.Value = createStringTypeItem();
+          tmp.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Version");
+          ((StringTypeItem)tmp.Value).MinLength = 1;
           tempList.Add(tmp);
           tmp = new SetupItem();
-          {
-             var withBlock3 = tmp;
-             withBlock3.Enabled = true;
-             withBlock3.TagName = "Rez";
-             withBlock3.OperationType = SetupItemOperationType.HideItem;
-             withBlock3.Value = CreateResolutionChoices();
-             withBlock3.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Resolution");
-             ((SelectTypeItem)withBlock3.Value).DefaultIndex = 1;
-          }
+          tmp.Enabled = true;
+          tmp.TagName = "Rez";
+          tmp.OperationType = SetupItemOperationType.HideItem;
+          tmp.Value = CreateResolutionChoices();
+          tmp.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Resolution");
+          ((SelectTypeItem)tmp.Value).DefaultIndex = 1;
           tempList.Add(tmp);
           tmp = new SetupItem();
-          {
-             var withBlock4 = tmp;
-             withBlock4.Enabled = true;
-             withBlock4.TagName = "Frmt";
-             withBlock4.OperationType = SetupItemOperationType.HideItem;
-             // FileTypeItemHidden is used directly as the choice index. This works because the
-             // format choices follow FileItemTypes order.
-             withBlock4.Value = CreateFormatChoices();
-             withBlock4.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Format");
-             ((SelectTypeItem)withBlock4.Value).DefaultIndex = (int)app.FileTypeItemHidden;
-          }
+          tmp.Enabled = true;
+          tmp.TagName = "Frmt";
+          tmp.OperationType = SetupItemOperationType.HideItem;
+          // FileTypeItemHidden is used directly as the choice index. This works because the
+          // format choices follow FileItemTypes order.
+          tmp.Value = CreateFormatChoices();
+          tmp.Text = resLoader.GetString("DRADEVIO.SetupTool.Device.Applications.Format");
+          ((SelectTypeItem)tmp.Value).DefaultIndex = (int)app.FileTypeItemHidden;
           tempList.Add(tmp);
           // Existing items follow the fixed ones. A second call adds another fixed set in front.
           int loopTo = menuScreen.Items.Count - 1;
