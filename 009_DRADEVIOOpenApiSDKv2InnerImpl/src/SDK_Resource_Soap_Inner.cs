@@ -304,10 +304,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				object[] wkobjOut = new object[2];
 				// Both slots hold sGetFileDataInfo instances, but only wkobjOut[0] is read back
 				// afterwards.
-				sGetFileDataInfo wk1 = new sGetFileDataInfo();
-				sGetFileDataInfo wk2 = new sGetFileDataInfo();
-				wkobjOut[0] = wk1;
-				wkobjOut[1] = wk2;
+				wkobjOut[0] = new sGetFileDataInfo();
+				wkobjOut[1] = new sGetFileDataInfo();
 
 				// Output structs for this call must resolve to sGetFileDataInfo in Inner.Impl
 				// rather than to an Outer.Struct type. The namespace is switched only around this
