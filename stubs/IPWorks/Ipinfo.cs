@@ -1,7 +1,7 @@
 // Replacement for the adapter information of nsoftware IPWorks' Ipinfo (commercial, cannot be
-// had): only the members the SNMP library (012) calls, read from System.Net.NetworkInformation.
-// Adapters are numbered from 1 in the order NetworkInterface lists them; AdapterIndex selects the
-// one the other Adapter* properties describe.
+// had): only the members the SNMP library (DRADEVIO.bt.psa.v2.Library.SnmpLib) calls, read from
+// System.Net.NetworkInformation. Adapters are numbered from 1 in the order NetworkInterface lists
+// them; AdapterIndex selects the one the other Adapter* properties describe.
 using System;
 using System.ComponentModel;
 using System.Net.NetworkInformation;

@@ -1,6 +1,6 @@
 // Replacement for the ping component of nsoftware IPWorks (commercial, cannot be had): only the
-// members the SNMP library (012) calls. PingHost sends one ICMP echo through
-// System.Net.NetworkInformation.Ping and raises OnResponse ("OK") on an answer, else OnError.
+// members the SNMP library (DRADEVIO.bt.psa.v2.Library.SnmpLib) calls. PingHost sends one ICMP echo
+// through System.Net.NetworkInformation.Ping and raises OnResponse ("OK") on an answer, else OnError.
 using System;
 using System.ComponentModel;
 using System.Net.NetworkInformation;

@@ -1,10 +1,10 @@
 // Replacement for the SNMP manager of nsoftware IPWorks, a commercial library that cannot be had:
-// only the members the SNMP library (012) calls. SNMPv1/v2c GetRequest and SetRequest over UDP to
-// RemoteHost port 161. With Timeout 0 a request returns at once and OnResponse comes from a receive
-// thread; with Timeout > 0 (seconds) it waits for the answer, raises OnResponse on the caller's
-// thread and throws when no answer comes in time or Interrupt was called meanwhile. After an
-// answer, ObjCount/ObjId/ObjValue/ObjType hold its variable bindings (IpAddress dotted, numbers
-// in decimal, OIDs dotted without a leading dot).
+// only the members the SNMP library (DRADEVIO.bt.psa.v2.Library.SnmpLib) calls. SNMPv1/v2c
+// GetRequest and SetRequest over UDP to RemoteHost port 161. With Timeout 0 a request returns at
+// once and OnResponse comes from a receive thread; with Timeout > 0 (seconds) it waits for the
+// answer, raises OnResponse on the caller's thread and throws when no answer comes in time or
+// Interrupt was called meanwhile. After an answer, ObjCount/ObjId/ObjValue/ObjType hold its
+// variable bindings (IpAddress dotted, numbers in decimal, OIDs dotted without a leading dot).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

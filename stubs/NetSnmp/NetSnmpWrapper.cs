@@ -1,5 +1,6 @@
 // impl/NetSnmp.NetSnmpWrapper.dll: the net-snmp wrapper under the names the v2 SDK loads by reflection
-// (016 SdkDiscoveryBase, 029 SoapDevice). The implementation is the base layer's
+// (SdkDiscoveryBase in DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery, SoapDevice in
+// DRADEVIO.OpenApiSDKv2.Inner.Impl). The implementation is the base layer's
 // DRADEVIO.OpenAPISDK.NetSnmp.NetSnmpWrapper / SnmpMessage; these types only hand on to it.
 using System;
 using Wrapper = DRADEVIO.OpenAPISDK.NetSnmp.NetSnmpWrapper;

@@ -1,11 +1,11 @@
 /*
  * netsnmpadapter: replacement for the printer maker's native shim over net-snmp, which cannot be
  * had. It is built over Debian's libsnmp (package libsnmp-dev) into build/impl/libnetsnmpadapter.so
- * and provides only the functions that DRADEVIO.OpenAPISDK.NetSnmp.NetSnmpWrapper (025
- * netsnmpWrapper.cs) calls: one SNMP session (v1, v2c, or v3 without authentication), one GET or
- * GETNEXT of one OID per request, and readers of the returned varbind.
- * Values as the wrapper expects them: OIDs numeric without a leading dot, an IpAddress dotted,
- * an OCTET STRING as text when every byte is printable, else its bytes as hex joined by '.'
+ * and provides only the functions that DRADEVIO.OpenAPISDK.NetSnmp.NetSnmpWrapper
+ * (netsnmpWrapper.cs in DRADEVIO.OpenAPISDK.BaseLayer) calls: one SNMP session (v1, v2c, or v3
+ * without authentication), one GET or GETNEXT of one OID per request, and readers of the returned
+ * varbind. Values as the wrapper expects them: OIDs numeric without a leading dot, an IpAddress
+ * dotted, an OCTET STRING as text when every byte is printable, else its bytes as hex joined by '.'
  * (a MAC address reads "00.11.22.33.44.55").
  */
 #include <ctype.h>

@@ -1,6 +1,6 @@
-// impl/Zip.dll: a replacement of the third-party zip reader the v2 SDK loads by reflection (026
-// SoapConnect, WSDL and conflict archives). Only the members the SDK calls; the archive is read by
-// System.IO.Compression.
+// impl/Zip.dll: a replacement of the third-party zip reader the v2 SDK loads by reflection
+// (SoapConnect in DRADEVIO.OpenApiSDKv2.Inner.Connect, WSDL and conflict archives). Only the
+// members the SDK calls; the archive is read by System.IO.Compression.
 using System;
 using System.IO;
 using System.IO.Compression;

@@ -74,7 +74,8 @@ namespace BackEnd.Tests
             Assert.Null(snmp.PingExistDevice(SnmpDevice.Address, "wrong"));
         }
 
-        /// <summary>The v2 SDK (029 SoapDevice) reaches the same wrapper by reflection through impl\NetSnmp.NetSnmpWrapper.dll.</summary>
+        /// <summary>The v2 SDK (SoapDevice in DRADEVIO.OpenApiSDKv2.Inner.Impl) reaches the same wrapper by reflection through
+        /// impl\NetSnmp.NetSnmpWrapper.dll.</summary>
         [Fact]
         public void V2SdkReadsSysObjectIdThroughImplWrapper()
         {

@@ -11,9 +11,10 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// Discovery_Device_Inf and Set_AdvertiseByebye_Report through OpenApiSDKv2 (016). SNMP
-    /// searches go by unicast to the stand-in on 127.0.0.1 and a free port; UPnP and advertising
-    /// use the fixed SSDP group and ports, so they run inside a network namespace (NetNs).
+    /// Discovery_Device_Inf and Set_AdvertiseByebye_Report through OpenApiSDKv2
+    /// (DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery). SNMP searches go by unicast to the stand-in on
+    /// 127.0.0.1 and a free port; UPnP and advertising use the fixed SSDP group and ports, so they
+    /// run inside a network namespace (NetNs).
     /// </summary>
     public class DiscoveryTests
     {

@@ -8,8 +8,9 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The SNMP library (012). Its search uses UPnP and its SNMP manager the fixed port 161, so
-    /// each test runs inside a network namespace (NetNs) with the stand-in on 127.0.0.1.
+    /// The SNMP library (DRADEVIO.bt.psa.v2.Library.SnmpLib). Its search uses UPnP and its SNMP
+    /// manager the fixed port 161, so each test runs inside a network namespace (NetNs) with the
+    /// stand-in on 127.0.0.1.
     /// </summary>
     public class SnmpLibTests
     {

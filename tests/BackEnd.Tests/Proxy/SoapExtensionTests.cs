@@ -92,7 +92,7 @@ namespace BackEnd.Tests
                 Assert.Contains("AppReqGetWsdl", request[0]);
                 Assert.Equal(Wsdl.EnumResultInfo.Ack, res.Result.ResultInfo);
                 Assert.Equal("WSDL.zip", res.FileName);
-                // The name 026 SoapConnect computes after the call.
+                // The name SoapConnect (DRADEVIO.OpenApiSDKv2.Inner.Connect) computes after the call.
                 string tmp = Path.GetTempPath() + "\\OpenApiSDK" + IPAddress.Loopback + "GetWsdl" + res.theSignedForm.Split(':')[1].Split('.')[0] + ".tmp";
                 Assert.True(File.Exists(tmp));
                 Assert.Equal(zip, File.ReadAllBytes(tmp));

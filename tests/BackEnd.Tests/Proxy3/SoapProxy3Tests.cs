@@ -12,8 +12,9 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The OpenAPI-3.x proxies (021/022/023) as the v1 SDK uses them: loaded by file name from the code base,
-    /// reached only by reflection (GetType/GetField), since all three declare the same C# names.
+    /// The OpenAPI-3.x proxies (DRADEVIO.OpenApiSDKv3.0/3.1/3.2.Inner.Soap.Proxy) as the v1 SDK uses them:
+    /// loaded by file name from the code base, reached only by reflection (GetType/GetField), since all three
+    /// declare the same C# names.
     /// </summary>
     public class SoapProxy3Tests
     {
