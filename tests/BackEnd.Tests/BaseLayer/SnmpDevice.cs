@@ -21,7 +21,7 @@ namespace BackEnd.Tests
             get { return Device.SoapPort; }
         }
 
-        private static int FreeUdpPort()
+        internal static int FreeUdpPort()
         {
             using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
             {

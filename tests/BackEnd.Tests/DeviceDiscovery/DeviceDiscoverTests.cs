@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.DataModel;
 using DRADEVIO.bt.psda.Core.Library.DeviceDiscoveryLib.SNMP;
@@ -82,11 +80,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ADeviceAnsweringOnlySnmpV3GetsItsAddressAndUrlsFromTheV3Entry()
         {
-            int port;
-            using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-            {
-                port = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
-            }
+            int port = SnmpDevice.FreeUdpPort();
             // Its community is not the setting's "public", so only the v3 entry finds it.
             using (StandInDevice v3only = new StandInDevice("--snmp-port", port.ToString(), "--community", "v3only"))
             {

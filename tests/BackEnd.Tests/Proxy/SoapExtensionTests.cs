@@ -16,7 +16,7 @@ namespace BackEnd.Tests
         const string Ns = "http://www.dradevio.com/service/OpenAPI-2-0";
 
         /// <summary>Answers one HTTP request on 127.0.0.1 with the given content type and body; returns the request text.</summary>
-        static Thread Serve(TcpListener listener, string contentType, byte[] body, string[] request)
+        internal static Thread Serve(TcpListener listener, string contentType, byte[] body, string[] request)
         {
             Thread t = new Thread(() =>
             {
@@ -40,6 +40,7 @@ namespace BackEnd.Tests
                         }
                     }
                     request[0] = Encoding.UTF8.GetString(got.ToArray());
+                    if (body == null) return;   // the connection drops without an answer
                     byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: " + contentType + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
                     s.Write(head, 0, head.Length);
                     s.Write(body, 0, body.Length);

@@ -150,30 +150,8 @@ namespace BackEnd.Tests
             string ns = Proxy + "SetSMime.";
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            Thread server = new Thread(() =>
-            {
-                using (TcpClient c = listener.AcceptTcpClient())
-                {
-                    NetworkStream s = c.GetStream();
-                    string got = "";
-                    byte[] buf = new byte[8192];
-                    while (!got.EndsWith("--MIME_boundary--"))
-                    {
-                        int n = s.Read(buf, 0, buf.Length);
-                        if (n <= 0) break;
-                        got += Encoding.UTF8.GetString(buf, 0, n);
-                    }
-                    if (answer)
-                    {
-                        byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><e:Envelope xmlns:e=\"http://schemas.xmlsoap.org/soap/envelope/\"><e:Body>"
-                            + "<AppResSetSMime xmlns=\"http://www.dradevio.com/service/" + uri + "\"><Result xmlns=\"\"><ResultInfo>Ack</ResultInfo></Result><AddressNo xmlns=\"\">3</AddressNo></AppResSetSMime></e:Body></e:Envelope>");
-                        byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
-                        s.Write(head, 0, head.Length);
-                        s.Write(body, 0, body.Length);
-                    }
-                }
-            });
-            server.Start();
+            Thread server = SoapExtensionTests.Serve(listener, "text/xml; charset=utf-8", !answer ? null : Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><e:Envelope xmlns:e=\"http://schemas.xmlsoap.org/soap/envelope/\"><e:Body>"
+                + "<AppResSetSMime xmlns=\"http://www.dradevio.com/service/" + uri + "\"><Result xmlns=\"\"><ResultInfo>Ack</ResultInfo></Result><AddressNo xmlns=\"\">3</AddressNo></AppResSetSMime></e:Body></e:Envelope>"), new string[1]);
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, new byte[30]);
             try
