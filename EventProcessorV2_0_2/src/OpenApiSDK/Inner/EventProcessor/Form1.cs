@@ -121,9 +121,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.EventProcessor
       dict.Add("name", name);
 		dict.Add("port", port);
 		dict.Add("rejectRemoteRequests", true);
-		//TypeFilterLevel#Full
+		//TypeFilterLevel#Low
 		BinaryServerFormatterSinkProvider binaryServerFormatterSinkProvider = new BinaryServerFormatterSinkProvider();
-		binaryServerFormatterSinkProvider.TypeFilterLevel = TypeFilterLevel.Full;
+		binaryServerFormatterSinkProvider.TypeFilterLevel = TypeFilterLevel.Low;
         try
         {
             TcpChannel tc = new TcpChannel(dict, new BinaryClientFormatterSinkProvider(), binaryServerFormatterSinkProvider);
