@@ -514,10 +514,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 			{
 				return false;
 			}
-			// The body is encoded as ASCII, so non-ASCII characters become '?' before parsing.
+			// The body is encoded as UTF-8, the encoding the parser assumes for a declaration without one.
 			// External entity resolution is turned off on both readers.
 			string strParse ="<?xml version=\"1.0\"?>" + strBody;
-			MemoryStream ms2 = new MemoryStream(Encoding.ASCII.GetBytes(strParse));
+			MemoryStream ms2 = new MemoryStream(Encoding.UTF8.GetBytes(strParse));
 			XmlTextReader xtrParse = new XmlTextReader(ms2);
 			xtrParse.XmlResolver = null;
 			XmlValidatingReader xtr2 = new XmlValidatingReader(xtrParse);

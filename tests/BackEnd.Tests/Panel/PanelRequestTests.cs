@@ -86,5 +86,27 @@ namespace BackEnd.Tests
                 d.Sdk.PanelAddSetUpScnCallback -= screen;
             }
         }
+
+        // A request's text reaches the callback as the device sent it, letters beyond ASCII too.
+        [Fact]
+        public void RequestTextKeepsLettersBeyondAscii()
+        {
+            int err = 0;
+            int port = StandInDevice.FreePort();
+            string seen = null;
+            DEVPANEL_REQUESTCONNECT_CALLBACK connect = (s, e) => { seen = e.ID; e.loginTicket = "T-1"; e.errcode = 0; return 0; };
+            d.Sdk.PanelConnectCallback += connect;
+            try
+            {
+                Assert.True(d.Sdk.DevPanel_Start(port, ref err));
+                Request(port, "ConnectApp", "<ApplicationNo>3</ApplicationNo><ID>M\u00fcller</ID><Password>pw</Password>");
+                Assert.True(d.Sdk.DevPanel_End(ref err));
+                Assert.Equal("M\u00fcller", seen);
+            }
+            finally
+            {
+                d.Sdk.PanelConnectCallback -= connect;
+            }
+        }
     }
 }
