@@ -661,8 +661,8 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             param = new DeviceLockParameterBase();
             OpenApiPh3ResultBase executedResult;
             // Lock wait, device update and unlock all run inside the login opened above.
-            // returnCode is never changed, so this method always returns 0, whether it succeeds or
-            // fails.
+            // returnCode is never changed, so this method returns 0; a refused lock or a failed
+            // update throws through errorHandler.
             try
             {
                 // The conversion runs before the lock is taken, so a bad cast or a null setting
@@ -671,10 +671,11 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
                 //デバイスリソース解放待ち時間を5秒へ変更する
                 param.LockTimeOut = 5;
                 executedResult = (OpenApiPh3ResultBase)this.dev.EnterDeviceLock(param);
-                // On a refused lock this returns early. The finally block still calls
+                // A refused lock goes to errorHandler. The finally block still calls
                 // ExitDeviceLock, although the lock was never taken.
                 if (!executedResult.Result)
                 {
+                    this.dev.errorHandler(executedResult.SdkErrorCode);
                     return returnCode;
                 }
                 returnValue = this.dev.DevPanel_SetAppScreen(inData, out outData, out errorCode);
@@ -693,15 +694,12 @@ namespace DRADEVIO.Framework.Devices.Mosel.PanelApplications
             {
                 //デバイスリソースの解放
                 executedResult = (OpenApiPh3ResultBase)this.dev.ExitDeviceLock(new ExitLockParameterBase());
-                // Logout and disconnect run only when ExitDeviceLock succeeds. If unlocking fails,
-                // the session stays open.
-                if (executedResult.Result)
-                {
-                    //ログアウト
-                    this.dev.logoutDevice(errorCode);
-                    //機械を切断
-                    this.dev.disconnectDevice(errorCode);
-                }
+                // Logout and disconnect run even when unlocking fails, so the session is always
+                // ended.
+                //ログアウト
+                this.dev.logoutDevice(errorCode);
+                //機械を切断
+                this.dev.disconnectDevice(errorCode);
             }
             return returnCode;
         }

@@ -8,6 +8,8 @@ using DRADEVIO.Framework.Devices.Mosel.PanelShared;
 using DRADEVIO.Framework.Devices.Mosel.User;
 using DRADEVIO.Framework.Devices.PanelLink;
 using DRADEVIO.Framework.Devices.UserSetting;
+using DRADEVIO.OpenApiSDKv2.Outer;
+using DRADEVIO.OpenApiSDKv2.Outer.Struct;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -95,6 +97,36 @@ namespace BackEnd.Tests
             Assert.DoesNotContain("RightFax", d.Control("state/ApplicationDetails?no=1"));
             Assert.True(((ApplicationList)editor.GetApplicationList(1, 1))[0].IsBlank);
             d.Factory.DisposeDevice(dev);
+        }
+
+        // A save on a device another session has locked fails, and still logs out and
+        // disconnects.
+        [Fact]
+        public void SaveOnALockedDeviceFailsAndEndsItsSession()
+        {
+            var holder = new OpenApiSDKv2();
+            holder.Initialize();
+            int err = 0;
+            var connected = new cConnectOPData();
+            var login = new cLoginOPData();
+            holder.Connect(new cConnectionInf { IPAddress = d.Address }, ref connected, ref err);
+            holder.Login(LoginTests.Admin("12345678"), ref login, ref err);
+            Assert.True(holder.Enter_DeviceLock(new cEnterDeviceLockIPData { Timeout = 60 }, ref err));
+            try
+            {
+                DeviceBaseInformation dev = d.Factory.GetDevice(d.Identity("locked-"));
+                var app = new ApplicationInformation { Name = "RightFax" };
+                app.SetDefaultParameter();
+                app.ServerSetting = new FtpServerSetting { Address = "127.0.0.9", LoginId = "fax", Port = 21 };
+                Assert.Throws<DeviceConnectException>(() => dev.GetApplicationEditor(MoselDevice.Admin).Save(app, new AutoSaveCondition { IsAutoSave = true }));
+                // The save's session was disconnected, so the device is no longer reached through it.
+                Assert.Equal((int)eComErrorCode.ERR_CONNECTION, ((OpenApiPh3ResultBase)dev.EnterDeviceLock(new DeviceLockParameterBase())).SdkErrorCode);
+                d.Factory.DisposeDevice(dev);
+            }
+            finally
+            {
+                holder.DisConnect(ref err);
+            }
         }
 
         // An address becomes a speed dial entry of its index, registered under the device lock.
