@@ -359,8 +359,8 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery
                     m_CallbackFlagTable = new System.Collections.Hashtable();
                 }
                 m_CallbackFlagTable[m_HashKey] = new CallbackFlag();
-                // Not signalled until the type list has been built. Cancel blocks on it so it
-                // never walks a half-built list.
+                // Not signalled until the type list has been built or the start has failed. Cancel
+                // blocks on it so it never walks a half-built list.
                 m_CreateDiscoveryTypeTable = new System.Threading.ManualResetEvent(false);
             }
 
@@ -491,12 +491,25 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery
             {
                 // Validation runs before any search object is created. An invalid setting leaves
                 // nothing running.
-                if (!CheckParameters())
+                try
                 {
-                    DebugLogWrapper(m_ClassName + ".ProcessCommand() NG( Parameter is invalid.)\n");
-                    throw new SoapException(SoapException.ErrorCode.XML_PARSE_ERROR, innerException: null);
+                    if (!CheckParameters())
+                    {
+                        DebugLogWrapper(m_ClassName + ".ProcessCommand() NG( Parameter is invalid.)\n");
+                        throw new SoapException(SoapException.ErrorCode.XML_PARSE_ERROR, innerException: null);
+                    }
+                    ProcessCommandInner_Discovery();
                 }
-                ProcessCommandInner_Discovery();
+                catch
+                {
+                    // A rejected or failed start never builds its type list; the event is still
+                    // signalled, so a later cancel walks the empty list instead of waiting forever.
+                    if (m_CreateDiscoveryTypeTable != null)
+                    {
+                        m_CreateDiscoveryTypeTable.Set();
+                    }
+                    throw;
+                }
                 // Searches are created paused. Only after all of them exist is the start event of
                 // the highest-priority one released.
                 SetCallbackStart();
@@ -648,8 +661,13 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery
                 m_Advertise = Discovery(m_dmTypeUpnpAdv, objBase, 0);
                 ar.Add(m_Advertise);
                 // The type list for this key then holds only the advertise object. It replaces any
-                // discovery objects listed before.
+                // discovery objects listed before. As for a discovery, the event set next releases
+                // a waiting cancel.
                 m_DiscoveryTypeTable[m_HashKey] = ar;
+                if (m_CreateDiscoveryTypeTable != null)
+                {
+                    m_CreateDiscoveryTypeTable.Set();
+                }
                 return;
             }
 

@@ -92,6 +92,28 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void CancelAfterARejectedStartReturns()
+        {
+            OpenApiSDKv2 sdk = new OpenApiSDKv2();
+            sdk.Initialize();
+            int err = 0;
+            cDiscoveryDeviceInfIPData data = new cDiscoveryDeviceInfIPData();
+            data.ReportTiming = EnumReportTiming.Immediately;
+            data.DiscoveryTarget.DiscoveryType = (int)EnumDiscoveryTargetType.DTypeSnmpV1Broadcast;
+            Assert.False(sdk.Discovery_Device_Inf(data, ref err));
+            Thread cancel = new Thread(() => sdk.Cancel_Discovery_Device_Inf(ref err));
+            cancel.IsBackground = true;
+            cancel.Start();
+            Assert.True(cancel.Join(10000));
+        }
+
+        [Fact]
+        public void CancelWhileAdvertisingReturns()
+        {
+            Assert.Equal("True", NetNs.Run("BackEnd.Tests.DiscoveryTests.CancelAdvertisingInside"));
+        }
+
+        [Fact]
         public void UpnpSearchReportsTheDeviceFromItsDescription()
         {
             Assert.Equal("127.0.0.2  standin soap|127.0.0.3  standin other|end 1", NetNs.Run("BackEnd.Tests.DiscoveryTests.UpnpSearchInside"));
@@ -194,6 +216,19 @@ namespace BackEnd.Tests
                 sdk.Set_AdvertiseByebye_Report(false, ref err);
                 return string.Join("|", reports);
             });
+        }
+
+        /// <summary>In the namespace: advertise reports on, then a cancel of the discovery.</summary>
+        public static string CancelAdvertisingInside()
+        {
+            OpenApiSDKv2 sdk = new OpenApiSDKv2();
+            sdk.Initialize();
+            int err = 0;
+            sdk.Set_AdvertiseByebye_Report(true, ref err);
+            Thread cancel = new Thread(() => sdk.Cancel_Discovery_Device_Inf(ref err));
+            cancel.IsBackground = true;
+            cancel.Start();
+            return cancel.Join(10000).ToString();
         }
     }
 }
