@@ -18,15 +18,16 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
     public class UpnpAdvertise : Upnp
     {
         /// <summary>
-        /// Shared by every instance and thread of this class. Only the first alive notice after a
-        /// reset is processed; the second is dropped silently, the third is dropped and logged and
-        /// resets the count to 0. So one alive in three is acted on, whichever device sent it.
+        /// Alive notices counted per device address, shared by every instance and thread of this
+        /// class. Only a device's first alive notice after a reset is processed; its second is
+        /// dropped silently, its third is dropped and logged and resets its count to 0. So one
+        /// alive in three of each device is acted on.
         /// </summary>
-        static protected int cbAdvertiseCount = 0;
+        static protected Hashtable cbAdvertiseCount = Hashtable.Synchronized(new Hashtable());
         /// <summary>
-        /// Same one-in-three rule as cbAdvertiseCount, kept separately for byebye notices.
+        /// Same one-in-three rule per device as cbAdvertiseCount, kept separately for byebye notices.
         /// </summary>
-        static protected int cbByebyeCount = 0;
+        static protected Hashtable cbByebyeCount = Hashtable.Synchronized(new Hashtable());
 
         protected string localhost = null;
         protected IPHostEntry     iphostent         = null;
@@ -258,16 +259,16 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
 
                     //==========================================================================
 
-                    cbAdvertiseCount++;
-                    // The counter is incremented and tested without a lock, so concurrent calls
-                    // can both see 1 or skip the reset at 3.
-                    if (cbAdvertiseCount > 1)
+                    cbAdvertiseCount[addressdata.IpAddress] = Convert.ToInt32(cbAdvertiseCount[addressdata.IpAddress]) + 1;
+                    // The device's count is incremented and tested without a lock, so concurrent
+                    // calls for one device can both see 1 or skip the reset at 3.
+                    if ((int)cbAdvertiseCount[addressdata.IpAddress] > 1)
                     {
-                        if (cbAdvertiseCount == 3)
+                        if ((int)cbAdvertiseCount[addressdata.IpAddress] == 3)
                         {
                             SdkDiscoveryBase.DebugLogWrapper(m_ClassName + ".CreateSearchInfoProcess() [ADVERTISE] The ipaddress={0} is already detected.\n",
                             addressdata.IpAddress);
-                            cbAdvertiseCount = 0;
+                            cbAdvertiseCount[addressdata.IpAddress] = 0;
                         }
                         // The entry added above is removed before the early return.
                         ((ArrayList)SdkDiscoveryBase.m_AdvertiseThreadTable[m_HashKey]).Remove(m_ClassName + ".CreateSearchInfoProcess." + ticks);
@@ -418,14 +419,14 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Base.Discovery.Methods
 
                     //==========================================================================
 
-                    cbByebyeCount++;
-                    if (cbByebyeCount > 1)
+                    cbByebyeCount[addressdata.IpAddress] = Convert.ToInt32(cbByebyeCount[addressdata.IpAddress]) + 1;
+                    if ((int)cbByebyeCount[addressdata.IpAddress] > 1)
                     {
-                        if (cbByebyeCount == 3)
+                        if ((int)cbByebyeCount[addressdata.IpAddress] == 3)
                         {
                             SdkDiscoveryBase.DebugLogWrapper(m_ClassName + ".CreateSearchInfoProcess() [BYEBYE] The ipaddress={0} is already detected.\n",
                             addressdata.IpAddress);
-                            cbByebyeCount = 0;
+                            cbByebyeCount[addressdata.IpAddress] = 0;
                         }
                         // Same early return as the alive path: the thread-table entry is removed
                         // first.

@@ -126,6 +126,14 @@ namespace BackEnd.Tests
                 NetNs.Run("BackEnd.Tests.DiscoveryTests.AdvertiseInside"));
         }
 
+        [Fact]
+        public void AliveAndByebyeOfTwoDevicesInTurnAllReachTheCallback()
+        {
+            Assert.Equal("alive 127.0.0.1 00.11.22.33.44.55 50001|alive 127.0.0.2 00.11.22.33.44.66 50002"
+                + "|byebye uuid:001122334455::http://www.dradevio.com/service/OpenAPI-2-0|byebye uuid:001122334466::http://www.dradevio.com/service/OpenAPI-2-0",
+                NetNs.Run("BackEnd.Tests.DiscoveryTests.AdvertiseTwoInside"));
+        }
+
         /// <summary>
         /// Runs job with the stand-in (and one more per others) started in the namespace on the fixed
         /// ports of the code, description 80 and SNMP 161, SOAP on 50001 and these options. (NetNs
@@ -183,39 +191,57 @@ namespace BackEnd.Tests
         /// </summary>
         public static string AdvertiseInside()
         {
-            return WithDevice("--ssdp-port 1901", () =>
+            return WithDevice("--ssdp-port 1901", () => Advertised("127.0.0.1:50001/control/ssdp/alive", "127.0.0.1:50001/control/ssdp/byebye"));
+        }
+
+        /// <summary>
+        /// In the namespace: as AdvertiseInside with a second device on 127.0.0.2 (its own SOAP port
+        /// and MAC); alive of the first, then of the second, then their bye-byes.
+        /// </summary>
+        public static string AdvertiseTwoInside()
+        {
+            return WithDevice("--ssdp-port 1901", () => Advertised("127.0.0.1:50001/control/ssdp/alive", "127.0.0.2:50002/control/ssdp/alive",
+                "127.0.0.1:50001/control/ssdp/byebye", "127.0.0.2:50002/control/ssdp/byebye"), "--bind 127.0.0.2 --soap-port 50002 --ssdp-port 1901 --mac 00:11:22:33:44:66");
+        }
+
+        /// <summary>
+        /// Advertise reports on; each control request in turn makes a device send its notice to the
+        /// listener, waiting for its report. The ADVERTISE_BYEBYE_CALLBACK reports: "alive ip mac
+        /// soap-port" or "byebye usn".
+        /// </summary>
+        private static string Advertised(params string[] notices)
+        {
+            OpenApiSDKv2 sdk = new OpenApiSDKv2();
+            sdk.Initialize();
+            List<string> reports = new List<string>();
+            sdk.AdvertiseByebyeCallback += (s, e) =>
             {
-                OpenApiSDKv2 sdk = new OpenApiSDKv2();
-                sdk.Initialize();
-                List<string> reports = new List<string>();
-                sdk.AdvertiseByebyeCallback += (s, e) =>
+                lock (reports)
                 {
-                    lock (reports)
+                    if (e.DiscoveryInfo.ArraySize > 0)
                     {
-                        if (e.DiscoveryInfo.ArraySize > 0)
-                        {
-                            cDiscoveredDeviceInf d = e.DiscoveryInfo.SearchInf[0];
-                            reports.Add("alive " + d.IPAddress + " " + d.MacAddress + " " + d.Configuration.OpenApiConfiguration.PortNo);
-                        }
-                        else
-                        {
-                            reports.Add("byebye " + e.ByebyeInfo.Usn);
-                        }
+                        cDiscoveredDeviceInf d = e.DiscoveryInfo.SearchInf[0];
+                        reports.Add("alive " + d.IPAddress + " " + d.MacAddress + " " + d.Configuration.OpenApiConfiguration.PortNo);
                     }
-                    return 0;
-                };
-                int err = 0;
-                sdk.Set_AdvertiseByebye_Report(true, ref err);
-                using (WebClient control = new WebClient())
-                {
-                    control.UploadString("http://127.0.0.1:50001/control/ssdp/alive?target=127.0.0.1:1900", "");
-                    for (int i = 0; i < 100 && reports.Count < 1; i++) Thread.Sleep(100);
-                    control.UploadString("http://127.0.0.1:50001/control/ssdp/byebye?target=127.0.0.1:1900", "");
-                    for (int i = 0; i < 100 && reports.Count < 2; i++) Thread.Sleep(100);
+                    else
+                    {
+                        reports.Add("byebye " + e.ByebyeInfo.Usn);
+                    }
                 }
-                sdk.Set_AdvertiseByebye_Report(false, ref err);
-                return string.Join("|", reports);
-            });
+                return 0;
+            };
+            int err = 0;
+            sdk.Set_AdvertiseByebye_Report(true, ref err);
+            using (WebClient control = new WebClient())
+            {
+                for (int n = 0; n < notices.Length; n++)
+                {
+                    control.UploadString("http://" + notices[n] + "?target=127.0.0.1:1900", "");
+                    for (int i = 0; i < 100 && reports.Count < n + 1; i++) Thread.Sleep(100);
+                }
+            }
+            sdk.Set_AdvertiseByebye_Report(false, ref err);
+            return string.Join("|", reports);
         }
 
         /// <summary>In the namespace: advertise reports on, then a cancel of the discovery.</summary>
