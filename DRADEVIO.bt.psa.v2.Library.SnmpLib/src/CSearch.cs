@@ -226,13 +226,18 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
 
             string filteringStr = "";
 
+            // The filter is the prefix every search OID starts with, so the discovery keeps the
+            // devices of each; isTargetDevice then matches them against the OIDs themselves.
             for (int i = 0; i <= this.searchSysOid.Count - 1; i++)
             {
-                if (filteringStr.Equals(""))
+                if (i == 0)
                 {
                     filteringStr = Convert.ToString(searchSysOid[i]);
                 }
-
+                while (!Convert.ToString(searchSysOid[i]).StartsWith(filteringStr))
+                {
+                    filteringStr = filteringStr.Substring(0, filteringStr.Length - 1);
+                }
             }
             return filteringStr;
 

@@ -24,6 +24,13 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SearchFindsTheDeviceOfTheSecondSearchedOid()
+        {
+            Assert.Equal("progress 1|found 127.0.0.1(00.11.22.33.44.55) 1.3.6.1.4.1.18334.1.2.1.2.1.1 standin 50001|end",
+                NetNs.Run("BackEnd.Tests.SnmpLibTests.SearchTwoOidsInside"));
+        }
+
+        [Fact]
         public void AutoIpSettingSetsAndReadsBackOnlyWithTheWriteCommunity()
         {
             Assert.Equal("True 255.255.0.0 127.0.0.254 17|False", NetNs.Run("BackEnd.Tests.SnmpLibTests.AutoIpInside"));
@@ -50,11 +57,22 @@ namespace BackEnd.Tests
         /// <summary>In the namespace: a search of 127.0.0.1/32 for sysObjectIDs under the maker's enterprise.</summary>
         public static string SearchInside()
         {
+            return Search("1.3.6.1.4.1.18334");
+        }
+
+        /// <summary>In the namespace: as SearchInside for another model's sysObjectID and then the device's.</summary>
+        public static string SearchTwoOidsInside()
+        {
+            return Search("1.3.6.1.4.1.18334.1.2.1.2.1.9", "1.3.6.1.4.1.18334.1.2.1.2.1.1");
+        }
+
+        private static string Search(params string[] oids)
+        {
             return DiscoveryTests.WithDevice("--ssdp-port 1900 --ssdp-multicast true", () =>
             {
                 CSearch search = new CSearch();
                 search.TIME_OUT = 1;
-                search.searchSysOid.Add("1.3.6.1.4.1.18334");
+                search.searchSysOid.AddRange(oids);
                 CSnmpSetting setting = new CSnmpSetting();
                 setting.CommunityName = "public";
                 setting.Port = 161;
