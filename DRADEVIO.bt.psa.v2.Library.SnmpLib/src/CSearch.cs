@@ -42,6 +42,10 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
         /// Delay in milliseconds between passes and before the final end event.
         /// </summary>
         private const int SEARCH_INTERVAL = 600; 
+        /// <summary>
+        /// The one-shot timer of the next pass, held so that it is not collected before it fires.
+        /// </summary>
+        private System.Threading.Timer nextSearchTimer;
         public CSearch()
         {
             nCurrentSearchSettingIndex = 0;
@@ -175,10 +179,11 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
         private void onEnd()
         {
             nCurrentSearchSettingIndex = nCurrentSearchSettingIndex + 1;
-            // Past the last setting the search ends, otherwise the next pass starts after
-            // SEARCH_INTERVAL.
+            // Past the last setting the search ends (and a next Execute starts again at the first
+            // setting), otherwise the next pass starts after SEARCH_INTERVAL.
             if (nCurrentSearchSettingIndex > SnmpSettingList.Count - 1)
             {
+                nCurrentSearchSettingIndex = 0;
                 Thread.Sleep(SEARCH_INTERVAL);
                 
                 if (onEndSearch != null)
@@ -191,7 +196,7 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
                 try
                 {
                     // One-shot timer that calls Execute again on a pool thread.
-                    System.Threading.Timer t =
+                    nextSearchTimer =
                         new System.Threading.Timer(
                             new System.Threading.TimerCallback(InvokeExecute), null, SEARCH_INTERVAL, System.Threading.Timeout.Infinite
                             );

@@ -31,6 +31,14 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SearchRunAgainFindsTheDeviceAgain()
+        {
+            Assert.Equal("progress 1|found 127.0.0.1(00.11.22.33.44.55) 1.3.6.1.4.1.18334.1.2.1.2.1.1 standin 50001|end"
+                + "|progress 1|found 127.0.0.1(00.11.22.33.44.55) 1.3.6.1.4.1.18334.1.2.1.2.1.1 standin 50001|end",
+                NetNs.Run("BackEnd.Tests.SnmpLibTests.SearchTwiceInside"));
+        }
+
+        [Fact]
         public void AutoIpSettingSetsAndReadsBackOnlyWithTheWriteCommunity()
         {
             Assert.Equal("True 255.255.0.0 127.0.0.254 17|False", NetNs.Run("BackEnd.Tests.SnmpLibTests.AutoIpInside"));
@@ -57,16 +65,22 @@ namespace BackEnd.Tests
         /// <summary>In the namespace: a search of 127.0.0.1/32 for sysObjectIDs under the maker's enterprise.</summary>
         public static string SearchInside()
         {
-            return Search("1.3.6.1.4.1.18334");
+            return Search(1, "1.3.6.1.4.1.18334");
         }
 
         /// <summary>In the namespace: as SearchInside for another model's sysObjectID and then the device's.</summary>
         public static string SearchTwoOidsInside()
         {
-            return Search("1.3.6.1.4.1.18334.1.2.1.2.1.9", "1.3.6.1.4.1.18334.1.2.1.2.1.1");
+            return Search(1, "1.3.6.1.4.1.18334.1.2.1.2.1.9", "1.3.6.1.4.1.18334.1.2.1.2.1.1");
         }
 
-        private static string Search(params string[] oids)
+        /// <summary>In the namespace: as SearchInside, run twice on the same CSearch.</summary>
+        public static string SearchTwiceInside()
+        {
+            return Search(2, "1.3.6.1.4.1.18334");
+        }
+
+        private static string Search(int runs, params string[] oids)
         {
             return DiscoveryTests.WithDevice("--ssdp-port 1900 --ssdp-multicast true", () =>
             {
@@ -80,12 +94,15 @@ namespace BackEnd.Tests
                 setting.SubnetAddress = "255.255.255.255";
                 search.SnmpSettingList.Add(setting);
                 List<string> events = new List<string>();
-                ManualResetEvent end = new ManualResetEvent(false);
+                AutoResetEvent end = new AutoResetEvent(false);
                 search.OnNextProgress += p => { lock (events) events.Add("progress " + p); };
                 search.onFoundEvent += d => { lock (events) events.Add("found " + d + " " + d.SysOID + " " + d.SysName + " " + d.OapPortNo); };
                 search.onEndSearch += () => { lock (events) events.Add("end"); end.Set(); };
-                search.Execute();
-                end.WaitOne(60000);
+                for (int i = 0; i < runs; i++)
+                {
+                    search.Execute();
+                    end.WaitOne(60000);
+                }
                 return string.Join("|", events);
             });
         }
