@@ -243,10 +243,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 				if (m_Log != null) {
 					m_Log.Fatal(m_HostIpAddr, "AdvertiseByeBye.ReceiveThreadv6() catch Exception", e);
 				}
-				// Unlike the IPv4 thread this rethrows. Because it runs as a thread-pool work
-				// item, the exception is not caught by any caller; finally still releases the
-				// resources first.
-				throw new SdkException("AdvertiseByeBye RecieveThread Error", e);
+				// Like the IPv4 thread, the error is only logged: this runs as a thread-pool work
+				// item, so a rethrow would reach no caller and end the process.
 			} finally {
 				if (tReceiveListCheck != null) {
 					tReceiveListCheck.Close();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -26,6 +27,12 @@ namespace BackEnd.Tests
         {
             Assert.Equal("alive 127.0.0.1 http://127.0.0.1/OpenAPI/DeviceDescription/|byebye uuid:0011223344aa",
                 NetNs.Run("BackEnd.Tests.SsdpTests.NotifyInside"));
+        }
+
+        [Fact]
+        public void AdvertiseV6OnAMissingInterfaceStopsAndTheProcessGoesOn()
+        {
+            Assert.EndsWith("stopped", NetNs.Run("BackEnd.Tests.SsdpTests.NotifyV6NoInterfaceInside"));
         }
 
         /// <summary>In the namespace: a device answering M-SEARCH by unicast, and Upnp.Search.</summary>
@@ -68,6 +75,33 @@ namespace BackEnd.Tests
             for (int i = 0; i < 100 && events.Count < 2; i++) Thread.Sleep(100);
             listener.RecieveCancel();
             return string.Join("|", events);
+        }
+
+        /// <summary>
+        /// In the namespace: AdvertiseByeByeV6.Recieve on an interface index that does not exist, in a
+        /// domain whose config turns IPv6 on (Mono's own leaves Socket.SupportsIPv6 false).
+        /// </summary>
+        public static string NotifyV6NoInterfaceInside()
+        {
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<configuration><system.net><settings><ipv6 enabled=\"true\"/></settings></system.net></configuration>");
+            AppDomainSetup setup = new AppDomainSetup();
+            setup.ApplicationBase = Path.GetDirectoryName(typeof(SsdpTests).Assembly.Location);
+            setup.ConfigurationFile = config;
+            AppDomain domain = AppDomain.CreateDomain("v6", null, setup);
+            domain.DoCallBack(NotifyV6NoInterface);
+            File.Delete(config);
+            return (string)domain.GetData("result");
+        }
+
+        private static void NotifyV6NoInterface()
+        {
+            AdvertiseByeByeV6 listener = new AdvertiseByeByeV6();
+            listener.IfNo = 999;
+            listener.Recieve();
+            for (int i = 0; i < 50 && listener.IsRecieveRunning(); i++) Thread.Sleep(100);
+            Thread.Sleep(1000);
+            AppDomain.CurrentDomain.SetData("result", listener.IsRecieveRunning() ? "running" : "stopped");
         }
 
         private static UdpClient Member()
