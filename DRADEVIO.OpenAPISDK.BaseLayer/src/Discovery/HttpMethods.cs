@@ -59,14 +59,19 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
             return null;
         }
         /// <summary>
-        /// Removes "OpenAPI", "DeviceDescription" and every '/', then cuts everything from the
-        /// first ':' found after position 0. Returns null only for null input.
+        /// Cuts a leading scheme ("http://"), removes "OpenAPI", "DeviceDescription" and every '/',
+        /// then cuts everything from the first ':' found after position 0 (the port). Returns null
+        /// only for null input.
         /// </summary>
         public static String UrlToIpaddress(String url)
         {
             if (url != null)
             {
                 var ipAddress = url;
+                if (ipAddress.IndexOf("://") > 0)
+                {
+                    ipAddress = ipAddress.Substring(ipAddress.IndexOf("://") + 3);
+                }
                 ipAddress = ipAddress.Replace("OpenAPI", "");
                 ipAddress = ipAddress.Replace("DeviceDescription", "");
                 ipAddress = ipAddress.Replace("/", "");

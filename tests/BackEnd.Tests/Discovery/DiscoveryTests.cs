@@ -120,6 +120,12 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void UpnpListSearchReportsEachDeviceFromItsOwnDescription()
+        {
+            Assert.Equal("127.0.0.2  standin soap|127.0.0.3  standin other|end 1", NetNs.Run("BackEnd.Tests.DiscoveryTests.UpnpListSearchInside"));
+        }
+
+        [Fact]
         public void AdvertiseAndByebyeOfTheDeviceReachTheCallback()
         {
             Assert.Equal("alive 127.0.0.1 00.11.22.33.44.55 50001|byebye uuid:001122334455::http://www.dradevio.com/service/OpenAPI-2-0",
@@ -167,6 +173,17 @@ namespace BackEnd.Tests
         /// </summary>
         public static string UpnpSearchInside()
         {
+            return UpnpSearch(EnumReportTiming.Immediately);
+        }
+
+        /// <summary>In the namespace: the same search, reported as one list at the end.</summary>
+        public static string UpnpListSearchInside()
+        {
+            return UpnpSearch(EnumReportTiming.List);
+        }
+
+        private static string UpnpSearch(EnumReportTiming timing)
+        {
             return WithDevice("--bind 127.0.0.2 --ssdp-port 1900 --ssdp-multicast true", () =>
             {
                 OpenApiSDKv2 sdk = new OpenApiSDKv2();
@@ -174,7 +191,7 @@ namespace BackEnd.Tests
                 ManualResetEvent end = new ManualResetEvent(false);
                 List<string> reports = Listen(sdk, end, 50001);
                 cDiscoveryDeviceInfIPData data = new cDiscoveryDeviceInfIPData();
-                data.ReportTiming = EnumReportTiming.Immediately;
+                data.ReportTiming = timing;
                 data.DiscoveryTarget.DiscoveryType = (int)EnumDiscoveryTargetType.DTypeOpenApiBroadcast;
                 data.Timeout = 1;
                 int err = 0;
