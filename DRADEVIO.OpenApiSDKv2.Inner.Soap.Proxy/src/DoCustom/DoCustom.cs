@@ -87,10 +87,10 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DoCustom {
             
             try
             {
-                // The endpoint path is rewritten by replacing the text DoCustom with the Message
-                // value. Url is changed permanently, so a second call on the same instance finds
-                // no DoCustom left to replace and keeps the first message's path.
-                this.Url = Url.Replace("DoCustom", AppReqDoCustom.Message);
+                // The endpoint path is made by replacing the text DoCustom with the Message
+                // value. Url itself stays as set, so each call on the same instance posts to the
+                // path of its own Message.
+                string url = Url.Replace("DoCustom", AppReqDoCustom.Message);
                 System.IO.Stream bodyStream = null;
             
                 //------------------------------------
@@ -238,7 +238,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DoCustom {
                 string receiveData = "";
 
                 // 送信データ用のストリームを取得します。
-                System.Net.HttpWebRequest req = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(this.Url);
+                System.Net.HttpWebRequest req = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
 
                 // Passes the proxy's Timeout (milliseconds) on to the hand-made request, which
                 // otherwise would not see the caller's setting.

@@ -8,6 +8,7 @@ using DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy;
 using Xunit;
 using Wsdl = DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.GetWsdl;
 using Files = DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetFile;
+using Custom = DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DoCustom;
 
 namespace BackEnd.Tests
 {
@@ -132,6 +133,31 @@ namespace BackEnd.Tests
             {
                 listener.Stop();
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void DoCustomPostsEachCallOfOneClientToThePathOfItsMessage()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                Custom.DoCustom client = new Custom.DoCustom();
+                client.Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/DoCustom";
+                client.AppReqHeader = new Custom.TypeHeaderReq { UserName = "admin", Password = "secret" };
+                foreach (string message in new[] { "DoCustom1", "DoCustom2" })
+                {
+                    string[] request = new string[1];
+                    Thread server = Serve(listener, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(Envelope("<m:AppRes" + message + " xmlns:m=\"" + Ns + "\"><OutputCustomData>x</OutputCustomData></m:AppRes" + message + ">")), request);
+                    client.AppReqDoCustom(new Custom.TypeAppReqDoCustom { Message = message, InputCustomData = "<a>1</a>" });
+                    server.Join();
+                    Assert.StartsWith("POST /" + message + " ", request[0]);
+                }
+            }
+            finally
+            {
+                listener.Stop();
             }
         }
 
