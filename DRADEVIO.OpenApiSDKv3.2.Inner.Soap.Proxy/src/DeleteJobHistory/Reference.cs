@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteJobHistory {
         /// body as the AppReqDeleteJobHistory element, with no wrapper. TraceExtension runs on
         /// every call to this method.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqDeleteJobHistory", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqDeleteJobHistory", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtension()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResDeleteJobHistory", Namespace="http://www.dradevio.com/service/OpenAPI-3-2")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]

@@ -138,6 +138,34 @@ namespace BackEnd.Tests
             }
         }
 
+        // The SOAP action of a 3.2 operation names the 3.2 service its messages are in.
+        [Theory]
+        [InlineData("DeleteJobHistory")]
+        public void ActionNamesTheServiceOfTheMessages(string op)
+        {
+            Assembly asm = Load("3.2");
+            string ns = Proxy + op + ".";
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string[] request = new string[1];
+            Thread server = SoapExtensionTests.Serve(listener, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><e:Envelope xmlns:e=\"http://schemas.xmlsoap.org/soap/envelope/\"><e:Body>"
+                + "<m:AppRes" + op + " xmlns:m=\"http://www.dradevio.com/service/OpenAPI-3-2\"><Result><ResultInfo>Ack</ResultInfo></Result></m:AppRes" + op + "></e:Body></e:Envelope>"), request);
+            try
+            {
+                object client = Activator.CreateInstance(asm.GetType(ns + op, true));
+                client.GetType().GetProperty("Url").SetValue(client, "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/" + op, null);
+                client.GetType().GetField("AppReqHeader").SetValue(client, New(asm, ns + "TypeHeaderReq", "ApplicationID", 7L, "UserName", "admin"));
+                client.GetType().GetMethod("AppReq" + op).Invoke(client, new[] { New(asm, ns + "TypeAppReq" + op) });
+                server.Join();
+
+                Assert.Contains("SOAPAction: \"http://www.dradevio.com/service/OpenAPI-3-2#AppReq" + op + "\"", request[0]);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
         // A device that answers in a default name space (no prefix), or drops the connection
         // without an answer: the reply is read, and the network error comes up as it is.
         [Theory]
