@@ -155,7 +155,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetPrinterEncryptionSetting {
 
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction = System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetPrinterEncryptionSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-2#AppReqGetPrinterEncryptionSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetPrinterEncryptionSetting", Namespace = "http://www.dradevio.com/service/OpenAPI-3-2")]
         [TraceExtension]
         public TypeAppResGetPrinterEncryptionSetting AppReqGetPrinterEncryptionSetting([System.Xml.Serialization.XmlElementAttribute("AppReqGetPrinterEncryptionSetting", Namespace = "http://www.dradevio.com/service/OpenAPI-3-2")] TypeAppReqGetPrinterEncryptionSetting AppReqGetPrinterEncryptionSetting1) {

@@ -141,6 +141,7 @@ namespace BackEnd.Tests
         // The SOAP action of a 3.2 operation names the 3.2 service its messages are in.
         [Theory]
         [InlineData("DeleteJobHistory")]
+        [InlineData("GetPrinterEncryptionSetting")]
         public void ActionNamesTheServiceOfTheMessages(string op)
         {
             Assembly asm = Load("3.2");
