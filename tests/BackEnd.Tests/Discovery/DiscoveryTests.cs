@@ -101,10 +101,7 @@ namespace BackEnd.Tests
             data.ReportTiming = EnumReportTiming.Immediately;
             data.DiscoveryTarget.DiscoveryType = (int)EnumDiscoveryTargetType.DTypeSnmpV1Broadcast;
             Assert.False(sdk.Discovery_Device_Inf(data, ref err));
-            Thread cancel = new Thread(() => sdk.Cancel_Discovery_Device_Inf(ref err));
-            cancel.IsBackground = true;
-            cancel.Start();
-            Assert.True(cancel.Join(10000));
+            Assert.True(CancelReturns(sdk));
         }
 
         [Fact]
@@ -268,10 +265,17 @@ namespace BackEnd.Tests
             sdk.Initialize();
             int err = 0;
             sdk.Set_AdvertiseByebye_Report(true, ref err);
+            return CancelReturns(sdk).ToString();
+        }
+
+        /// <summary>Whether a cancel of the discovery returns within 10 s.</summary>
+        private static bool CancelReturns(OpenApiSDKv2 sdk)
+        {
+            int err = 0;
             Thread cancel = new Thread(() => sdk.Cancel_Discovery_Device_Inf(ref err));
             cancel.IsBackground = true;
             cancel.Start();
-            return cancel.Join(10000).ToString();
+            return cancel.Join(10000);
         }
     }
 }
