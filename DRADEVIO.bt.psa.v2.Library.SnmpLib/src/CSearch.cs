@@ -59,7 +59,12 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
 
         public void Execute()
         {
-            foundDeviceList = new System.Collections.Hashtable();
+            // The found list is started anew only by the first setting's pass, so a device that
+            // answers in several passes of one search is reported once.
+            if (nCurrentSearchSettingIndex == 0)
+            {
+                foundDeviceList = new System.Collections.Hashtable();
+            }
             snmpObjectList = new System.Collections.ArrayList();
 
             try
@@ -154,7 +159,7 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
             {
                 CSNMPDevice SnmpDevice = foundDevice;
 
-                // Devices are de-duplicated by address across all settings of one Execute run.
+                // Devices are de-duplicated by address across all settings of one search.
                 if (foundDeviceList.Contains(SnmpDevice.IPAddress) == false)
                 {
                     foundDeviceList[SnmpDevice.IPAddress] = SnmpDevice;

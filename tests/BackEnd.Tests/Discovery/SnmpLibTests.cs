@@ -39,6 +39,13 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SearchOfTwoSettingsReportsTheDeviceOnce()
+        {
+            Assert.Equal("progress 0.5|found 127.0.0.1(00.11.22.33.44.55) 1.3.6.1.4.1.18334.1.2.1.2.1.1 standin 50001|progress 100.5|end",
+                NetNs.Run("BackEnd.Tests.SnmpLibTests.SearchTwoSettingsInside"));
+        }
+
+        [Fact]
         public void AutoIpSettingSetsAndReadsBackOnlyWithTheWriteCommunity()
         {
             Assert.Equal("True 255.255.0.0 127.0.0.254 17|False", NetNs.Run("BackEnd.Tests.SnmpLibTests.AutoIpInside"));
@@ -65,34 +72,43 @@ namespace BackEnd.Tests
         /// <summary>In the namespace: a search of 127.0.0.1/32 for sysObjectIDs under the maker's enterprise.</summary>
         public static string SearchInside()
         {
-            return Search(1, "1.3.6.1.4.1.18334");
+            return Search(1, 1, "1.3.6.1.4.1.18334");
         }
 
         /// <summary>In the namespace: as SearchInside for another model's sysObjectID and then the device's.</summary>
         public static string SearchTwoOidsInside()
         {
-            return Search(1, "1.3.6.1.4.1.18334.1.2.1.2.1.9", "1.3.6.1.4.1.18334.1.2.1.2.1.1");
+            return Search(1, 1, "1.3.6.1.4.1.18334.1.2.1.2.1.9", "1.3.6.1.4.1.18334.1.2.1.2.1.1");
         }
 
         /// <summary>In the namespace: as SearchInside, run twice on the same CSearch.</summary>
         public static string SearchTwiceInside()
         {
-            return Search(2, "1.3.6.1.4.1.18334");
+            return Search(2, 1, "1.3.6.1.4.1.18334");
         }
 
-        private static string Search(int runs, params string[] oids)
+        /// <summary>In the namespace: as SearchInside with two settings of the same address.</summary>
+        public static string SearchTwoSettingsInside()
+        {
+            return Search(1, 2, "1.3.6.1.4.1.18334");
+        }
+
+        private static string Search(int runs, int settings, params string[] oids)
         {
             return DiscoveryTests.WithDevice("--ssdp-port 1900 --ssdp-multicast true", () =>
             {
                 CSearch search = new CSearch();
                 search.TIME_OUT = 1;
                 search.searchSysOid.AddRange(oids);
-                CSnmpSetting setting = new CSnmpSetting();
-                setting.CommunityName = "public";
-                setting.Port = 161;
-                setting.IPAddress = "127.0.0.1";
-                setting.SubnetAddress = "255.255.255.255";
-                search.SnmpSettingList.Add(setting);
+                for (int s = 0; s < settings; s++)
+                {
+                    CSnmpSetting setting = new CSnmpSetting();
+                    setting.CommunityName = "public";
+                    setting.Port = 161;
+                    setting.IPAddress = "127.0.0.1";
+                    setting.SubnetAddress = "255.255.255.255";
+                    search.SnmpSettingList.Add(setting);
+                }
                 List<string> events = new List<string>();
                 AutoResetEvent end = new AutoResetEvent(false);
                 search.OnNextProgress += p => { lock (events) events.Add("progress " + p); };
