@@ -77,7 +77,9 @@ namespace DRADEVIO.bt.psa.v2.Library.SnmpLib
                     DRADEVIO.OpenApiSDKv2.Outer.Struct.cDiscoveryDeviceInfIPData inputData;
                     inputData = createBroadcastSnmpSetting(setting);
 
-                    CSearchThread searcher = new CSearchThread(inputData, setting.SearchAutpIp, searchSysOid);
+                    // With no search OIDs the devices are matched against the default filter too.
+                    CSearchThread searcher = new CSearchThread(inputData, setting.SearchAutpIp,
+                        searchSysOid == null || searchSysOid.Count == 0 ? new System.Collections.ArrayList { DEFAULT_FILTER_STRING } : searchSysOid);
                     searcher.OnFoundDevice += new CSearchThread.OnFoundDeviceEventHandler(OnFound);
                     searcher.OnSearchEnd += new CSearchThread.OnSearchEndEventHandler(onEnd);
 

@@ -46,6 +46,13 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SearchWithoutOidsFindsTheDeviceOfTheDefaultFilter()
+        {
+            Assert.Equal("progress 1|found 127.0.0.1(00.11.22.33.44.55) 1.3.6.1.4.1.18334.1.2.1.2.1.1 standin 50001|end",
+                NetNs.Run("BackEnd.Tests.SnmpLibTests.SearchNoOidInside"));
+        }
+
+        [Fact]
         public void AutoIpSettingSetsAndReadsBackOnlyWithTheWriteCommunity()
         {
             Assert.Equal("True 255.255.0.0 127.0.0.254 17|False", NetNs.Run("BackEnd.Tests.SnmpLibTests.AutoIpInside"));
@@ -91,6 +98,12 @@ namespace BackEnd.Tests
         public static string SearchTwoSettingsInside()
         {
             return Search(1, 2, "1.3.6.1.4.1.18334");
+        }
+
+        /// <summary>In the namespace: as SearchInside with no search OIDs.</summary>
+        public static string SearchNoOidInside()
+        {
+            return Search(1, 1);
         }
 
         private static string Search(int runs, int settings, params string[] oids)
