@@ -436,7 +436,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 rso.m_tempRemoteEP = remoteEP;
                 rso.ImmediatelyReport = usso.ImmediatelyReport;
                 rso.MREvent = m_MREvent;
-                m_AddressList = new ArrayList();
+                // IPv4 and IPv6 searches share this list, so it is started anew only while no
+                // IPv6 search is adding to it.
+                if (m_ThreadFlgv6 == false || m_AddressList == null)
+                {
+                    m_AddressList = new ArrayList();
+                }
                 bool first = true;
                 // The socket is bound before the first receive and before the send thread starts,
                 // so the receive has a local endpoint to listen on.
@@ -702,9 +707,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 rso.m_tempRemoteEP = remoteEP;
                 rso.ImmediatelyReport = usso.ImmediatelyReport;
                 rso.MREvent = m_MREventv6;
-                // IPv4 and IPv6 searches share this list and the result array. If both run, the
-                // later start replaces the list.
-                m_AddressList = new ArrayList();
+                // IPv4 and IPv6 searches share this list and the result array, so it is started
+                // anew only while no IPv4 search is adding to it.
+                if (m_ThreadFlg == false || m_AddressList == null)
+                {
+                    m_AddressList = new ArrayList();
+                }
                 bool first = true;
                 sock.Bind(remoteEP);
                 if (m_CancelFlgv6 == false)

@@ -23,6 +23,12 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void UpnpSearchV6StartedDuringASearchKeepsTheDeviceItFound()
+        {
+            Assert.Equal("127.0.0.1 00.11.22.33.44.aa", NetNs.Run("BackEnd.Tests.SsdpTests.SearchAndV6Inside"));
+        }
+
+        [Fact]
         public void AdvertiseAndByeByeAreReportedOnceAfterTheWaitTime()
         {
             Assert.Equal("alive 127.0.0.1 http://127.0.0.1/OpenAPI/DeviceDescription/|byebye uuid:0011223344aa",
@@ -38,6 +44,22 @@ namespace BackEnd.Tests
         /// <summary>In the namespace: a device answering M-SEARCH by unicast, and Upnp.Search.</summary>
         public static string SearchInside()
         {
+            return Search(false);
+        }
+
+        /// <summary>In the namespace, IPv6 on (see NotifyV6NoInterfaceInside): SearchInside with a SearchV6 started once the device is found.</summary>
+        public static string SearchAndV6Inside()
+        {
+            return InV6Domain(SearchAndV6);
+        }
+
+        private static void SearchAndV6()
+        {
+            AppDomain.CurrentDomain.SetData("result", Search(true));
+        }
+
+        private static string Search(bool v6)
+        {
             UdpClient device = Member();
             Thread answer = new Thread(() =>
             {
@@ -48,7 +70,9 @@ namespace BackEnd.Tests
             answer.IsBackground = true;
             answer.Start();
             Upnp upnp = new Upnp("http://www.dradevio.com/service/OpenAPI-2-0");
-            upnp.Search(1, 1000, false);
+            upnp.Search(1, v6 ? 3000 : 1000, false);
+            for (int i = 0; v6 && i < 50 && upnp.GetDeviceList == null; i++) Thread.Sleep(50);
+            if (v6) upnp.SearchV6(1, 500, false);
             while (upnp.IsSearchRunning()) Thread.Sleep(50);
             List<string> found = new List<string>();
             foreach (DeviceNetDescription d in upnp.GetDeviceList) found.Add(d.IPAddress + " " + d.MacAddress);
@@ -83,13 +107,18 @@ namespace BackEnd.Tests
         /// </summary>
         public static string NotifyV6NoInterfaceInside()
         {
+            return InV6Domain(NotifyV6NoInterface);
+        }
+
+        private static string InV6Domain(CrossAppDomainDelegate job)
+        {
             string config = Path.GetTempFileName();
             File.WriteAllText(config, "<configuration><system.net><settings><ipv6 enabled=\"true\"/></settings></system.net></configuration>");
             AppDomainSetup setup = new AppDomainSetup();
             setup.ApplicationBase = Path.GetDirectoryName(typeof(SsdpTests).Assembly.Location);
             setup.ConfigurationFile = config;
             AppDomain domain = AppDomain.CreateDomain("v6", null, setup);
-            domain.DoCallBack(NotifyV6NoInterface);
+            domain.DoCallBack(job);
             File.Delete(config);
             return (string)domain.GetData("result");
         }
