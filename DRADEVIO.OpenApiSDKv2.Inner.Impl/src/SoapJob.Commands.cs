@@ -547,6 +547,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 #if KM_Common_Pp
 				m_debugLog.OutputFormattedDebugString( "SoapJob::GetMessage." + e.Message );
 #endif
+				m_error = (int)SoapException.ErrorCode.SOAPERR_CONNECTION;
 				m_client.Close();
 			}
 

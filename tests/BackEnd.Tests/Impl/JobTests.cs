@@ -1,4 +1,9 @@
+using System;
 using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
 using System.Threading;
 using DRADEVIO.OpenApiSDKv2.Outer;
 using DRADEVIO.OpenApiSDKv2.Outer.Struct;
@@ -77,6 +82,37 @@ namespace BackEnd.Tests
                 d.Sdk.JobIDCallback -= callback;
                 Assert.True(d.Sdk.SetJobIDReport(false, true, ref err));
                 File.Delete(file);
+            }
+        }
+
+        // A report whose connection is reset before the SDK has answered it raises JobIDCallback
+        // with a connection error, not as a report that came through.
+        [Fact]
+        public void ResetJobIDReportGivesAConnectionError()
+        {
+            int err = 0;
+            var reported = new ManualResetEvent(false);
+            long errcode = 0;
+            JOBID_CALLBACK callback = (sender, e) => { errcode = e.errcode; reported.Set(); return 0; };
+            d.Sdk.JobIDCallback += callback;
+            try
+            {
+                Assert.True(d.Sdk.SetJobIDReport(true, true, ref err));
+                Type job = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("DRADEVIO.OpenApiSDKv2.Inner.Impl.SoapJob")).First(t => t != null);
+                int port = (int)job.GetField("m_iPortNo", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) - 1;
+                using (var client = new TcpClient("127.0.0.1", port))
+                {
+                    client.LingerState = new LingerOption(true, 0);     // closes with a reset
+                    byte[] report = Encoding.ASCII.GetBytes("POST / HTTP/1.1\r\n\r\n<JobID>5</JobID>");
+                    client.GetStream().Write(report, 0, report.Length);
+                }
+                Assert.True(reported.WaitOne(10000));
+                Assert.Equal((long)eComErrorCode.ERR_CONNECTION, errcode);
+            }
+            finally
+            {
+                d.Sdk.JobIDCallback -= callback;
+                Assert.True(d.Sdk.SetJobIDReport(false, true, ref err));
             }
         }
     }
