@@ -249,9 +249,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 							    }
 						}
 					}
-					// When the required flag is set, the catch below does not rethrow, so
-					// processing goes on to the event with the struct filled so far. Any other
-					// failure becomes LOADFAIL_SOAP_MESSAGE.
+					// When the required flag is set, the catch below rethrows this error, so the
+					// event is raised with the struct filled so far and the failure result. Any
+					// other failure becomes LOADFAIL_SOAP_MESSAGE.
 					if (bCnmtAlreadyGetValue) throw new SoapException (SoapException.ErrorCode.LOAD_CONVERSION_VALUE_SOAPDEV_REQUIRED, null);
 
 				}
@@ -259,6 +259,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 				{
 					//ここでネへの部分は空になる
 					if (!bCnmtAlreadyGetValue) throw new SoapException (SoapException.ErrorCode.LOADFAIL_SOAP_MESSAGE, null);
+					throw;
 				}
 
 

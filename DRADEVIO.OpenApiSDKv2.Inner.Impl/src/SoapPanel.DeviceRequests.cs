@@ -246,12 +246,13 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				}
 				catch(Exception)
 				{
-					// When bSpecifiedErr is set, the exception is swallowed here. objDevRes is
-					// then still non-null, so the outer catch is not reached and iRet stays -1.
+					// When bSpecifiedErr is set, ERR_NO_MANDATORY goes on to the outer catch, which
+					// sets iRet to -5; the event still carries objDevRes as filled so far.
 					if (!bSpecifiedErr)
 					{
 						throw new SoapException(SoapException.ErrorCode.ERR_PARA, null);
 					}
+					throw;
 				}
 				if(objDevRes == null)
 				{
