@@ -38,6 +38,12 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 
 		protected Command [] GetCommandTbl;
 
+		/// <summary>
+		///  DevResHeader serializers by header type and namespace: a serializer built with an
+		///  XmlRootAttribute is not cached by the framework, and each new one loads a new assembly.
+		/// </summary>
+		private static readonly Hashtable m_htDevResHeaderSerializer = new Hashtable();
+
 		private string ProcessDevReq(string strHttpMessage)
 		{
 			//失敗用
@@ -984,8 +990,18 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 					"http://www.dradevio.com/service/OpenAPI-"
 					+ fiVerMajor +"-"+ fiVerMinor;
 				xRoot.IsNullable = false;
-				XmlSerializer fSerializer =
-					new XmlSerializer(fiVal.GetType(), xRoot);
+				string strSerializerKey = fiVal.GetType().AssemblyQualifiedName + " " + xRoot.Namespace;
+				XmlSerializer fSerializer;
+				lock (m_htDevResHeaderSerializer)
+				{
+					fSerializer = (XmlSerializer)m_htDevResHeaderSerializer[strSerializerKey];
+					if (fSerializer == null)
+					{
+						fSerializer =
+							new XmlSerializer(fiVal.GetType(), xRoot);
+						m_htDevResHeaderSerializer[strSerializerKey] = fSerializer;
+					}
+				}
 				Stream stmHeader = new MemoryStream ();
 				fSerializer.Serialize( stmHeader, fiVal );
 				stmHeader.Seek(0, SeekOrigin.Begin);

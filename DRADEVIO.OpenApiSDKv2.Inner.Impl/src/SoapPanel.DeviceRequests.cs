@@ -27,6 +27,9 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 		private DevreqServer objDevReqServer;
 		private long m_lPortNo;
 		protected Command[] GetCommandTbl;
+		// One DevResHeader serializer per header type: a serializer built with an XmlRootAttribute
+		// is not cached by the framework, and each new one loads a new assembly.
+		private static readonly Hashtable m_htDevResHeaderSerializer = new Hashtable();
 		#endregion
 
 		/// <summary>
@@ -653,7 +656,16 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Impl
 				root.ElementName="DevResHeader";
 				root.Namespace = "http://www.dradevio.com/service/OpenAPI-2-0";
 				root.IsNullable = false;
-				XmlSerializer xs=new XmlSerializer(objConvWork.GetType(),root);
+				XmlSerializer xs;
+				lock(m_htDevResHeaderSerializer)
+				{
+					xs=(XmlSerializer)m_htDevResHeaderSerializer[objConvWork.GetType()];
+					if(xs==null)
+					{
+						xs=new XmlSerializer(objConvWork.GetType(),root);
+						m_htDevResHeaderSerializer[objConvWork.GetType()]=xs;
+					}
+				}
 				MemoryStream memHeadInf=new MemoryStream();
 				xs.Serialize(memHeadInf, objConvWork);
 				memHeadInf.Seek(0,SeekOrigin.Begin);

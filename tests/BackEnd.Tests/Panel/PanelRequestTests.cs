@@ -108,5 +108,31 @@ namespace BackEnd.Tests
                 d.Sdk.PanelConnectCallback -= connect;
             }
         }
+
+        // Answering further requests loads no further assembly (no new serializer each reply).
+        [Fact]
+        public void RepliesLoadNoNewAssemblyEachTime()
+        {
+            int err = 0;
+            int port = StandInDevice.FreePort();
+            DEVPANEL_REQUESTDISCONNECT_CALLBACK disconnect = (s, e) => 0;
+            d.Sdk.PanelDisconnectCallback += disconnect;
+            try
+            {
+                Assert.True(d.Sdk.DevPanel_Start(port, ref err));
+                Assert.Contains(">T-1</SessionID>", Request(port, "DisconnectApp", "<SessionID>T-1</SessionID>"));
+                int loaded = System.AppDomain.CurrentDomain.GetAssemblies().Length;
+                for (int i = 0; i < 3; i++)
+                {
+                    Assert.Contains(">T-1</SessionID>", Request(port, "DisconnectApp", "<SessionID>T-1</SessionID>"));
+                }
+                Assert.True(d.Sdk.DevPanel_End(ref err));
+                Assert.Equal(loaded, System.AppDomain.CurrentDomain.GetAssemblies().Length);
+            }
+            finally
+            {
+                d.Sdk.PanelDisconnectCallback -= disconnect;
+            }
+        }
     }
 }
