@@ -37,6 +37,12 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DoCustom {
         //ログファイル名
         private string filename = "";
         
+        /// <summary>
+        /// Response serializers by root namespace and element name: one built with an
+        /// XmlRootAttribute is not cached by the framework, and each new one loads a new assembly.
+        /// </summary>
+        private static readonly System.Collections.Hashtable resSerializers = new System.Collections.Hashtable();
+        
         /// <remarks/>
         public DoCustom() {
             // Placeholder endpoint; callers are expected to set Url to the device address before
@@ -328,9 +334,18 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.DoCustom {
                 // accept AppRes plus any Message.
                 tempObj.ElementName = "AppRes" + AppReqDoCustom.Message;
 
-                // A new XmlSerializer built with a custom XmlRootAttribute is not cached by the
-                // framework, so each call generates and loads a new serializer assembly.
-                System.Xml.Serialization.XmlSerializer Serializer = new System.Xml.Serialization.XmlSerializer(typeof(TypeAppResDoCustom), tempObj);
+                // An XmlSerializer built with a custom XmlRootAttribute is not cached by the
+                // framework, so the one for each root is kept in resSerializers.
+                System.Xml.Serialization.XmlSerializer Serializer;
+                lock (resSerializers)
+                {
+                    Serializer = (System.Xml.Serialization.XmlSerializer)resSerializers[tempObj.Namespace + " " + tempObj.ElementName];
+                    if (Serializer == null)
+                    {
+                        Serializer = new System.Xml.Serialization.XmlSerializer(typeof(TypeAppResDoCustom), tempObj);
+                        resSerializers[tempObj.Namespace + " " + tempObj.ElementName] = Serializer;
+                    }
+                }
                 
                 System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(new System.IO.StringReader(NodeStr));
                 reader.XmlResolver = null;
