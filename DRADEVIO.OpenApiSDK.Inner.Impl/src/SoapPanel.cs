@@ -784,9 +784,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Impl
 
 			string strInternalClass = "<?xml version=\"1.0\"?>" + strBody;
 
-			// The text is encoded as ASCII, so any non-ASCII character becomes '?' before parsing.
+			// The text is encoded as UTF-8, the encoding the parser assumes for a declaration without one.
 			MemoryStream m = new  MemoryStream(
-				System.Text.Encoding.ASCII.GetBytes(strInternalClass));
+				System.Text.Encoding.UTF8.GetBytes(strInternalClass));
 			XmlTextReader textReader = new XmlTextReader(m);
 			// With no resolver set, external DTDs and entities are not fetched while the envelope
 			// is loaded.
