@@ -74,7 +74,7 @@ namespace DeviceStandIn
 			int req = name.IndexOf("Req", StringComparison.Ordinal);
 			r.Prefix = req < 0 ? "" : name.Substring(0, req + 3);
 			r.Operation = name.Substring(r.Prefix.Length);
-			// A body in the header name space (the 3.x SetSMime request's) is read as in the service one, where its answer goes.
+			// A body in the header name space (the 3.0 SetUserAuthData request's) is read as in the service one, where its answer goes.
 			r.Ns = r.Body.NamespaceURI.Replace("/Header/", "/service/");
 			return r;
 		}

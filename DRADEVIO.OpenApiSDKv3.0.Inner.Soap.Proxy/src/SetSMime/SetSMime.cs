@@ -603,7 +603,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetSMime {
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlRootAttribute("AppReqSetSMime", Namespace="http://www.dradevio.com/Header/OpenAPI-3-0", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("AppReqSetSMime", Namespace="http://www.dradevio.com/service/OpenAPI-3-0", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-0")]
     public class TypeAppReqSetSMime {
         

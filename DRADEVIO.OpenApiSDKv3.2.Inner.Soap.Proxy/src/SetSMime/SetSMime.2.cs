@@ -1,12 +1,11 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetSMime {
 
     /// <summary>
-    /// Request body for uploading an S/MIME certificate; its type lives in the 3-1 service
-    /// namespace while the root element sits in the 3-1 header namespace, so both must match the
-    /// device schema.
+    /// Request body for uploading an S/MIME certificate; its type and its root element live in the
+    /// 3-1 service namespace, which must match the device schema.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-1")]
-    [System.Xml.Serialization.XmlRootAttribute("AppReqSetSMime", Namespace="http://www.dradevio.com/Header/OpenAPI-3-1", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("AppReqSetSMime", Namespace="http://www.dradevio.com/service/OpenAPI-3-1", IsNullable=false)]
     public class TypeAppReqSetSMime {
         
         /// <summary>

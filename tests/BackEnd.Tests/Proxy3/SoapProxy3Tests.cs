@@ -214,5 +214,43 @@ namespace BackEnd.Tests
                 File.Delete(file);
             }
         }
+
+        // The S/MIME request body is in the service name space of its action, as every other body is.
+        [Theory]
+        [InlineData("3.0", "OpenAPI-3-0")]
+        [InlineData("3.2", "OpenAPI-3-1")]
+        public void SMimeRequestBodyIsInTheServiceNameSpace(string version, string uri)
+        {
+            Assembly asm = Load(version);
+            string ns = Proxy + "SetSMime.";
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string[] request = new string[1];
+            Thread server = SoapExtensionTests.Serve(listener, "text/xml; charset=utf-8", null, request);
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[30]);
+            try
+            {
+                object client = Activator.CreateInstance(asm.GetType(ns + "SetSMime", true));
+                client.GetType().GetProperty("Url").SetValue(client, "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/SetSMime", null);
+                client.GetType().GetField("AppReqHeader").SetValue(client, New(asm, ns + "TypeHeaderReq", "ApplicationID", 7L, "UserName", "admin"));
+                object req = New(asm, ns + "TypeAppReqSetSMime", "AddressType", "Abbr", "AddressNo", (short)3, "FileName", file, "LocalIP", "127.0.0.1");
+                try { client.GetType().GetMethod("AppReqSetSMime").Invoke(client, new[] { req }); }
+                catch (TargetInvocationException) { }
+                server.Join();
+
+                string xml = request[0].Substring(request[0].IndexOf("<soap:Envelope"));
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(xml.Substring(0, xml.IndexOf("</soap:Envelope>") + 16));
+                XmlNode body = doc.DocumentElement.LastChild.FirstChild;
+                Assert.Equal("AppReqSetSMime", body.LocalName);
+                Assert.Equal("http://www.dradevio.com/service/" + uri, body.NamespaceURI);
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(file);
+            }
+        }
     }
 }
