@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 
 		const String HTTP_BODY_ATTACHMENTSPART_HEADER =
 			"--MIME_boundary\r\n"
-			 + "Content-Type: Applciation/octet-stream" + "\r\n"
+			 + "Content-Type: application/octet-stream" + "\r\n"
 			 + "Content-Transfer-Encoding: base64" + "\r\n"
 			 + "Content-ID: " + HTTP_HEADER_DUMMY_CONTENTID + "\r\n\r\n";
 

@@ -208,7 +208,7 @@ namespace DRADEVIO.OpenApiSDKv2.Inner.Soap.Proxy.SetFile
                     string head1 = "--MIME_boundary\r\nContent-Type: text/xml: charset=\"utf-8\"\r\nContent-ID: " +
                        strRepTime + ".0001@[" + this.strLocalAddress + "]\r\n\r\n";
 
-                    string head2 = "\r\n--MIME_boundary\r\nContent-Type: Applciation/octet-stream\r\n" +
+                    string head2 = "\r\n--MIME_boundary\r\nContent-Type: application/octet-stream\r\n" +
                    "Content-Description: " + AppReqSetFile1.FileName + "\r\n" +
                    "Content-ID: " + strRepTime + ".0002@[" + this.strLocalAddress + "]\r\n" +
                    "Content-Disposition: attachment; filename=\"" + System.IO.Path.GetFileName(AppReqSetFile1.FileName) + "\"; size=" + strRes.Length.ToString() + "\r\n" +

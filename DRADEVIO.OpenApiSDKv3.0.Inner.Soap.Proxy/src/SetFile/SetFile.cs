@@ -197,7 +197,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
                 try
                 {
                     tmpstr = strBoundary + "\r\nContent-Type: text/xml: charset=\"utf-8\"\r\nContent-ID: " + strTime + ".0001@[" + strLocalAddress + "]\r\n\r\n";
-                    fs2 = "\r\n" + strBoundary + "\r\nContent-Type: Applciation/octet-stream\r\nContent-Description: " + inputfile + "\r\nContent-ID: " + strTime + ".0002@[" + strLocalAddress + "]\r\nContent-Disposition: attachment; filename=\"" + Path.GetFileName(AppReqSetFile1.FileName) + "\"; size=" + ss.Length + "\r\nContent-Transfer-Encoding: base64\r\n\r\n";
+                    fs2 = "\r\n" + strBoundary + "\r\nContent-Type: application/octet-stream\r\nContent-Description: " + inputfile + "\r\nContent-ID: " + strTime + ".0002@[" + strLocalAddress + "]\r\nContent-Disposition: attachment; filename=\"" + Path.GetFileName(AppReqSetFile1.FileName) + "\"; size=" + ss.Length + "\r\nContent-Transfer-Encoding: base64\r\n\r\n";
 
                     StreamReader sr = new StreamReader(sostrm);
                     // Line breaks are removed from the serialized XML so the envelope takes up one

@@ -240,7 +240,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetSMime {
                     // Leading CRLF ends the SOAP part before the boundary line; Content-ID ".0002"
                     // marks the attachment while ".0001" is the root named in the start parameter.
                     ssendData2 = "\r\n--MIME_boundary\r\n"
-                        + "Content-Type: Applciation/octet-stream\r\n"
+                        + "Content-Type: application/octet-stream\r\n"
                         + "Content-Description: " + AppReqSetSMime1.FileName + "\r\n"
                         + "Content-ID: " + strUniqueId + ".0002@[" + this.strLocalAddress + "]\r\n"
                         + "Content-Disposition: attachment; filename=\""

@@ -210,7 +210,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetUserAuthData {
                     // length, not the raw byte count; for example 3000 bytes give size=4000.
                     footerString =
                     "\r\n--MIME_boundary\r\n" +
-                    "Content-Type: Applciation/octet-stream\r\n" +
+                    "Content-Type: application/octet-stream\r\n" +
                     "Content-Description: " + AppReqSetUserAuthData1.FileName + "\r\n" +
                     "Content-ID: " +
                     timestr + ".0002@[" + strLocalAddress + "]\r\n" +

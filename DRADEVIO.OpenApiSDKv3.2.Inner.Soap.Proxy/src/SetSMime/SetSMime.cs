@@ -147,7 +147,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetSMime {
             byte[] btwEdiDblByte = null;
             try{
                  dataToSend = "--MIME_boundary\r\nContent-Type: text/xml: charset=\"utf-8\"\r\nContent-ID: " + curTime + ".0001@[" + this.strLocalAddress + "]\r\n\r\n";
-                 btwEdiDbl = "\r\n--MIME_boundary\r\nContent-Type: Applciation/octet-stream\r\nContent-Description: "+ AppReqSetSMime1.FileName +"\r\nContent-ID: " + curTime + ".0002@[" + this.strLocalAddress + "]\r\nContent-Disposition: attachment; filename=\""+System.IO.Path.GetFileName(AppReqSetSMime1.FileName)+"\"; size="+ binaryData.Length +"\r\nContent-Transfer-Encoding: base64\r\n\r\n";
+                 btwEdiDbl = "\r\n--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Description: "+ AppReqSetSMime1.FileName +"\r\nContent-ID: " + curTime + ".0002@[" + this.strLocalAddress + "]\r\nContent-Disposition: attachment; filename=\""+System.IO.Path.GetFileName(AppReqSetSMime1.FileName)+"\"; size="+ binaryData.Length +"\r\nContent-Transfer-Encoding: base64\r\n\r\n";
                 //add soap data
                 System.IO.TextReader sr = System.IO.TextReader.Synchronized(new System.IO.StreamReader(msgStream));
                 dataToSend += sr.ReadToEnd().Replace("\r","").Replace("\n","") + "\r\n" + btwEdiDbl;

@@ -57,6 +57,14 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AttachmentPartDeclaresTheOctetStreamMediaType()
+        {
+            string body = null, data = null;
+            Assert.True(new Mime().Attachments("a@dev", "b@dev", new MemoryStream(new byte[] { 1, 2, 3 }), "<x/>", ref body, ref data));
+            Assert.Contains("--MIME_boundary\r\nContent-Type: application/octet-stream\r\n", body);
+        }
+
+        [Fact]
         public void VersionIsReadFromAnIndentedHeader()
         {
             HttpMessage message = new HttpMessage();
