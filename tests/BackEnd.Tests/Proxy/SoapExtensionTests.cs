@@ -146,40 +146,17 @@ namespace BackEnd.Tests
                 Custom.DoCustom client = new Custom.DoCustom();
                 client.Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/DoCustom";
                 client.AppReqHeader = new Custom.TypeHeaderReq { UserName = "admin", Password = "secret" };
-                foreach (string message in new[] { "DoCustom1", "DoCustom2" })
+                int loaded = 0;
+                foreach (string message in new[] { "DoCustom1", "DoCustom2", "DoCustom1" })
                 {
                     string[] request = new string[1];
                     Thread server = Serve(listener, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(Envelope("<m:AppRes" + message + " xmlns:m=\"" + Ns + "\"><OutputCustomData>x</OutputCustomData></m:AppRes" + message + ">")), request);
                     client.AppReqDoCustom(new Custom.TypeAppReqDoCustom { Message = message, InputCustomData = "<a>1</a>" });
                     server.Join();
                     Assert.StartsWith("POST /" + message + " ", request[0]);
+                    if (message == "DoCustom2") loaded = AppDomain.CurrentDomain.GetAssemblies().Length;
                 }
-            }
-            finally
-            {
-                listener.Stop();
-            }
-        }
-
-        [Fact]
-        public void DoCustomCallsAfterTheFirstLoadNoNewAssembly()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                Custom.DoCustom client = new Custom.DoCustom();
-                client.Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/DoCustom";
-                client.AppReqHeader = new Custom.TypeHeaderReq { UserName = "admin", Password = "secret" };
-                int loaded = 0;
-                for (int i = 0; i < 4; i++)
-                {
-                    string[] request = new string[1];
-                    Thread server = Serve(listener, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(Envelope("<m:AppResDoCustom1 xmlns:m=\"" + Ns + "\"><OutputCustomData>x</OutputCustomData></m:AppResDoCustom1>")), request);
-                    client.AppReqDoCustom(new Custom.TypeAppReqDoCustom { Message = "DoCustom1", InputCustomData = "<a>1</a>" });
-                    server.Join();
-                    if (i == 0) loaded = AppDomain.CurrentDomain.GetAssemblies().Length;
-                }
+                // A message's second call loads no new serializer assembly.
                 Assert.Equal(loaded, AppDomain.CurrentDomain.GetAssemblies().Length);
             }
             finally
